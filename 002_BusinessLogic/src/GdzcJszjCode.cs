@@ -1,0 +1,18 @@
+using System.Collections.Generic;
+
+namespace BusinessLogic
+{
+    public class GdzcJszjCode
+    {
+
+       private readonly DAL.GdzcJszjCode dal = new DAL.GdzcJszjCode();
+
+        /// <summary>
+        /// Pass-through to the DAL.
+        /// </summary>
+        public List<Entity.GdzcJszjCode> GetListArray()
+        {
+            return dal.GetListArray();
+        }
+    }
+}

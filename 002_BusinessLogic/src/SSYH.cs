@@ -1,0 +1,25 @@
+using System.Data;
+
+namespace BusinessLogic
+{
+    /// <summary>
+    /// 业务逻辑类SSYH 的摘要说明。
+    /// </summary>
+    public class SSYH
+    {
+        private readonly DAL.SSYH dal = new DAL.SSYH();
+        public SSYH()
+        { }
+        /// <summary>
+        /// 获取数据集
+        /// </summary>
+        /// <param name="ssxm">属性项目</param>
+        /// <param name="xmcode">相应的项目</param>
+        /// <returns></returns>
+        public DataSet GetDataSet(string ssxm, string xmcode)
+        {
+            DataSet dsyh = dal.GetDataSet(ssxm, xmcode);
+            return dsyh;
+        }
+    }
+}

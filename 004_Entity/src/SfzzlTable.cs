@@ -1,0 +1,67 @@
+using System;
+
+namespace Entity
+{
+    /// <summary>
+    /// SfzzlTable:实体类
+    /// </summary>
+    [Serializable]
+    public class SfzzlTable
+    {
+        /// <summary>
+        /// Marked serializable, so renaming these fields changes the stored form.
+        /// </summary>
+        public SfzzlTable()
+        { }
+        #region Model
+        private int _id;
+        private string _sfzdm;
+        private string _sfzmc;
+        /// <summary>
+        /// UseFlag and ValidFlag are free strings with no default. Any check on their content has
+        /// to happen in the caller.
+        /// </summary>
+        private string _yybz;
+        private string _yxbz;
+        /// <summary>
+        /// The parent code is a plain string. Nothing here checks that a row with that DocumentCode
+        /// exists, and null is allowed.
+        /// </summary>
+        private string _sfzpid;
+
+        public int ID
+        {
+            set { _id = value; }
+            get { return _id; }
+        }
+        public string DocumentCode
+        {
+            set { _sfzdm = value; }
+            get { return _sfzdm; }
+        }
+        public string DocumentParentCode
+        {
+            set { _sfzpid = value; }
+            get { return _sfzpid; }
+        }
+
+        public string DocumentName
+        {
+            set { _sfzmc = value; }
+            get { return _sfzmc; }
+        }
+        public string UseFlag
+        {
+            set { _yybz = value; }
+            get { return _yybz; }
+        }
+        public string ValidFlag
+        {
+            set { _yxbz = value; }
+            get { return _yxbz; }
+        }
+
+        #endregion Model
+
+    }
+}

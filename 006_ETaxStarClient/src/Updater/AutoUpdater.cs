@@ -1,0 +1,168 @@
+using System;
+using System.Net;
+using System.Reflection;
+using System.Diagnostics;
+using System.IO;
+using System.Windows.Forms;
+
+
+namespace ETaxStarClient.Updater
+{
+    public class AutoUpdater
+    {
+        private const string TEMP_FILENAME = "~tmpupdate";
+        private const string TEMP_PATHNAME = "C:\\";
+
+        private UpdateConfig _config;
+        private string _url;
+               
+        public AutoUpdater(string url)
+        {
+            _url = url;
+        }
+                
+        public void Excute()
+        {
+            LoadConfig();
+            Update();
+        }
+
+        private void  LoadConfig()
+        {
+            UpdateConfig config = new UpdateConfig();
+            config.OnLoadConfigError += new UpdateConfig.LoadConfigError(Error);
+            if (config.LoadConfig(_url))
+            {
+                this._config = config;
+            }
+        }
+
+        private void Update()
+        {
+            System.Version currentVersion = Assembly.GetEntryAssembly().GetName().Version;
+            if (new Version(_config.AvailableVersion) > currentVersion)
+            {
+                if (DownloadFile(_config.AppFileURL, "C:\\~tmpupdate.zip"))
+                {
+                    UnZip("C:\\~tmpupdate.zip", "C:\\~tmpupdate" + Path.DirectorySeparatorChar);
+                    File.Delete("C:\\~tmpupdate.zip");
+                    restart();
+                }
+            }
+        }
+
+        private void UnZip(string stZipPath, string stDestPath)
+        {
+            ICSharpCode.SharpZipLib.Zip.ZipInputStream s = new ICSharpCode.SharpZipLib.Zip.ZipInputStream(File.OpenRead(stZipPath));
+            ICSharpCode.SharpZipLib.Zip.ZipEntry theEntry;
+
+            while ((theEntry = s.GetNextEntry()) != null)
+            {
+                string stDest;
+                stDest = stDestPath + Path.GetDirectoryName(theEntry.Name)
+                    + Path.DirectorySeparatorChar + Path.GetFileName(theEntry.Name);
+                if (!IsInsideFolder(stDest, stDestPath))
+                {
+                    continue;
+                }
+                Directory.CreateDirectory(Path.GetDirectoryName(stDest));
+
+                if (!theEntry.IsDirectory)
+                {
+                    FileStream streamWriter = File.Create(stDest);
+                    int size = 2048;
+                    byte[] data = new byte[2048];
+                    try
+                    {
+                        while (true)
+                        {
+                            size = s.Read(data, 0, data.Length);
+                            if (size > 0)
+                            {
+                                streamWriter.Write(data, 0, size);
+                            }
+
+                            else
+                            {
+                                break;
+                            }
+                        }
+                    }
+                    catch
+                    { 
+                    }
+                    
+                    streamWriter.Close();
+                }
+            }
+            s.Close();
+        }
+
+        private static bool IsInsideFolder(string path, string folder)
+        {
+            string fullFolder = Path.GetFullPath(folder);
+            if (!fullFolder.EndsWith(Path.DirectorySeparatorChar.ToString()))
+            {
+                fullFolder += Path.DirectorySeparatorChar;
+            }
+            return Path.GetFullPath(path).StartsWith(fullFolder, StringComparison.OrdinalIgnoreCase);
+        }
+
+        private bool DownloadFile(string url, string path)
+        {
+            try
+            {
+                HttpWebResponse httpWebResponse;
+                HttpWebRequest httpWebRequest = (HttpWebRequest)WebRequest.Create(url);
+                httpWebResponse = (HttpWebResponse)httpWebRequest.GetResponse();
+                Stream stream = null;
+                stream = httpWebResponse.GetResponseStream();
+                byte[] buffer = new byte[4096];
+                int bytesRead;
+                FileStream tempFile = File.Open(path, FileMode.Create, FileAccess.Write);
+                bytesRead = stream.Read(buffer, 0, 4096);
+                while (bytesRead > 0)
+                {
+                    tempFile.Write(buffer, 0, bytesRead);
+                    bytesRead = stream.Read(buffer, 0, 4096);
+                }
+
+                tempFile.Close();
+            }
+            catch (Exception oe)
+            {
+                string stMessage = "Problem downloading and copying file from: " + url + " to: " + path;
+                if (File.Exists(path))
+                    File.Delete(path);
+                
+                Error(stMessage, oe);
+                return false;
+            }
+            return true;
+        }
+
+        private void Error(string stMessage, Exception e)
+        {
+            throw e;
+        }
+
+        private void restart()
+        {
+            string sAppDomain = Assembly.GetExecutingAssembly().Location;
+			sAppDomain += " ETaxStarClient";
+            sAppDomain += " C:\\~tmpupdate" + Path.DirectorySeparatorChar;
+
+
+            ProcessStartInfo Info = new ProcessStartInfo("UpdateStarter.exe");
+            Info.WindowStyle = ProcessWindowStyle.Hidden;
+            Info.Arguments = sAppDomain;
+            Process.Start(Info);            
+            Application.Exit();
+
+            
+
+        }
+
+        
+    }
+}

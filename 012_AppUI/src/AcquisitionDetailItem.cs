@@ -1,0 +1,34 @@
+#pragma warning disable 1591
+
+using System.Xml.Serialization;
+
+[System.Xml.Serialization.XmlTypeAttribute(TypeName="sgfmxGridlbVO", Namespace="http://www.chinatax.gov.cn/dataspec/")]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+[System.SerializableAttribute()]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+public class AcquisitionDetailItem {
+    
+    [System.Xml.Serialization.XmlElementAttribute("xmmc", Order=0)]
+    public string ProjectName;
+    
+    [System.Xml.Serialization.XmlElementAttribute("gyjz", Order=1)]
+    public double FairValue;
+    
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool FairValueSpecified;
+    
+    [System.Xml.Serialization.XmlElementAttribute("zmjz", Order=2)]
+    public double FaceValue;
+    
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool FaceValueSpecified;
+    
+    [System.Xml.Serialization.XmlElementAttribute("yjsjc", Order=3)]
+    public double AccruedTaxBasis;
+    
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool AccruedTaxBasisSpecified;
+}
+
+#pragma warning restore 1591

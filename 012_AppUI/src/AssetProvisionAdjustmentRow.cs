@@ -1,0 +1,39 @@
+using System.Xml.Serialization;
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+[System.SerializableAttribute()]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.Xml.Serialization.XmlTypeAttribute(TypeName = "jzzcnstzmxbGridlbVO", Namespace = "http://www.chinatax.gov.cn/dataspec/")]
+public class AssetProvisionAdjustmentRow    
+{    
+    [System.Xml.Serialization.XmlElementAttribute("ewbhxh", Order=0)]
+    public long RowNo;
+
+    [System.Xml.Serialization.XmlElementAttribute("ewbhmc", Order=1)]
+    public string RowName;
+
+    [System.Xml.Serialization.XmlElementAttribute("ewbhgjz", Order=2)]
+    public string RowKeyword;
+
+    [System.Xml.Serialization.XmlElementAttribute("zzje", Order=3)]
+    public double BookAmount;
+
+    [System.Xml.Serialization.XmlElementAttribute("yqndjzkkcdjze", Order=4)]
+    public double PriorYearCarryDeductionLimit;
+
+    [System.Xml.Serialization.XmlElementAttribute("assgdjsdkcxe", Order = 5)]
+    public double OtherAssetDeductionLimit;
+
+    [System.Xml.Serialization.XmlElementAttribute("ssje", Order=6)]
+    public double TaxAmount;
+
+    [System.Xml.Serialization.XmlElementAttribute("nstzje", Order=7)]
+    public double TaxAdjustment;
+
+    [System.Xml.Serialization.XmlElementAttribute("nstjje", Order = 8)]
+    public double TaxReduction;
+
+    [System.Xml.Serialization.XmlElementAttribute("kjzyhndkcdjze", Order=9)]
+    public double CrossYearDeductionLimit;
+}

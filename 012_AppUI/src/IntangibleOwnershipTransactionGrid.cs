@@ -1,0 +1,13 @@
+using System;
+using System.Xml.Serialization;
+using System.Xml.Schema;
+
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(TypeName="wxzcsyqjybGrid", Namespace="http://www.chinatax.gov.cn/dataspec/")]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+public class IntangibleOwnershipTransactionGrid {
+    [System.Xml.Serialization.XmlElementAttribute("wxzcsyqjybGridlbVO", Order=0)]
+    public IntangibleOwnershipTransactionRow[] Rows;
+}

@@ -1,0 +1,34 @@
+using System.Xml.Serialization;
+
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+[System.SerializableAttribute()]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.chinatax.gov.cn/dataspec/")]
+public class glgxbGridlbVO {
+    
+    [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+    public string glfmc;
+    
+    [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+    public string gdglflxDm;
+    
+    [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+    public string gjhdqszDm;
+    
+    [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+    public string sfzjlxDm;
+    
+    [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+    public string nsrsbh;
+    
+    [System.Xml.Serialization.XmlElementAttribute(Order=5)]
+    public string glgxlxDm;
+    
+    [System.Xml.Serialization.XmlElementAttribute(Order=6)]
+    public string qsrq;
+    
+    [System.Xml.Serialization.XmlElementAttribute(Order=7)]
+    public string jzrq;
+}

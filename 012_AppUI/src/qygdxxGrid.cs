@@ -1,0 +1,13 @@
+using System.Xml.Serialization;
+
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+[System.SerializableAttribute()]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.chinatax.gov.cn/dataspec/")]
+public class qygdxxGrid {
+    
+    [System.Xml.Serialization.XmlElementAttribute("qygdxxGridlbVO", Order=0)]
+    public ShareholderRowVO[] qygdxxGridlbVO;
+}
