@@ -4,9 +4,9 @@ using System.Data;
 using System.Data.OleDb;
 using DAL;
 using Entity;
-using BusinessLogic.Interfaces;
+using BLL.Interfaces;
 
-namespace BusinessLogic
+namespace BLL
 {
     /// <summary>
     /// Business wrapper over DAL.Accrual; also recalculates the tax items fed from the Accrual

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 
 using Entity;
-namespace BusinessLogic
+namespace BLL
 {
 	/// <summary>
 	/// AssetCodeService

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using Utility;
 
-namespace BusinessLogic
+namespace BLL
 {
     public class Bbyh
     {

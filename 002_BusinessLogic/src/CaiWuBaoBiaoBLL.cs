@@ -1,4 +1,4 @@
-namespace BusinessLogic
+namespace BLL
 {
     using Entity;
     using Microsoft.JScript;

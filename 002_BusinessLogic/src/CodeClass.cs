@@ -1,4 +1,4 @@
-namespace BusinessLogic
+namespace BLL
 {
     using DAL;
     using Entity;

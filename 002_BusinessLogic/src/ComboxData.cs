@@ -1,4 +1,4 @@
-namespace BusinessLogic
+namespace BLL
 {
     using DAL;
     using Entity;
@@ -44,7 +44,7 @@ namespace BusinessLogic
         /// <summary>
         /// An empty or null code returns every row for the tag.
         /// </summary>
-        public DataTable GetData(string tag, string code)
+        public DataTable GetData(string tag, string code = null)
         {
             string safeSql = "select * from ComboxData where tag='" + Escape(tag) + "' ";
             if (!string.IsNullOrEmpty(code))

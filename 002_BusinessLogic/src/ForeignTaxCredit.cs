@@ -4,7 +4,7 @@ using System.Data.OleDb;
 using System.Collections.Generic;
 using DAL;
 using System.Windows.Forms;
-namespace BusinessLogic
+namespace BLL
 {
    /// <summary>
    /// Business layer for the foreign-income tax credit table. Edits, recalculation, reset and

@@ -1,6 +1,6 @@
 using Entity;
 
-namespace BusinessLogic 
+namespace BLL 
 {
     /// <summary>
     /// 业务逻辑类FormShuoming 的摘要说明。

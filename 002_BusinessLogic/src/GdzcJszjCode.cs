@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-namespace BusinessLogic
+namespace BLL
 {
     public class GdzcJszjCode
     {

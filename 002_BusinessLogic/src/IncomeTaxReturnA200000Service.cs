@@ -1,7 +1,7 @@
 using System.Data;
 using System.Collections.Generic;
 
-namespace BusinessLogic
+namespace BLL
 {
     /// <summary>
     /// 业务逻辑类IncomeTaxReturnA200000Service 的摘要说明。

@@ -8,7 +8,7 @@ using System.Windows.Forms;
 using Utility;
 using System.Data.OleDb;
 
-namespace BusinessLogic
+namespace BLL
 {
     public class JWSD
     {

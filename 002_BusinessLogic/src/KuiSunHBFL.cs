@@ -5,7 +5,7 @@ using Utility;
 using DAL;
 using Entity;
 
-namespace BusinessLogic
+namespace BLL
 {
 	/// <summary>
 	/// KuiSunHBFL

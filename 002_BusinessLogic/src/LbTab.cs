@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using Utility;
 using DAL;
 
-namespace BusinessLogic
+namespace BLL
 {
 	/// <summary>
 	/// LbTab

@@ -4,9 +4,9 @@ using System.Collections.Generic;
 using Utility;
 using DAL;
 using Entity;
-using BusinessLogic.Interfaces;
+using BLL.Interfaces;
 using System.Data.OleDb;
-namespace BusinessLogic
+namespace BLL
 {
 	/// <summary>
 	/// OthProce

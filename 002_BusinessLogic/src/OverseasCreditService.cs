@@ -4,9 +4,9 @@ using System.Data;
 using System.Data.OleDb;
 using System.Windows.Forms;
 using System;
-using BusinessLogic.Interfaces;
+using BLL.Interfaces;
 
-namespace BusinessLogic
+namespace BLL
 {
     public class OverseasCreditService : ItaxItemUpdate
     {

@@ -3,7 +3,7 @@ using System.Data;
 using System.Collections.Generic;
 
 using Entity;
-namespace BusinessLogic
+namespace BLL
 {
 	/// <summary>
 	/// PayableTaxService

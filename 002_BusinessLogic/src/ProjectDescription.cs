@@ -4,7 +4,7 @@ using Utility;
 using DAL;
 using System.Data.OleDb;
 using Entity;
-namespace BusinessLogic
+namespace BLL
 {
 	/// <summary>
 	/// ProjectDescription

@@ -1,15 +1,15 @@
 using System;
 using System.Data;
 using System.Collections.Generic;
-namespace BusinessLogic
+namespace BLL
 {
 	/// <summary>
 	/// 业务逻辑类ReliefDetailService 的摘要说明。
 	/// </summary>
-    public class ReliefDetailService
+    public class Sdjmyhmxb
 	{
 		private readonly DAL.ReliefDetailDal dal=new DAL.ReliefDetailDal();
-        public ReliefDetailService()
+        public Sdjmyhmxb()
 		{}
 		#region  BasicMethod
 
@@ -110,7 +110,7 @@ namespace BusinessLogic
             DAL.ColumnRuleDal mydal = new DAL.ColumnRuleDal();
             string sql = "ssb='Sdjmyhmxb'";
             List<Entity.ColumnRule> yslst = mydal.GetListArray(sql);
-            DataTable dtDataTable = new ReliefDetailService().GetList("").Tables[0];
+            DataTable dtDataTable = new Sdjmyhmxb().GetList("").Tables[0];
             List<string> SqlLst = new List<string>();
             //更新前清空
             new TaxItem().OpenConnection();

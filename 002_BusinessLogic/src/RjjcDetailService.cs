@@ -7,15 +7,15 @@ using DAL;
 using Utility;
 
 
-namespace BusinessLogic
+namespace BLL
 {
     /// <summary>
     /// 业务逻辑类RjjcDetailService 的摘要说明。
     /// </summary>
-    public class RjjcDetailService
+    public class Rjjcdlqyyhmxb
     {
         private readonly DAL.RjjcDetailDal dal = new DAL.RjjcDetailDal();
-        public RjjcDetailService()
+        public Rjjcdlqyyhmxb()
         { }
         #region  BasicMethod
 

@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-namespace BusinessLogic
+namespace BLL
 {
     /// <summary>
     /// 业务逻辑类RjjcDictionaryService 的摘要说明。

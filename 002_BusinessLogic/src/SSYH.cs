@@ -1,6 +1,6 @@
 using System.Data;
 
-namespace BusinessLogic
+namespace BLL
 {
     /// <summary>
     /// 业务逻辑类SSYH 的摘要说明。

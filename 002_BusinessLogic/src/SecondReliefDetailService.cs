@@ -1,7 +1,7 @@
 using System;
 using System.Data;
 using System.Collections.Generic;
-namespace BusinessLogic
+namespace BLL
 {
     /// <summary>
     /// 业务逻辑类SecondReliefDetailService 的摘要说明。

@@ -1,6 +1,6 @@
 using System.Data;
 using System.Collections.Generic;
-namespace BusinessLogic
+namespace BLL
 {
     /// <summary>
     /// 业务逻辑类SfzzlTable 的摘要说明。

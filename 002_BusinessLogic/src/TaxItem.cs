@@ -11,7 +11,7 @@ using Microsoft.JScript.Vsa;
 using System.Data.OleDb;
 using System.Linq;
 
-namespace BusinessLogic
+namespace BLL
 {
     /// <summary>
     /// Business wrapper over DAL.TaxItem. It evaluates line formulas, writes results back one line
@@ -326,7 +326,7 @@ namespace BusinessLogic
                                 if (!flag && strCollection[i].Length == 5)
                                 {
 
-                                    strCollection[i] = new BusinessLogic.TaxItem().GetValueItemOneOnce(strCollection[i].Trim());
+                                    strCollection[i] = new BLL.TaxItem().GetValueItemOneOnce(strCollection[i].Trim());
                                 }
                                 // An unknown or empty lookup counts as 0.
                                 if (string.IsNullOrEmpty(strCollection[i]))
@@ -398,7 +398,7 @@ namespace BusinessLogic
                         {
                             if (res1.XMCode == "31550")
                             {
-                                res1.ValueItem = Convert.ToDecimal(new BusinessLogic.TaxItem().GetValueItemOneOnce(res1.Gjgx));
+                                res1.ValueItem = Convert.ToDecimal(new BLL.TaxItem().GetValueItemOneOnce(res1.Gjgx));
                             }
 
                         }
@@ -426,7 +426,7 @@ namespace BusinessLogic
                                         if (!flag && strCollection[i].Length == 5)
                                         {
 
-                                            strCollection[i] = new BusinessLogic.TaxItem().GetValueItemOneOnce(strCollection[i].Trim());
+                                            strCollection[i] = new BLL.TaxItem().GetValueItemOneOnce(strCollection[i].Trim());
                                         }
                                         if (string.IsNullOrEmpty(strCollection[i]))
                                         {
@@ -506,7 +506,7 @@ namespace BusinessLogic
                 if (!flag && strCollection[i].Length == 5)
                 {
 
-                    strCollection[i] = new BusinessLogic.TaxItem().GetValueItemOneOnce(strCollection[i].Trim());
+                    strCollection[i] = new BLL.TaxItem().GetValueItemOneOnce(strCollection[i].Trim());
                 }
                 test += strCollection[i];
             }

@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using System.Text;
 using System.Collections.Generic;
-namespace BusinessLogic
+namespace BLL
 {
     /// <summary>
     /// TaxItemYj

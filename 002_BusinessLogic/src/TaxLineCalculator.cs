@@ -1,7 +1,7 @@
 using System;
 using System.Data;
 using Entity;
-namespace BusinessLogic
+namespace BLL
 {
 	/// <summary>
 	/// 指标计算类
@@ -225,7 +225,7 @@ namespace BusinessLogic
         public decimal GetEquipmentAmount(string str)
         {
             decimal zb27 = 0;
-            DataSet ds = new ReliefDetailService().GetAllList();
+            DataSet ds = new Sdjmyhmxb().GetAllList();
             if (ds != null && ds.Tables.Count > 0)
             {
 

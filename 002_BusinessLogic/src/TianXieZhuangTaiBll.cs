@@ -4,7 +4,7 @@ using System.Linq;
 using Entity;
 using System.Data.OleDb;
 using Utility;
-namespace BusinessLogic
+namespace BLL
 {
     public class TianXieZhuangTaiBLL
     {
@@ -65,7 +65,8 @@ namespace BusinessLogic
                 {
                     // Loss data is tied to status item 1004, which must exist or the indexer
                     // throws. With no loss rows max returns DBNull and Convert.ToDecimal throws.
-                    result.Add(dic["1004"].itemname, Convert.ToDecimal(dr[0]) > 0);
+                    // The loss table overrides what the loss form's items gave above.
+                    result[dic["1004"].itemname] = Convert.ToDecimal(dr[0]) > 0;
 
                 }
             }

@@ -3,12 +3,12 @@ using System.IO;
 using System.Windows.Forms;
 using ICSharpCode.SharpZipLib.Zip;
 
-namespace BusinessLogic
+namespace BLL
 {
     /// <summary>
     /// 工具类：压缩文件
     /// </summary>
-    public class Tool
+    public partial class Tool
     {        
           /// <summary>
         /// 解压缩文件，最后确定解压缩后的目录名

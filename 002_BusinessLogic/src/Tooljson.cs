@@ -4,7 +4,7 @@ using System.Text;
 using System.Data;
 using System.Text.RegularExpressions;
 
-namespace BusinessLogic
+namespace BLL
 {
     public class Tooljson
     {

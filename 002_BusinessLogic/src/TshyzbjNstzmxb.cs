@@ -3,7 +3,7 @@ using System.Data;
 using System.Collections.Generic;
 using Entity;
 using Utility;
-namespace BusinessLogic
+namespace BLL
 {
 	/// <summary>
 	/// 金融企业准备金纳税调整明细表送表

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using Entity;
 using Utility;
-namespace BusinessLogic
+namespace BLL
 {
     /// <summary>
     /// 投资损益纳税调整明细表（A105030）

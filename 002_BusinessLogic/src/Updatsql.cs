@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using System.IO;
 using Utility;
 
-namespace BusinessLogic
+namespace BLL
 {
     /// <summary>
     /// 执行目录下sql文件的所有语句

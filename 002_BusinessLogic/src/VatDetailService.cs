@@ -2,15 +2,15 @@ using System;
 using System.Data;
 using System.Data.OleDb;
 using System.Collections.Generic;
-namespace BusinessLogic
+namespace BLL
 {
     /// <summary>
     /// 业务逻辑类VatDetailService 的摘要说明。
     /// </summary>
-    public class VatDetailService
+    public class QyczNstzmxb
 	{
 		private readonly DAL.VatDetailDal dal=new DAL.VatDetailDal();
-        public VatDetailService()
+        public QyczNstzmxb()
 		{}
 
 
@@ -59,7 +59,7 @@ namespace BusinessLogic
         {
             Entity.QyczNstzmxb model = new Entity.QyczNstzmxb();
             List<Entity.QyczNstzmxb> lst = new List<Entity.QyczNstzmxb>();
-            VatDetailService dal = new VatDetailService();
+            QyczNstzmxb dal = new QyczNstzmxb();
             foreach (DataRow dr in dt.Rows)
             {
                 model.ID = Convert.ToInt32(dr["ID"]);

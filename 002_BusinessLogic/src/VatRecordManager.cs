@@ -4,7 +4,7 @@ using System.Data.OleDb;
 using System.Data;
 using Utility;
 
-namespace BusinessLogic
+namespace BLL
 {
 	/// <summary>
 	/// VatRecordManager

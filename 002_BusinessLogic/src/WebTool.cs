@@ -5,7 +5,7 @@ using System.IO;
 using Utility;
 
 
-namespace BusinessLogic
+namespace BLL
 {
    public class WebTool
     {
@@ -44,7 +44,7 @@ namespace BusinessLogic
        public bool IsCompany()
        {
            bool b = false;
-           Entity.CompanyInformation info = new BusinessLogic.CompanyInformation().GetModel();
+           Entity.CompanyInformation info = new BLL.CompanyInformation().GetModel();
            if (info != null)
            {
                b = true;
@@ -64,7 +64,7 @@ namespace BusinessLogic
             decimal sum;
             sum = 0;
             //修改为：当企业信息保存之后，判断第四步骤是否已经完成。判断依据是查询Taxitem表中的合计是否有值
-            Entity.CompanyInformation info = new BusinessLogic.CompanyInformation().GetModel();
+            Entity.CompanyInformation info = new BLL.CompanyInformation().GetModel();
             if (info != null)
             {
                 string tableName = "Taxitem";

@@ -4,7 +4,7 @@ using System.Data.SqlClient;
 using DAL;
 using Entity;
 using System.Collections.Generic;
-namespace BusinessLogic
+namespace BLL
 {
     /// <summary>
     /// YffyjjkcYhmxb

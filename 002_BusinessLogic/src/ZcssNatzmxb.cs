@@ -5,7 +5,7 @@ using Utility;
 using Entity;
 using System.Windows.Forms;
 
-namespace BusinessLogic
+namespace BLL
 {
     public class ZcssNatzmxb
     {

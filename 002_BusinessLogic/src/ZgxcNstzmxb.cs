@@ -7,7 +7,7 @@ using DAL;
 using Utility;
 using System.Windows.Forms;
 
-namespace BusinessLogic
+namespace BLL
 {
     public class ZgxcNstzmxb
     {
@@ -59,7 +59,7 @@ namespace BusinessLogic
         {
             Entity.ZgxcNstzmxb model = new Entity.ZgxcNstzmxb();
             List<Entity.ZgxcNstzmxb> modelList = new List<Entity.ZgxcNstzmxb>();
-            BusinessLogic.ZgxcNstzmxb bll = new ZgxcNstzmxb();
+            BLL.ZgxcNstzmxb bll = new ZgxcNstzmxb();
             foreach (DataRow item in dt.Rows)
             {
                 model.ID = Convert.ToInt32(item["ID"]);

@@ -6,7 +6,7 @@ using Entity;
 using Utility;
 using DAL;
 
-namespace BusinessLogic
+namespace BLL
 {
     public class ZhlyzrYhmxb
     {

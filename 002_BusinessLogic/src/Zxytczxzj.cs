@@ -7,7 +7,7 @@ using DAL;
 using Utility;
 using System.Windows.Forms;
 
-namespace BusinessLogic
+namespace BLL
 {
     public class Zxytczxzj
     {

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Data.SqlClient;
 using Utility;
 
-namespace BusinessLogic
+namespace BLL
 {
     /// <summary>
     /// Thin wrapper over DAL.userpower. Lookups are by user number and password or by user number

@@ -58,7 +58,7 @@ namespace DAL
 			strSql.Append(")");
             Utility.SqlHelper.ExecuteNonQueryOpenOnce(strSql.ToString());
         }
-        public void UpdateXvalue(string classcode, string xvalue)
+        public void UpdateJbxx(string classcode, string xvalue)
         {
             var strSql = new StringBuilder();
             strSql.Append("update RjjcdlYhmxb set ");

@@ -272,7 +272,7 @@ namespace DAL
 		#region  ExtensionMethod
 
 
-        public string CreateUpdateSql(Entity.TaxItemModel ysgxbmodel, object resobj)
+        public string CreateUpdateSql(Entity.ColumnRule ysgxbmodel, object resobj)
         {
             StringBuilder strSql = new StringBuilder();
             string srtval = Convert.ToString(resobj).Replace("'", "''");

@@ -16,7 +16,7 @@ namespace DAL
         { }
         #region  BasicMethod
 
-        public bool Add(Entity.FixedAssetTaxRecord model)
+        public bool Add(Entity.GdzcJszj model)
         {
             StringBuilder strSql = new StringBuilder();
             StringBuilder strSql1 = new StringBuilder();
@@ -161,7 +161,7 @@ namespace DAL
         /// <summary>
         /// 更新一条数据
         /// </summary>
-        public bool Update(Entity.FixedAssetTaxRecord model)
+        public bool Update(Entity.GdzcJszj model)
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("update GdzcJszj set ");
@@ -462,9 +462,9 @@ namespace DAL
         /// <summary>
         /// 得到一个对象实体
         /// </summary>
-        public Entity.FixedAssetTaxRecord DataRowToModel(DataRow row)
+        public Entity.GdzcJszj DataRowToModel(DataRow row)
         {
-            Entity.FixedAssetTaxRecord model = new Entity.FixedAssetTaxRecord();
+            Entity.GdzcJszj model = new Entity.GdzcJszj();
             if (row != null)
             {
                 if (row["id"] != null && row["id"].ToString() != "")
@@ -623,7 +623,7 @@ namespace DAL
         /// <summary>
         /// 创建填值的sql语句
         /// </summary>
-        public string CreateUpdateSql(Entity.TaxItemModel ysgxbmodel, object resobj)
+        public string CreateUpdateSql(Entity.ColumnRule ysgxbmodel, object resobj)
         {
 
             StringBuilder strSql = new StringBuilder();

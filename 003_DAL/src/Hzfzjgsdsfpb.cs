@@ -101,7 +101,7 @@ namespace DAL
         /// This only builds the statement and runs nothing, so callers can batch several item
         /// writes.
         /// </summary>
-        public string CreateUpdateSql(TaxItemModel ysgxbmodel, object resobj)
+        public string CreateUpdateSql(ColumnRule ysgxbmodel, object resobj)
         {
             StringBuilder strSql = new StringBuilder();
             // Convert.ToString gives an empty string for null, so a null result writes '' rather

@@ -190,7 +190,7 @@ namespace DAL
         /// </summary>
         /// <param name="ysgxbmodel">项目</param>
         /// <param name="resobj">项目值</param>
-        public string CreateUpdateSql(Entity.TaxItemModel ysgxbmodel, object resobj)
+        public string CreateUpdateSql(Entity.ColumnRule ysgxbmodel, object resobj)
         {
             StringBuilder strSql = new StringBuilder();
             string strvalue = Convert.ToString(resobj);

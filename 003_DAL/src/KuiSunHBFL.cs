@@ -19,7 +19,7 @@ namespace DAL
         /// <param name="ysgxbmodel"></param>
         /// <param name="resobj"></param>
         /// <returns></returns>
-        public string CreateUpdateSql(TaxItemModel ysgxbmodel, object resobj)
+        public string CreateUpdateSql(ColumnRule ysgxbmodel, object resobj)
         {
             System.Text.StringBuilder strSql = new System.Text.StringBuilder();
             string tmpstr = Convert.ToString(resobj);

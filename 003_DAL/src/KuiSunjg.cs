@@ -20,7 +20,7 @@ namespace DAL
         /// <summary>
         /// 更新一条数据
         /// </summary>
-        public string CreateUpdateSql(Entity.TaxItemModel ysgxbmodel, object resobj)
+        public string CreateUpdateSql(Entity.ColumnRule ysgxbmodel, object resobj)
         {
 
             StringBuilder sb = new StringBuilder();

@@ -117,7 +117,7 @@ namespace DAL
 			Utility.SqlHelper.ExecuteNonQuery(strSql.ToString());		
 		}
 
-		public string CreateUpdateSql(TaxItemModel ysgxbmodel, object resobj)
+		public string CreateUpdateSql(ColumnRule ysgxbmodel, object resobj)
 		{
             System.Text.StringBuilder strSql = new System.Text.StringBuilder();
             string tmpstr = Convert.ToString(resobj);

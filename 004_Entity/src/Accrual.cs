@@ -42,65 +42,65 @@ namespace Entity
             set { _biaoming = value; }
         }
 
-        public decimal Principal
+        public decimal bj
         {
             get { return _bj; }
             set { _bj = value; }
         }
 
-        public int DayCount
+        public int ts
         {
             get { return _ts; }
             set { _ts = value; }
         }
 
-        public decimal ActualRate
+        public decimal sjnlv
         {
             get { return _sjnlv; }
             set { _sjnlv = value; }
         }
 
-        public decimal PreferentialRate
+        public decimal yhnlv
         {
             get { return _yhnlv; }
             set { _yhnlv = value; }
         }
 
-        public decimal ActualInterestDeduction
+        public decimal sjlxzc
         {
             get { return _sjlxzc; }
             set { _sjlxzc = value; }
         }
 
-        public decimal InterestDeductionLimit
+        public decimal lxzcxe
         {
             get { return _lxzcxe; }
             set { _lxzcxe = value; }
         }
 
-        public string BorrowingUnit
+        public string jkdw
         {
             get { return _jkdw; }
             set { _jkdw = value; }
         }
 
-        public decimal EquityAmount
+        public decimal gqje
         {
             get { return _gqje; }
             set { _gqje = value; }
         }
 
-        public decimal DebtAmount
+        public decimal zqje
         {
             get { return _zqje; }
             set { _zqje = value; }
         }
 
         /// <summary>
-        /// Stored independently of ActualInterestDeduction and InterestDeductionLimit; nothing here
+        /// Stored independently of sjlxzc and lxzcxe; nothing here
         /// ties the three together.
         /// </summary>
-        public decimal InterestDeductionExcess
+        public decimal LxzcTze
         {
             get { return _lxzcTze; }
             set { _lxzcTze = value; }

@@ -173,7 +173,7 @@ namespace Entity
         private decimal? _reportcellr10 = 0;
         private decimal? _reportcellr11 = 0;
         /// <summary>
-        /// FoundingDate reads as DateTime.MinValue until set, like the other dates.
+        /// Clsj reads as DateTime.MinValue until set, like the other dates.
         /// </summary>
         private DateTime _foundingdate;
         private string _softwarecategory;
@@ -210,17 +210,17 @@ namespace Entity
             get { return _companyendtime; }
             set { _companyendtime = value; }
         }
-        public DateTime CapitalStartTime
+        public DateTime czkssj
         {
             get { return _capitalstarttime; }
             set { _capitalstarttime = value; }
         }
-        public DateTime CapitalEndTime
+        public DateTime czwcsj
         {
             get { return _capitalendtime; }
             set { _capitalendtime = value; }
         }
-        public string ReportItem101
+        public string v101
         {
             get { return this._reportitem101; }
             set { this._reportitem101 = value; }
@@ -264,105 +264,105 @@ namespace Entity
             set { this._sbfs = value; }
         }
         /// <summary>
-        /// ReportItem102 and ReportItem105 are decimal, while ReportItem104 and ReportItem106 are
+        /// v102 and v105 are decimal, while v104 and v106 are
         /// int. The int items hold whole numbers only. Assigning a decimal to them needs an
         /// explicit cast, which truncates toward zero: 2.9 becomes 2 and -2.9 becomes -2.
         /// </summary>
-        public decimal ReportItem102
+        public decimal v102
         {
             get { return this._reportitem102; }
             set { this._reportitem102 = value; }
         }
-        public string ReportItem103
+        public string v103
         {
             get { return this._reportitem103; }
             set { this._reportitem103 = value; }
         }
-        public int ReportItem104
+        public int v104
         {
             get { return this._reportitem104; }
             set { this._reportitem104 = value; }
         }
-        public decimal ReportItem105
+        public decimal v105
         {
             get { return this._reportitem105; }
             set { this._reportitem105 = value; }
         }
-        public int ReportItem106
+        public int v106
         {
             get { return this._reportitem106; }
             set { this._reportitem106 = value; }
         }
-        public string ReportItem107
+        public string v107
         {
             get { return this._reportitem107; }
             set { this._reportitem107 = value; }
         }
-        public string ReportItem108
+        public string v108
         {
             get { return this._reportitem108; }
             set { this._reportitem108 = value; }
         }
-        public string ReportItem109
+        public string v109
         {
             get { return this._reportitem109; }
             set { this._reportitem109 = value; }
         }
         /// <summary>
-        /// ReportItem201 is a non-nullable decimal, so an unfilled amount reads as 0 rather than
+        /// v201 is a non-nullable decimal, so an unfilled amount reads as 0 rather than
         /// null.
         /// </summary>
-        public decimal ReportItem201
+        public decimal v201
         {
             get { return this._reportitem201; }
             set { this._reportitem201 = value; }
         }
-        public string ReportItem202
+        public string v202
         {
             get { return this._reportitem202; }
             set { this._reportitem202 = value; }
         }
-        public string ReportItem203
+        public string v203
         {
             get { return this._reportitem203; }
             set { this._reportitem203 = value; }
         }
-        public string ReportItem204
+        public string v204
         {
             get { return this._reportitem204; }
             set { this._reportitem204 = value; }
         }
-        public string ReportItem205
+        public string v205
         {
             get { return this._reportitem205; }
             set { this._reportitem205 = value; }
         }
-        public string ReportItem206
+        public string v206
         {
             get { return this._reportitem206; }
             set { this._reportitem206 = value; }
         }
-        public string ReportItem207
+        public string v207
         {
             get { return this._reportitem207; }
             set { this._reportitem207 = value; }
         }
-        public string ReportItem208
+        public string v208
         {
             get { return this._reportitem208; }
             set { this._reportitem208 = value; }
         }
-        public string ReportItem209
+        public string v209
         {
             get { return this._reportitem209; }
             set { this._reportitem209 = value; }
         }
-        public string ReportItem30110
+        public string v30110
         {
             get { return this._reportitem30110; }
             set { this._reportitem30110 = value; }
         }
-        public string ReportItem30111
+        public string v30111
         {
             get { return this._reportitem30111; }
             set { this._reportitem30111 = value; }
@@ -374,12 +374,12 @@ namespace Entity
             set { this._iscurrentperiodinto = value; }
         }
 
-        public string ReportItem30112
+        public string v30112
         {
             get { return this._reportitem30112; }
             set { this._reportitem30112 = value; }
         }
-        public string ReportItem30113
+        public string v30113
         {
             get { return this._reportitem30113; }
             set { this._reportitem30113 = value; }
@@ -387,147 +387,147 @@ namespace Entity
         /// <summary>
         /// 30114 is the only amount in its row; the rest of the row is text.
         /// </summary>
-        public decimal ReportItem30114
+        public decimal v30114
         {
             get { return this._reportitem30114; }
             set { this._reportitem30114 = value; }
         }
-        public string ReportItem30115
+        public string v30115
         {
             get { return this._reportitem30115; }
             set { this._reportitem30115 = value; }
         }
-        public string ReportItem30120
+        public string v30120
         {
             get { return this._reportitem30120; }
             set { this._reportitem30120 = value; }
         }
-        public string ReportItem30121
+        public string v30121
         {
             get { return this._reportitem30121; }
             set { this._reportitem30121 = value; }
         }
-        public string ReportItem30122
+        public string v30122
         {
             get { return this._reportitem30122; }
             set { this._reportitem30122 = value; }
         }
-        public string ReportItem30123
+        public string v30123
         {
             get { return this._reportitem30123; }
             set { this._reportitem30123 = value; }
         }
-        public decimal ReportItem30124
+        public decimal v30124
         {
             get { return this._reportitem30124; }
             set { this._reportitem30124 = value; }
         }
-        public string ReportItem30125
+        public string v30125
         {
             get { return this._reportitem30125; }
             set { this._reportitem30125 = value; }
         }
-        public string ReportItem30130
+        public string v30130
         {
             get { return this._reportitem30130; }
             set { this._reportitem30130 = value; }
         }
-        public string ReportItem30131
+        public string v30131
         {
             get { return this._reportitem30131; }
             set { this._reportitem30131 = value; }
         }
-        public string ReportItem30132
+        public string v30132
         {
             get { return this._reportitem30132; }
             set { this._reportitem30132 = value; }
         }
-        public string ReportItem30133
+        public string v30133
         {
             get { return this._reportitem30133; }
             set { this._reportitem30133 = value; }
         }
-        public decimal ReportItem30134
+        public decimal v30134
         {
             get { return this._reportitem30134; }
             set { this._reportitem30134 = value; }
         }
-        public string ReportItem30135
+        public string v30135
         {
             get { return this._reportitem30135; }
             set { this._reportitem30135 = value; }
         }
-        public string ReportItem30140
+        public string v30140
         {
             get { return this._reportitem30140; }
             set { this._reportitem30140 = value; }
         }
-        public string ReportItem30141
+        public string v30141
         {
             get { return this._reportitem30141; }
             set { this._reportitem30141 = value; }
         }
-        public string ReportItem30142
+        public string v30142
         {
             get { return this._reportitem30142; }
             set { this._reportitem30142 = value; }
         }
-        public string ReportItem30143
+        public string v30143
         {
             get { return this._reportitem30143; }
             set { this._reportitem30143 = value; }
         }
-        public decimal ReportItem30144
+        public decimal v30144
         {
             get { return this._reportitem30144; }
             set { this._reportitem30144 = value; }
         }
-        public string ReportItem30145
+        public string v30145
         {
             get { return this._reportitem30145; }
             set { this._reportitem30145 = value; }
         }
-        public string ReportItem30150
+        public string v30150
         {
             get { return this._reportitem30150; }
             set { this._reportitem30150 = value; }
         }
-        public string ReportItem30151
+        public string v30151
         {
             get { return this._reportitem30151; }
             set { this._reportitem30151 = value; }
         }
-        public string ReportItem30152
+        public string v30152
         {
             get { return this._reportitem30152; }
             set { this._reportitem30152 = value; }
         }
-        public string ReportItem30153
+        public string v30153
         {
             get { return this._reportitem30153; }
             set { this._reportitem30153 = value; }
         }
-        public decimal ReportItem30154
+        public decimal v30154
         {
             get { return this._reportitem30154; }
             set { this._reportitem30154 = value; }
         }
-        public string ReportItem30155
+        public string v30155
         {
             get { return this._reportitem30155; }
             set { this._reportitem30155 = value; }
         }
-        public string ReportItem30211
+        public string v30211
         {
             get { return this._reportitem30211; }
             set { this._reportitem30211 = value; }
         }
-        public string ReportItem30212
+        public string v30212
         {
             get { return this._reportitem30212; }
             set { this._reportitem30212 = value; }
         }
-        public string ReportItem30213
+        public string v30213
         {
             get { return this._reportitem30213; }
             set { this._reportitem30213 = value; }
@@ -536,165 +536,165 @@ namespace Entity
         /// Each 302 row holds two amounts, 302x4 and 302x5. They are set independently, and no sum
         /// or difference between them is kept here.
         /// </summary>
-        public decimal ReportItem30214
+        public decimal v30214
         {
             get { return this._reportitem30214; }
             set { this._reportitem30214 = value; }
         }
-        public decimal ReportItem30215
+        public decimal v30215
         {
             get { return this._reportitem30215; }
             set { this._reportitem30215 = value; }
         }
-        public string ReportItem30216
+        public string v30216
         {
             get { return this._reportitem30216; }
             set { this._reportitem30216 = value; }
         }
-        public string ReportItem30221
+        public string v30221
         {
             get { return this._reportitem30221; }
             set { this._reportitem30221 = value; }
         }
-        public string ReportItem30222
+        public string v30222
         {
             get { return this._reportitem30222; }
             set { this._reportitem30222 = value; }
         }
-        public string ReportItem30223
+        public string v30223
         {
             get { return this._reportitem30223; }
             set { this._reportitem30223 = value; }
         }
-        public decimal ReportItem30224
+        public decimal v30224
         {
             get { return this._reportitem30224; }
             set { this._reportitem30224 = value; }
         }
-        public decimal ReportItem30225
+        public decimal v30225
         {
             get { return this._reportitem30225; }
             set { this._reportitem30225 = value; }
         }
-        public string ReportItem30226
+        public string v30226
         {
             get { return this._reportitem30226; }
             set { this._reportitem30226 = value; }
         }
-        public string ReportItem30231
+        public string v30231
         {
             get { return this._reportitem30231; }
             set { this._reportitem30231 = value; }
         }
-        public string ReportItem30232
+        public string v30232
         {
             get { return this._reportitem30232; }
             set { this._reportitem30232 = value; }
         }
-        public string ReportItem30233
+        public string v30233
         {
             get { return this._reportitem30233; }
             set { this._reportitem30233 = value; }
         }
-        public decimal ReportItem30234
+        public decimal v30234
         {
             get { return this._reportitem30234; }
             set { this._reportitem30234 = value; }
         }
-        public decimal ReportItem30235
+        public decimal v30235
         {
             get { return this._reportitem30235; }
             set { this._reportitem30235 = value; }
         }
-        public string ReportItem30236
+        public string v30236
         {
             get { return this._reportitem30236; }
             set { this._reportitem30236 = value; }
         }
-        public string ReportItem30241
+        public string v30241
         {
             get { return this._reportitem30241; }
             set { this._reportitem30241 = value; }
         }
-        public string ReportItem30242
+        public string v30242
         {
             get { return this._reportitem30242; }
             set { this._reportitem30242 = value; }
         }
-        public string ReportItem30243
+        public string v30243
         {
             get { return this._reportitem30243; }
             set { this._reportitem30243 = value; }
         }
-        public decimal ReportItem30244
+        public decimal v30244
         {
             get { return this._reportitem30244; }
             set { this._reportitem30244 = value; }
         }
-        public decimal ReportItem30245
+        public decimal v30245
         {
             get { return this._reportitem30245; }
             set { this._reportitem30245 = value; }
         }
-        public string ReportItem30246
+        public string v30246
         {
             get { return this._reportitem30246; }
             set { this._reportitem30246 = value; }
         }
-        public string ReportItem30251
+        public string v30251
         {
             get { return this._reportitem30251; }
             set { this._reportitem30251 = value; }
         }
-        public string ReportItem30252
+        public string v30252
         {
             get { return this._reportitem30252; }
             set { this._reportitem30252 = value; }
         }
-        public string ReportItem30253
+        public string v30253
         {
             get { return this._reportitem30253; }
             set { this._reportitem30253 = value; }
         }
-        public decimal ReportItem30254
+        public decimal v30254
         {
             get { return this._reportitem30254; }
             set { this._reportitem30254 = value; }
         }
-        public decimal ReportItem30255
+        public decimal v30255
         {
             get { return this._reportitem30255; }
             set { this._reportitem30255 = value; }
         }
-        public string ReportItem30256
+        public string v30256
         {
             get { return this._reportitem30256; }
             set { this._reportitem30256 = value; }
         }
         /// <summary>
-        /// ReportItem401 to ReportItem405 are plain text with no amount among them.
+        /// v401 to v405 are plain text with no amount among them.
         /// </summary>
-        public string ReportItem401
+        public string v401
         {
             get { return this._reportitem401; }
             set { this._reportitem401 = value; }
         }
-        public string ReportItem402
+        public string v402
         {
             get { return this._reportitem402; }
             set { this._reportitem402 = value; }
         }
-        public string ReportItem403
+        public string v403
         {
             get { return this._reportitem403; }
             set { this._reportitem403 = value; }
         }
-        public string ReportItem404
+        public string v404
         {
             get { return this._reportitem404; }
             set { this._reportitem404 = value; }
         }
-        public string ReportItem405
+        public string v405
         {
             get { return this._reportitem405; }
             set { this._reportitem405 = value; }
@@ -742,9 +742,9 @@ namespace Entity
         }
 
         /// <summary>
-        /// TaxBaseCode is free text, and no format or length check is made.
+        /// Jsjbm is free text, and no format or length check is made.
         /// </summary>
-        public string TaxBaseCode
+        public string Jsjbm
         {
             get { return this._taxbasecode; }
             set { this._taxbasecode = value; }
@@ -769,7 +769,7 @@ namespace Entity
         /// <summary>
         /// 7.5少数民族地区优惠金额
         /// </summary>
-        public decimal? ReportCellR7
+        public decimal? VA107050R7
         {
 
             get { return this._reportcellr7; }
@@ -778,7 +778,7 @@ namespace Entity
         /// <summary>
         /// 7.7自治州、县地方分享减征部分减免税金额
         /// </summary>
-        public decimal? ReportCellR8
+        public decimal? VA107050R8
         {
 
             get { return this._reportcellr8; }
@@ -787,7 +787,7 @@ namespace Entity
         /// <summary>
         /// 7.10小型微利企业减免税金额
         /// </summary>
-        public decimal? ReportCellR9
+        public decimal? VA107050R9
         {
 
             get { return this._reportcellr9; }
@@ -796,7 +796,7 @@ namespace Entity
         /// <summary>
         /// 7.15鼓励软件产业发展优惠减免税金额
         /// </summary>
-        public decimal? ReportCellR10
+        public decimal? VA107050R10
         {
 
             get { return this._reportcellr10; }
@@ -805,7 +805,7 @@ namespace Entity
         /// <summary>
         /// 7.23技术先进型服务企业优惠减免税金额(服务外包)
         /// </summary>
-        public decimal? ReportCellR11
+        public decimal? VA107050R11
         {
 
             get { return this._reportcellr11; }
@@ -814,19 +814,19 @@ namespace Entity
         /// <summary>
         /// 成立时间
         /// </summary>
-        public DateTime FoundingDate
+        public DateTime Clsj
         {
 
             get { return this._foundingdate; }
             set { this._foundingdate = value; }
         }
-        public string SoftwareCategory
+        public string Rjjcdl
         {
 
             get { return this._softwarecategory; }
             set { this._softwarecategory = value; }
         }
-        public string AssessmentMethod
+        public string hdfs
         {
 
             get { return this._assessmentmethod; }

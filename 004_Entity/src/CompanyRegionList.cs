@@ -28,7 +28,7 @@ namespace Entity
             get { return _code; }
         }
 
-        public string Description
+        public string desc
         {
             set { _desc = value; }
             get { return _desc; }

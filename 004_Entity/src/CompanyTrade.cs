@@ -42,17 +42,17 @@ namespace Entity
 			set{ _name=value;}
 			get{return _name;}
 		}
-		public string CategoryFlag
+		public string MLBZ
 		{
 			set{ _mlbz=value;}
 			get{return _mlbz;}
 		}
-		public string MajorFlag
+		public string DLBZ
 		{
 			set{ _dlbz=value;}
 			get{return _dlbz;}
 		}
-		public string MinorFlag
+		public string XLBZ
 		{
 			set{ _xlbz=value;}
 			get{return _xlbz;}
@@ -62,12 +62,12 @@ namespace Entity
 			set{ _pid=value;}
 			get{return _pid;}
 		}
-		public string UsableFlag
+		public string XYBZ
 		{
 			set{ _xybz=value;}
 			get{return _xybz;}
 		}
-		public string MiddleFlag
+		public string ZLBZ
 		{
 			set{ _zlbz=value;}
 			get{return _zlbz;}

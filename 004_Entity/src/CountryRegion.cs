@@ -38,10 +38,7 @@ namespace Entity
             get { return _chinesename; }
         }
 
-        /// <summary>
-        /// The property CountryCode reads and writes the field _code, so the two names differ.
-        /// </summary>
-        public string CountryCode
+        public string code
         {
             set { _code = value; }
             get { return _code; }

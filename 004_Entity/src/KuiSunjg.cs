@@ -35,22 +35,22 @@ namespace Entity {
 		/// <summary>
 		/// Amounts are numbered from 2; there is no Amount1.
 		/// </summary>
-		public decimal? Amount2
+		public decimal? JE2
 		{
 			set{ _je2=value;}
 			get{return _je2;}
 		}
-		public decimal? Amount3
+		public decimal? JE3
 		{
 			set{ _je3=value;}
 			get{return _je3;}
 		}
-		public decimal? Amount4
+		public decimal? JE4
 		{
 			set{ _je4=value;}
 			get{return _je4;}
 		}
-		public decimal? Amount5
+		public decimal? JE5
 		{
 			set{ _je5=value;}
 			get{return _je5;}
@@ -58,32 +58,32 @@ namespace Entity {
 		/// <summary>
 		/// Unlike the other amounts this is text and starts as an empty string.
 		/// </summary>
-		public string Amount6
+		public string JE6
 		{
 			set{ _je6=value;}
 			get{return _je6;}
 		}
-		public decimal? Amount7
+		public decimal? JE7
 		{
 			set{ _je7=value;}
 			get{return _je7;}
 		}
-		public decimal? Amount8
+		public decimal? JE8
 		{
 			set{ _je8=value;}
 			get{return _je8;}
 		}
-		public decimal? Amount9
+		public decimal? JE9
 		{
 			set{ _je9=value;}
 			get{return _je9;}
 		}
-		public decimal? Amount10
+		public decimal? JE10
 		{
 			set{ _je10=value;}
 			get{return _je10;}
 		}
-		public decimal? Amount11
+		public decimal? JE11
 		{
 			set{ _je11=value;}
 			get{return _je11;}

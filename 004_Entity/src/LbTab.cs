@@ -21,7 +21,7 @@ namespace Entity
 			set{ _id=value;}
 			get{return _id;}
 		}
-		public string CategoryName
+		public string lbmc
 		{
 			set{ _lbmc=value;}
 			get{return _lbmc;}
@@ -29,7 +29,7 @@ namespace Entity
 		/// <summary>
 		/// Code kept as a string to preserve leading zeros.
 		/// </summary>
-		public string CategoryCode
+		public string lbdm
 		{
 			set{ _lbdm=value;}
 			get{return _lbdm;}

@@ -18,13 +18,13 @@ namespace Entity
         private string _sfzdm;
         private string _sfzmc;
         /// <summary>
-        /// UseFlag and ValidFlag are free strings with no default. Any check on their content has
+        /// Yybz and Yxbz are free strings with no default. Any check on their content has
         /// to happen in the caller.
         /// </summary>
         private string _yybz;
         private string _yxbz;
         /// <summary>
-        /// The parent code is a plain string. Nothing here checks that a row with that DocumentCode
+        /// The parent code is a plain string. Nothing here checks that a row with that SfzDm
         /// exists, and null is allowed.
         /// </summary>
         private string _sfzpid;
@@ -34,28 +34,28 @@ namespace Entity
             set { _id = value; }
             get { return _id; }
         }
-        public string DocumentCode
+        public string SfzDm
         {
             set { _sfzdm = value; }
             get { return _sfzdm; }
         }
-        public string DocumentParentCode
+        public string SfzPid
         {
             set { _sfzpid = value; }
             get { return _sfzpid; }
         }
 
-        public string DocumentName
+        public string SfzMc
         {
             set { _sfzmc = value; }
             get { return _sfzmc; }
         }
-        public string UseFlag
+        public string Yybz
         {
             set { _yybz = value; }
             get { return _yybz; }
         }
-        public string ValidFlag
+        public string Yxbz
         {
             set { _yxbz = value; }
             get { return _yxbz; }

@@ -13,7 +13,7 @@ namespace Entity
 		private int? _id;
 		private string _sortcode;
 		private string _sortname;
-		public int? RecordId
+		public int? id
 		{
 			set{ _id=value;}
 			get{return _id;}

@@ -95,13 +95,13 @@ namespace Entity
             get { return _formcode; }
         }
 
-        public string KeyRelation
+        public string Gjgx
         {
             set { _gjgx = value; }
             get { return _gjgx; }
         }
 
-        public string FiscalYear
+        public string Nd
         {
             set { _nd = value; }
             get { return _nd; }
@@ -119,7 +119,7 @@ namespace Entity
             get { return _valuereport; }
         }
 
-        public string AdjustmentFlag
+        public string Tzflag
         {
             set { _tzflag = value; }
             get { return _tzflag; }

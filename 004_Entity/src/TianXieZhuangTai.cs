@@ -51,7 +51,7 @@ namespace Entity
 			set{ _menuname=value;}
 			get{return _menuname;}
 		}
-		public string Parameter
+		public string para
 		{
 			set{ _para=value;}
 			get{return _para;}

@@ -13,7 +13,7 @@ namespace Entity
 		private int? _id;
 		private string _equclcode;
 		private string _equclname;
-		public int? RecordId
+		public int? id
 		{
 			set{ _id=value;}
 			get{return _id;}

@@ -33,85 +33,85 @@ namespace Entity {
 		private string _ljzjqmye;
 		private string _ljzjqcye;
 		/// <summary>
-		/// Non-nullable, so an unset Id reads 0.
+		/// Non-nullable, so an unset id reads 0.
 		/// </summary>
-		public int Id
+		public int id
 		{
 			set{ _id=value;}
 			get{return _id;}
 		}
-		public string RegistrationNumber
+		public string djxh
 		{
 			set{ _djxh=value;}
 			get{return _djxh;}
 		}
 		/// <summary>
-		/// Year is text, so comparisons and sorting are by string, not by number.
+		/// nd is text, so comparisons and sorting are by string, not by number.
 		/// </summary>
-		public string Year
+		public string nd
 		{
 			set{ _nd=value;}
 			get{return _nd;}
 		}
-		public string OperatingRevenue
+		public string yysr
 		{
 			set{ _yysr=value;}
 			get{return _yysr;}
 		}
-		public string OperatingCost
+		public string yycb
 		{
 			set{ _yycb=value;}
 			get{return _yycb;}
 		}
-		public string BusinessTaxSurcharges
+		public string yysjjfj
 		{
 			set{ _yysjjfj=value;}
 			get{return _yysjjfj;}
 		}
-		public string SellingExpenses
+		public string xsfy
 		{
 			set{ _xsfy=value;}
 			get{return _xsfy;}
 		}
-		public string AdminExpenses
+		public string glfy
 		{
 			set{ _glfy=value;}
 			get{return _glfy;}
 		}
-		public string FinancialExpenses
+		public string cwfy
 		{
 			set{ _cwfy=value;}
 			get{return _cwfy;}
 		}
-		public string AssetImpairmentLoss
+		public string zcjzss
 		{
 			set{ _zcjzss=value;}
 			get{return _zcjzss;}
 		}
-		public string FairValueGain
+		public string gyjzbdsy
 		{
 			set{ _gyjzbdsy=value;}
 			get{return _gyjzbdsy;}
 		}
-		public string InvestmentIncome
+		public string tzsy
 		{
 			set{ _tzsy=value;}
 			get{return _tzsy;}
 		}
-		public string NonOperatingIncome
+		public string yywsr
 		{
 			set{ _yywsr=value;}
 			get{return _yywsr;}
 		}
-		public string NonOperatingExpenses
+		public string yywzc
 		{
 			set{ _yywzc=value;}
 			get{return _yywzc;}
 		}
 		/// <summary>
-		/// TotalProfit is stored, not computed from the lines above, so it can disagree with them.
+		/// lrze is stored, not computed from the lines above, so it can disagree with them.
 		/// </summary>
-		public string TotalProfit
+		public string lrze
 		{
 			set{ _lrze=value;}
 			get{return _lrze;}
@@ -120,37 +120,37 @@ namespace Entity {
 		/// Fixed assets, receivables and accumulated depreciation come as begin/end pairs;
 		/// intangible assets has only an end balance.
 		/// </summary>
-		public string FixedAssetsEndBalance
+		public string gdzcqmye
 		{
 			set{ _gdzcqmye=value;}
 			get{return _gdzcqmye;}
 		}
-		public string FixedAssetsBeginBalance
+		public string gdzcqcye
 		{
 			set{ _gdzcqcye=value;}
 			get{return _gdzcqcye;}
 		}
-		public string ReceivablesBeginBalance
+		public string yszkqcye
 		{
 			set{ _yszkqcye=value;}
 			get{return _yszkqcye;}
 		}
-		public string ReceivablesEndBalance
+		public string yszkqmye
 		{
 			set{ _yszkqmye=value;}
 			get{return _yszkqmye;}
 		}
-		public string IntangibleAssetsEndBalance
+		public string wxzcqmye
 		{
 			set{ _wxzcqmye=value;}
 			get{return _wxzcqmye;}
 		}
-		public string AccumulatedDepreciationEndBalance
+		public string ljzjqmye
 		{
 			set{ _ljzjqmye=value;}
 			get{return _ljzjqmye;}
 		}
-		public string AccumulatedDepreciationBeginBalance
+		public string ljzjqcye
 		{
 			set{ _ljzjqcye=value;}
 			get{return _ljzjqcye;}

@@ -27,7 +27,7 @@ namespace ETaxStarClient
 					xdc.Load(Application.StartupPath + "\\config\\ReportType.config");
 					if (array[3] == "jjELMAkGA1UEBhMCQ04xEDAOBgNVBAgTB0ppYW5nWGkxETAPBgNVBAcTCE5hbkNo")
 					{
-						Application.Run(new frmMain());
+						Application.Run(new AppUI.Prepayment.MainForm());
 					}
 				}
 				else
@@ -45,7 +45,7 @@ namespace ETaxStarClient
 					}
 					else
 					{
-						Application.Run(new frmMain());
+						Application.Run(new AppUI.Prepayment.MainForm());
 					}
 				}
 			}

@@ -1,8 +1,6 @@
 using System.Data;
 using DALROTIA.TaxStar.SBZS.Common;
 using DALROTIA.TaxStar.SBZS.Common.Configurations;
-using DALROTIA.TaxStar.SBZS.Common.DataManagers;
-using DALROTIA.TaxStar.SBZS.Common.CommonFacade;
 
 namespace DALROTIA.TaxStar.SBZS.Facade
 {

@@ -1,7 +1,7 @@
 [System.Xml.Serialization.XmlIncludeAttribute(typeof(HXZGSB01891Request))]
 [System.Xml.Serialization.XmlIncludeAttribute(typeof(RelatedBusinessReport))]
 [System.Xml.Serialization.XmlIncludeAttribute(typeof(AnnexBusinessDetailForm))]
-[System.Xml.Serialization.XmlIncludeAttribute(typeof(AnnexBusinessForm))]
+[System.Xml.Serialization.XmlIncludeAttribute(typeof(ControlGroupAnnexForm))]
 [System.Xml.Serialization.XmlIncludeAttribute(typeof(GroupMemberBusinessDetailForm))]
 [System.Xml.Serialization.XmlIncludeAttribute(typeof(GroupMemberBusinessForm))]
 [System.Xml.Serialization.XmlIncludeAttribute(typeof(TaxDeductionBusinessDetailForm))]

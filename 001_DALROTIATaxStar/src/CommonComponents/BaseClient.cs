@@ -36,7 +36,7 @@ namespace DALROTIA.TaxStar.CommonComponents
 		/// <summary>
 		/// Empty by default; subclasses override it to host the given control.
 		/// </summary>
-		public virtual void loadControl(Control control, string uiid, string uiName)
+		public virtual void loadControl(System.Windows.Forms.Control control, string uiid, string uiName)
 		{
 		}
 

@@ -10,10 +10,10 @@ namespace BLL
 	/// <summary>
 	/// 业务逻辑类ClassInfoService 的摘要说明。
 	/// </summary>
-	public class ClassInfoService
+	public class RjjcdlYhmxb
 	{
 		private readonly DAL.ClassInfoRepository dal=new DAL.ClassInfoRepository();
-		public ClassInfoService()
+		public RjjcdlYhmxb()
 		{}
 		#region  BasicMethod
 
@@ -79,10 +79,10 @@ namespace BLL
         {
             try
             {
-                DAL.TaxRelationRepository taxRelationRepository = new DAL.TaxRelationRepository();
+                DAL.ColumnRuleDal taxRelationRepository = new DAL.ColumnRuleDal();
                 // Only relations whose source table is RjjcdlYhmxb are sent to tax items.
                 string sWhere = "ssb='RjjcdlYhmxb'";
-                List<Entity.TaxRelation> taxRelationList = taxRelationRepository.GetListArray(sWhere);
+                List<Entity.ColumnRule> taxRelationList = taxRelationRepository.GetListArray(sWhere);
                 // The connection is opened here and closed only at the end of the try block. If
                 // any step throws, the exception is rethrown and CloseConnection is not reached.
                 new TaxItem().OpenConnection();
@@ -94,7 +94,7 @@ namespace BLL
                 decimal yhmxbsdse = 0;
                 // Reads every row of the table with no filter, then picks the figures out by row
                 // number (hc).
-                DataTable dt = new ClassInfoService().GetAllList().Tables[0];
+                DataTable dt = new RjjcdlYhmxb().GetAllList().Tables[0];
 
                 // Compute returns DBNull when no row has this hc, so zjs stays 0. A text that
                 // TryParse rejects also leaves the target at 0 rather than throwing.
@@ -128,7 +128,7 @@ namespace BLL
                 {
                     decimal.TryParse(obj.ToString(), out yhmxbsdse);
                 }
-                foreach (Entity.TaxRelation item in taxRelationList)
+                foreach (Entity.ColumnRule item in taxRelationList)
                 {
                     if (item.zbxmh == "31190")
                     {

@@ -1,11 +1,8 @@
 using System;
 using System.Collections;
 using System.Data;
-using DALROTIA.Common.Xml;
 using ETaxStarClient.DataHelper;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
-using DALROTIA.TaxStar.SBZS.Control.Common.XCL;
-using DALROTIA.TaxStar.SBZS.Control.Common.FinancialReport;
 
 namespace ETaxStarClient.Config
 {

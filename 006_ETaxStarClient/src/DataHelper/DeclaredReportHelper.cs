@@ -44,16 +44,16 @@ namespace ETaxStarClient.DataHelper
             // Only these two report types get the attached-items tables merged in.
             if (zldm == "2315" || zldm == "23B5")
             {//附报事项
-                DataSet tmpDS = BuildFtblTable();
+                DataTable tmpDS = BuildFtblTable();
                 _ds.Merge(tmpDS);
             }
 
-            DataSet tmpDS1 = BuildJgTable(jgxz_dm);
+            DataTable tmpDS1 = BuildJgTable(jgxz_dm);
             _ds.Merge(tmpDS1);
 
             if (zldm == "2316" || zldm == "23B6")
             {
-                DataSet ds2 = BuildNsrsbh(nsrsbh);
+                DataTable ds2 = BuildNsrsbh(nsrsbh);
                 _ds.Merge(ds2);
             }
 

@@ -6,7 +6,6 @@ using System.Collections;
 using System.Windows.Forms;
 using DALROTIA.TaxStar.Control.Common;
 using System.IO;
-using ETaxStarClient.CommonController;
 
 namespace ETaxStarClient.DataHelper
 {

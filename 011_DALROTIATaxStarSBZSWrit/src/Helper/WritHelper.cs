@@ -1,4 +1,3 @@
-using DALROTIA.TaxStar.SBZS.Common.DBUtility;
 using DALROTIA.TaxStar.SBZS.Common.Validators;
 using System.Data;
 using DALROTIA.TaxStar.SBZS.Common;

@@ -1,7 +1,7 @@
 using System;
 using System.Data;
 using System.IO;
-using Word;
+using Microsoft.Office.Interop.Word;
 
 namespace DALROTIA.Common.OfficeHelper
 {

@@ -156,9 +156,9 @@ namespace AppUI.CompanyInformation
             InitializeComponent();
             InitializeControls();
 
-            jcxx_1P.Image = Image.FromFile(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "image\\jcxx_1.png"));
-            jcxx_2P.Image = Image.FromFile(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "image\\jcxx_2.png"));
-            jcxx_3P.Image = Image.FromFile(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "image\\jcxx_3.png"));
+            jcxx_1P.Image = Image.FromFile(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "image/jcxx_1.png"));
+            jcxx_2P.Image = Image.FromFile(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "image/jcxx_2.png"));
+            jcxx_3P.Image = Image.FromFile(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "image/jcxx_3.png"));
 
              mainBusinessPanel.Visible =shareholderPanel.Visible= false;
 
@@ -849,6 +849,33 @@ namespace AppUI.CompanyInformation
         private void txtWorkNumber_Validating(object sender, CancelEventArgs e)
         {
             ValitLr(txtWorkNumber);
+        }
+
+        /// <summary>
+        /// 在控件旁标出错误提示，并把焦点移到该控件
+        /// </summary>
+        private void ValitLrTs(Control text, string errmess)
+        {
+            errorProvider1.SetError(text, errmess);
+            text.Focus();
+        }
+
+        /// <summary>
+        /// 录入的不是数字时标出错误提示
+        /// </summary>
+        private void ValitLr(Control text)
+        {
+            decimal d;
+            errorProvider1.SetError(text, decimal.TryParse(text.Text.Trim(), out d) ? "" : "请输入数字");
+        }
+
+        /// <summary>
+        /// 录入的金额小于0时标出错误提示
+        /// </summary>
+        private void ValitLr2(Control text)
+        {
+            decimal d;
+            errorProvider1.SetError(text, decimal.TryParse(text.Text.Trim(), out d) && d < 0 ? "不能小于0" : "");
         }
 
     }

@@ -221,7 +221,7 @@ namespace AppUI.DEMO
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackgroundImage = global::AppUI.Properties.Resources.bg_touzi_tanchuang;
-            this.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
+            this.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.ClientSize = new System.Drawing.Size(413, 369);
             this.Controls.Add(this.zcdztxt);
             this.Controls.Add(this.label2);

@@ -32,10 +32,11 @@ using System.Windows.Forms;
 using AppUI.Common;
 using Entity;
 using System.Data.OleDb;
+using Utility;
 
 namespace AppUI.DEMO
 {
-    public partial class SjscControl : UserControl
+    public partial class SjscControl : System.Windows.Forms.UserControl
     {
 
         public void ExportEnterpriseIncomeTaxReport()
@@ -411,7 +412,7 @@ namespace AppUI.DEMO
                             vo.InvestmentRatio = Convert.ToDouble(item["tzbl"].ToString().Trim());
                             // The investment ratio is written only when present. The flag is set
                             // together with the value.
-                            vo.tzblSpecified = true;
+                            vo.InvestmentRatioSpecified = true;
                         }
                         if (item["dnje"] != null && !string.IsNullOrEmpty(item["dnje"].ToString()))
                         {
@@ -588,9 +589,9 @@ namespace AppUI.DEMO
                     A105070vo.BookAmount = Convert.ToDouble(item.zzje);
                     A105070vo.PriorYearCarryDeductionLimit = Convert.ToDouble(item.yqndjzkkcdjze);
                     A105070vo.OtherAssetDeductionLimit = Convert.ToDouble(item.assgdjsdkcxe);
-                    A105070vo.ssje = Convert.ToDouble(item.ssje);
-                    A105070vo.nstjje = Convert.ToDouble(item.nstjje);
-                    A105070vo.nstzje = Convert.ToDouble(item.nstzje);
+                    A105070vo.TaxAmount = Convert.ToDouble(item.ssje);
+                    A105070vo.TaxReduction = Convert.ToDouble(item.nstjje);
+                    A105070vo.TaxAdjustment = Convert.ToDouble(item.nstzje);
                     A105070vo.CrossYearDeductionLimit = Convert.ToDouble(item.kjzyhndkcdjze);
                     outjz.Add(A105070vo);
                 }
@@ -643,7 +644,7 @@ namespace AppUI.DEMO
                         }
                         if (item["SsjeQz"] != null && !string.IsNullOrEmpty(item["SsjeQz"].ToString()))
                         {
-                            zczjtxqkjnstzmxbGridlbVO.ssje2014zje = Convert.ToDouble(item["SsjeQz"].ToString());
+                            zczjtxqkjnstzmxbGridlbVO.TaxAmount2014Total = Convert.ToDouble(item["SsjeQz"].ToString());
                         }
                         if (item["SsjeLjzjtxe"] != null && !string.IsNullOrEmpty(item["SsjeLjzjtxe"].ToString()))
                         {
@@ -651,7 +652,7 @@ namespace AppUI.DEMO
                         }
                         if (item["Nstzje"] != null && !string.IsNullOrEmpty(item["Nstzje"].ToString()))
                         {
-                            zczjtxqkjnstzmxbGridlbVO.nstzje = Convert.ToDouble(item["Nstzje"].ToString());
+                            zczjtxqkjnstzmxbGridlbVO.TaxAdjustment = Convert.ToDouble(item["Nstzje"].ToString());
                         }
                         outjz.Add(zczjtxqkjnstzmxbGridlbVO);
                     }
@@ -700,13 +701,13 @@ namespace AppUI.DEMO
                     }
                     if (rw["ssje"] != null && !string.IsNullOrEmpty(rw["ssje"].ToString()))
                     {
-                        A105090VO.ssje = Convert.ToDouble(rw["ssje"].ToString());
+                        A105090VO.TaxAmount = Convert.ToDouble(rw["ssje"].ToString());
                     }
                     // The guard tests the column "Nstzje" but reads "nstzje". DataRow column
                     // lookup ignores case, so both refer to the same column.
                     if (rw["Nstzje"] != null && !string.IsNullOrEmpty(rw["Nstzje"].ToString()))
                     {
-                        A105090VO.nstzje = Convert.ToDouble(rw["nstzje"].ToString());
+                        A105090VO.TaxAdjustment = Convert.ToDouble(rw["nstzje"].ToString());
                     }
                     outjz.Add(A105090VO);
                 }
@@ -751,7 +752,7 @@ namespace AppUI.DEMO
                     }
                     if (rw["tsssje"] != null && !string.IsNullOrEmpty(rw["tsssje"].ToString()))
                     {
-                        A105100VO.tsssje = Convert.ToDouble(rw["tsssje"].ToString());
+                        A105100VO.SpecialTaxAmount = Convert.ToDouble(rw["tsssje"].ToString());
                     }
                     if (rw["tsnstzje"] != null && !string.IsNullOrEmpty(rw["tsnstzje"].ToString()))
                     {
@@ -759,7 +760,7 @@ namespace AppUI.DEMO
                     }
                     if (rw["nstzje"] != null && !string.IsNullOrEmpty(rw["nstzje"].ToString()))
                     {
-                        A105100VO.nstzje = Convert.ToDouble(rw["nstzje"].ToString());
+                        A105100VO.TaxAdjustment = Convert.ToDouble(rw["nstzje"].ToString());
                     }
                     outjz.Add(A105100VO);
                 }
@@ -801,11 +802,11 @@ namespace AppUI.DEMO
                     }
                     if (rw["ssje"] != null && !string.IsNullOrEmpty(rw["ssje"].ToString()))
                     {
-                        A105120VO.ssje = Convert.ToDouble(rw["ssje"].ToString());
+                        A105120VO.TaxAmount = Convert.ToDouble(rw["ssje"].ToString());
                     }
                     if (rw["nstzje"] != null && !string.IsNullOrEmpty(rw["nstzje"].ToString()))
                     {
-                        A105120VO.nstzje = Convert.ToDouble(rw["nstzje"].ToString());
+                        A105120VO.TaxAdjustment = Convert.ToDouble(rw["nstzje"].ToString());
                     }
                     outjz.Add(A105120VO);
                 }

@@ -358,7 +358,7 @@ namespace AppUI.DEMO
             //存储在HISDATA中
             if (!File.Exists(path))
             {
-                glywwlbb_fr(); //初始写入
+                SaveCompanyDataFile(); //初始写入
             }
 
 

@@ -7,8 +7,8 @@ namespace AppUI.DEMO
     using BLL;
     using Entity;
     using Entity.InterfaceInParamTypes;
-    using ETaxStarTaxGold3Client;
-    using ETaxStarTaxGold3Client.ETaxAgent;
+    using ETaxStarClient;
+    using ETaxStarClient.ETaxAgent;
     using DALROTIA.OfflineClient.EIWebServiceHelper;
     using Newtonsoft.Json;
     using System;
@@ -24,7 +24,7 @@ namespace AppUI.DEMO
     using WebServiceTest;
 
 
-    public partial class SjscControl : UserControl
+    public partial class SjscControl : System.Windows.Forms.UserControl
     {
         private void btnglyw_Click(object sender, EventArgs e)
         {
@@ -97,7 +97,7 @@ namespace AppUI.DEMO
                     jd.IndustryCode = md.djvo.hyDm;
                     jd.RegionCode = "130102001";   //此处暂规定石家庄长安区的行政区划为130102001
                     jd.EconomicTypeCode = md.djvo.jdxzDm;
-                    jd.TaxBureauCode = md.zgswskfjDm;   //主管税务所分局代码
+                    jd.TaxBureauCode = md.djvo.zgswskfjDm;   //主管税务所分局代码
                     // The extra filing info travels alongside the report body in the same request.
                     ht.SBSBbcTjqtxxVO = jd;
 

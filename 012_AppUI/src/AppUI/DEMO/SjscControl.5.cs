@@ -10,7 +10,7 @@ using AppUI.WebDeclare;
 
 namespace AppUI.DEMO
 {
-    public partial class SjscControl : UserControl
+    public partial class SjscControl : System.Windows.Forms.UserControl
     {                
         #region 关联往来
         /// <summary>

@@ -12,7 +12,7 @@ using System.Windows.Forms;
 
 namespace AppUI.DEMO
 {
-  public partial class SjscControl : UserControl
+  public partial class SjscControl : System.Windows.Forms.UserControl
   {
     public void SubmitCompanyInfo()
     {
@@ -262,7 +262,7 @@ namespace AppUI.DEMO
           {
             shareholder.InvestmentRatio = Convert.ToDouble(dataRow["tzbl"].ToString().Trim());
             // Without the Specified flag, the ratio is left out of the serialized XML.
-            shareholder.tzblSpecified = true;
+            shareholder.InvestmentRatioSpecified = true;
           }
           if (dataRow["dnje"] != null && !string.IsNullOrEmpty(dataRow["dnje"].ToString()))
           {

@@ -19,7 +19,7 @@ namespace AppUI.Prepay
             /// <summary>
             /// Only an exact, case-sensitive match on XMCode counts.
             /// </summary>
-            public bool MatchesCode(TaxItem model)
+            public bool MatchesCode(Entity.TaxItem model)
             {
                 return model.XMCode == tag;
             }
@@ -30,7 +30,7 @@ namespace AppUI.Prepay
             public int RowIndex;
             public DangerTs Owner;
 
-            public bool MatchesRowNote(TaxItem model)
+            public bool MatchesRowNote(Entity.TaxItem model)
             {
                 // Matches against column 2's note on the selected row, trimmed first; the note is
                 // read on every call, so later edits to the cell change the result.

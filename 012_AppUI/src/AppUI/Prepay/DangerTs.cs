@@ -16,7 +16,7 @@ namespace AppUI.Prepay
     {
         #region
         public System.Data.DataTable dtothproce;
-        List<TaxItem> listtaxitem;
+        List<Entity.TaxItem> listtaxitem;
         #endregion
         private System.Windows.Forms.SplitContainer splitContainer1;
         private System.Windows.Forms.SplitContainer splitContainer2;
@@ -77,7 +77,7 @@ namespace AppUI.Prepay
         /// Read once, when the form is built. Load and SBTJ use this copy, while Fxd fetches its
         /// own.
         /// </summary>
-        private CompanyInformation com = new BLL.CompanyInformation().GetModel();
+        private Entity.CompanyInformation com = new BLL.CompanyInformation().GetModel();
         private System.ComponentModel.IContainer components = null;
         public DangerTs()
         {
@@ -89,7 +89,7 @@ namespace AppUI.Prepay
             try
             {
                 #region       现在功能是在FarPoint.Win.Spread.FpSpread控件直接打印
-                if (!print())
+                if (!this.print())
                 {
                     MessageBox.Show("请先安装打印机", "协同软件", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
@@ -217,7 +217,7 @@ namespace AppUI.Prepay
 
                     path = path + ".xls";
                 }
-                string dePath = path.Substring(0, path.LastIndexOf("\\"));
+                string dePath = System.IO.Path.GetDirectoryName(path);
                 // The export leaves out row and column headers.
                 fpSpread1.SaveExcel(path, FarPoint.Win.Spread.Model.IncludeHeaders.None);
                 MessageBox.Show("导出成功");
@@ -340,7 +340,7 @@ namespace AppUI.Prepay
                         if (tag == "2015")
                         {
                             //期间未弥补亏损
-                            List<TaxItem> tmplistsj = listtaxitem.FindAll(model => { return model.XMCode == "10310"; });
+                            List<Entity.TaxItem> tmplistsj = listtaxitem.FindAll(model => { return model.XMCode == "10310"; });
                             if (tmplistsj.Count > 0)
                             {
                                 // The cell is addressed by the tag string itself, here "2015".
@@ -349,7 +349,7 @@ namespace AppUI.Prepay
                         }
                         else
                         {
-                            List<TaxItem> tmplistsj = listtaxitem.FindAll(model => { return model.XMCode == tag; });
+                            List<Entity.TaxItem> tmplistsj = listtaxitem.FindAll(model => { return model.XMCode == tag; });
                             if (tmplistsj.Count > 0)
                             {
                                 fpSpread1.Sheets[sbtj].Cells[tag].Value = tmplistsj[0].ValueItem;
@@ -399,7 +399,7 @@ namespace AppUI.Prepay
         /// </summary>
         void Fxd()
         {
-            CompanyInformation com = new BLL.CompanyInformation().GetModel();
+            Entity.CompanyInformation com = new BLL.CompanyInformation().GetModel();
             // With no company record, all warning rows keep their designed visibility.
             if (com == null)
             {
@@ -793,9 +793,9 @@ namespace AppUI.Prepay
             SetColor();
         }
         //税费信息
-        void Ssyh(List<TaxItem> listtaxitem)
+        void Ssyh(List<Entity.TaxItem> listtaxitem)
         {
-            List<TaxItem> list;
+            List<Entity.TaxItem> list;
             for (int i = 2; i < fpSpread1.Sheets[yhxm].RowCount; i++)
             {
                 fpSpread1.Sheets[yhxm].Cells[i, 2].NoteIndicatorColor = Color.White;

@@ -721,7 +721,7 @@ namespace AppUI.Prepayment
                 {
                     //****获取key******
                     Dictionary<string, string> dic = new Dictionary<string, string>();
-                    string url = "http://www.taxhelp.example/index.php/Service/Teltelor/servernow";
+                    string url = System.Configuration.ConfigurationManager.AppSettings["TaxHelpUrl"] + "/index.php/Service/Teltelor/servernow";
                     DataTable dt = Tooljson.JsonToDataTable(Tool.Post(url, dic));
                     string key = string.Empty;
                     if (dt != null)
@@ -1166,7 +1166,7 @@ namespace AppUI.Prepayment
                 string filepath = AppDomain.CurrentDomain.BaseDirectory + "shuiyuntongzhi\\\\TaxZhuShou.exe";
                 if (File.Exists(filepath))
                 {
-                    System.Diagnostics.Process.Start(filepath, "showinfo");
+                    System.Diagnostics.Process.Start(filepath.Replace('\\', Path.DirectorySeparatorChar), "showinfo");
                 }
                 else
                 {

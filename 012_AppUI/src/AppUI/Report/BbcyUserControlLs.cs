@@ -60,10 +60,9 @@ namespace AppUI.Report
             // Returns false when no company record exists.
             if (CIEntity != null)
             {
-                // The history file name comes from the MD5 of v402, which FormsAuthentication
-                // gives as uppercase hex. GetHisData builds the same path, so both must stay in
-                // step.
-                string merName = FormsAuthentication.HashPasswordForStoringInConfigFile(CIEntity.v402, "MD5");
+                // The history file name comes from the MD5 of v402 in lowercase hex, as MainForm
+                // writes it. GetHisData builds the same path, so both must stay in step.
+                string merName = FormsAuthentication.HashPasswordForStoringInConfigFile(CIEntity.v402, "MD5").ToLower();
                 string dd1 = Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, @"HISDATA\0x" + merName + ".fr");
                 if (System.IO.File.Exists(dd1))
                 {
@@ -106,7 +105,7 @@ namespace AppUI.Report
             Entity.CompanyInformation CIEntity = BCIBll.GetModel();
             // GetModel is not null-checked here; the constructor only calls this after IsFileExit
             // has returned true.
-            string merName = FormsAuthentication.HashPasswordForStoringInConfigFile(CIEntity.v402, "MD5");
+            string merName = FormsAuthentication.HashPasswordForStoringInConfigFile(CIEntity.v402, "MD5").ToLower();
             string d = Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, @"HISDATA\0x" + merName + ".fr");
             bool ff = true;
             decimal nsrbm = new BLL.CompanyInformation().GetModel().v201;
@@ -406,7 +405,7 @@ namespace AppUI.Report
                 {
                     fileName += ".xls";
                 }
-                string modelName = fileName.Substring(0, fileName.LastIndexOf("\\"));
+                string modelName = fileName.Substring(0, fileName.LastIndexOf(Path.DirectorySeparatorChar));
                 for (int i = 0; i < fpSpread1.Sheets.Count; i++)
                 {
                     // Sheets are unprotected before saving so the exported workbook opens without

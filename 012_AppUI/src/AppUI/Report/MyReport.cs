@@ -13,6 +13,7 @@ using Entity;
 using BLL;
 using System.Collections.Specialized;
 using System.Windows.Forms;
+using Utility;
 namespace AppUI.Report
 {
     public class MyReport

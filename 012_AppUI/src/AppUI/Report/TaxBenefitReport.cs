@@ -30,9 +30,9 @@ namespace AppUI.Report
         /// These values are read once, when the instance is constructed. A new instance is needed
         /// to pick up values changed after that point.
         /// </summary>
-        private decimal d10010 = new TaxItem().GetValueItemOpenonceD("10010");
-        private decimal d10130 = new TaxItem().GetValueItemOpenonceD("10130");
-        private decimal d10310 = new TaxItem().GetValueItemOpenonceD("10310");
+        private decimal d10010 = new BLL.TaxItem().GetValueItemOpenonceD("10010");
+        private decimal d10130 = new BLL.TaxItem().GetValueItemOpenonceD("10130");
+        private decimal d10310 = new BLL.TaxItem().GetValueItemOpenonceD("10310");
         Entity.CompanyInformation com = new BLL.CompanyInformation().GetModel();
         private List<string[]> list;
          
@@ -618,7 +618,7 @@ namespace AppUI.Report
                             cells[i] = (new PdfPCell(new Paragraph("本企业税收享受情况", new Font(bf, 14, Font.BOLD))));
                         }
 
-                        cells[i].BorderColor = iTextSharp.text.BaseColor.BLUE;
+                        cells[i].BorderColor = iTextSharp.text.BaseColor.Blue;
                         cells[i].HorizontalAlignment = 1;   //设置单元格水平对齐方式
                         // 5 is the middle vertical alignment value in iTextSharp.
                         cells[i].VerticalAlignment = 5;     //设置单元格垂直对齐方式
@@ -657,7 +657,7 @@ namespace AppUI.Report
                                     cells2[j] = (new PdfPCell(new Paragraph(row[j - 1].ToString(), new Font(bf, 14))));
                                 }
 
-                                cells2[j].BorderColor = iTextSharp.text.BaseColor.BLUE;
+                                cells2[j].BorderColor = iTextSharp.text.BaseColor.Blue;
                                 cells2[j].HorizontalAlignment = 1;   //设置单元格水平对齐方式
                                 cells2[j].VerticalAlignment = 5;     //设置单元格垂直对齐方式
                             }
@@ -731,6 +731,15 @@ namespace AppUI.Report
         /// Writes the risk report into the folder strcom. Each section calls the checker methods by
         /// name through reflection and lists every non-empty finding under a running number.
         /// </summary>
+        /// <summary>
+        /// 检测项的编号（zb_yzx_0001 …）与 TaxReportChecker 中的方法名，按编号顺序
+        /// </summary>
+        static readonly string[] zb_yzx = { "SalesRevenueConsistency", "SalesCostConsistency", "TaxSurchargeConsistency", "SellingExpenseConsistency", "AdminExpenseConsistency", "FinanceExpenseConsistency", "AssetImpairmentConsistency", "FairValueGainConsistency", "InvestmentIncomeConsistency", "NonOperatingIncomeConsistency", "NonOperatingExpenseConsistency", "ProfitBeforeTaxConsistency", "EmployeeEducationFundCarryForward", "AdvertisingCarryForward", "FixedAssetBookValueConsistency", "AccumulatedDepreciationConsistency", "LossCarryForwardConsistency", "LossLedgerConsistency", "DeductibleLossIncomeConsistency" };
+        static readonly string[] zb_ljx = { "InvestmentIncomeLogicCheck", "GovernmentGrantGainCheck", "AssetImpairmentLossCheck", "PenaltyExpenseCheck", "SponsorshipExpenseCheck", "DonationExpenseCheck", "ResearchExpenseCheck", "ResearchExpenseLimitCheck", "AssetLossCheck", "NonTaxableIncomeCheck", "PresaleIncomeCheck", "EmployeeCompensationCheck", "HousingDepreciationLifeCheck", "AircraftDepreciationLifeCheck", "ToolDepreciationLifeCheck", "VehicleDepreciationLifeCheck", "ElectronicDepreciationLifeCheck", "DepreciationAmortizationCheck", "IntangibleAssetCheck", "IntangibleAmortizationCheck", "ShareholderDataCheck" };
+        static readonly string[] zb_hlx = { "OperatingRevenueZeroCostCheck", "OperatingCostWithoutRevenueCheck", "OperatingRevenueZeroTaxCheck", "GoodsSalesMismatchWarning", "GoodsSalesMismatchNotice", "ServiceRevenueMismatchWarning", "ServiceRevenueMismatchNotice", "ContractRevenueMismatchWarning", "ContractRevenueMismatchNotice", "LeaseRightRevenueMismatchWarning", "LeaseRightRevenueMismatchNotice", "OtherRevenueMismatchWarning", "OtherRevenueMismatchNotice", "OtherBusinessMismatchNotice", "OtherBusinessRevenueMismatchWarning", "MaterialSalesMismatchWarning", "MaterialSalesMismatchNotice", "RentalPropertyNoIncomeWarning", "RentalIntangibleNoIncomeWarning", "RentalPropertyMismatchNotice", "RentalIntangibleMismatchNotice", "PackagingRentalMismatchWarning", "PackagingRentalMismatchNotice", "OtherIncomeMismatchWarning", "OtherIncomeMismatchNotice", "ExpenseItemRatioCheck", "SalaryDeclarationCheck", "ZeroDeclarationCheck", "TobaccoAdvertisingCheck" };
+        static readonly string[] zb_qt = { "AgricultureIncomeCheck", "HighTechProductRatioCheck", "HighTechRDStaffRatioCheck", "HighTechRDRatioSmallCheck", "HighTechRDRatioMidCheck", "HighTechRDRatioLargeCheck" };
+        static readonly string[] zb_fx = { "OperatingRevenueTaxRiskNotice", "OperatingRevenueCostRiskNotice", "OtherBusinessCostRiskNotice", "RentalIncomeTipNotice", "GovernmentGrantTaxFreeNotice", "ExpenseItemMappingNotice", "ForeignLaborFeeWithholdingNotice", "ForeignConsultingFeeWithholdingNotice", "ForeignCommissionWithholdingNotice", "TravelExpenseTipNotice", "OtherAdjustmentRatioNotice", "OtherDeductionRatioNotice", "OtherAssetRatioNotice", "OtherSpecialRatioNotice", "PresaleCalculationNotice", "RealEstateTaxSurchargeNotice", "PresaleRealEstateNotice", "EmployeeEducationFundNotice", "SalaryWithholdingNotice", "EmployeeCompensationNotice", "AdvertisingCarryForwardNotice", "TobaccoAdvertisingNotice", "FixedAssetCarryForwardNotice", "NoVehicleExpenseNotice", "DepreciationExpenseNotice", "AssetLossDeductionNotice", "LossCarryForwardNotice", "RDAdditionalDeductionNotice", "TechTransferReliefNotice", "RDAccountingNotice", "TaxCreditNotice", "ContinuousLossNotice", "PrepaymentRateLowNotice", "PrepaymentRate70Notice" };
+
         public string CreatePdf1(string strcom,out string filename)
         { 
             TaxReportChecker fxyj = new TaxReportChecker();
@@ -784,7 +793,7 @@ namespace AppUI.Report
                     // The method names are built from a prefix plus a two-digit index, for example
                     // i = 7 gives "zb_yzx_0007". A missing method makes GetMethod return null, and
                     // the resulting exception is swallowed, so that index is skipped.
-                    var str1 = fxyj.GetType().GetMethod("zb_yzx_00" + qwe);
+                    var str1 = fxyj.GetType().GetMethod(i <= zb_yzx.Length ? zb_yzx[i - 1] : "zb_yzx_00" + qwe);
                     string a11 = (string)str1.Invoke(fxyj, null);
 
                     // A result of length 0 or 1 counts as "no finding". A null result throws and
@@ -814,7 +823,7 @@ namespace AppUI.Report
                 try
                 {
                     // This prefix has three zeros, so i = 7 gives "zb_ljx_00007".
-                    var str1 = fxyj.GetType().GetMethod("zb_ljx_000" + qwe);
+                    var str1 = fxyj.GetType().GetMethod(i <= zb_ljx.Length ? zb_ljx[i - 1] : "zb_ljx_000" + qwe);
                     string a11 = (string)str1.Invoke(fxyj, null);
                     if (a11.Length > 1)
                     {
@@ -847,7 +856,7 @@ namespace AppUI.Report
 
                 try
                 {
-                    var str1 = fxyj.GetType().GetMethod("zb_hlx_000" + qwe);
+                    var str1 = fxyj.GetType().GetMethod(i <= zb_hlx.Length ? zb_hlx[i - 1] : "zb_hlx_000" + qwe);
                     string a11 = (string)str1.Invoke(fxyj, null);
                     if (a11.Length > 1)
                     {
@@ -878,7 +887,7 @@ namespace AppUI.Report
 
                 try
                 {
-                    var str1 = fxyj.GetType().GetMethod("zb_qt_000" + qwe);
+                    var str1 = fxyj.GetType().GetMethod(i <= zb_qt.Length ? zb_qt[i - 1] : "zb_qt_000" + qwe);
                     string a11 = (string)str1.Invoke(fxyj, null);
                     if (a11.Length > 1)
                     {
@@ -913,7 +922,7 @@ namespace AppUI.Report
                 }
                 try
                 {
-                    var str1 = fxyj.GetType().GetMethod("zb_fx_000" + qwe);
+                    var str1 = fxyj.GetType().GetMethod(i <= zb_fx.Length ? zb_fx[i - 1] : "zb_fx_000" + qwe);
                     string a11 = (string)str1.Invoke(fxyj, null);
                     if (a11.Length > 1)
                     {

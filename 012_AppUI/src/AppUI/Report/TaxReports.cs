@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using DALROTIA.TaxStar.SBZS.Report;
-using ETaxStarTaxGold3Client.Wrap;
+using ETaxStarClient.Wrap;
 using System.Windows.Forms;
 using System.Drawing;
 using FarPoint.Win.Spread;
@@ -14,6 +14,7 @@ using IncomeTax.Supporting;
 using Pabo.MozBar;
 using System.IO;
 using DALROTIA.Framework.UI.Help;
+using Utility;
 
 
 namespace AppUI.Report
@@ -273,7 +274,7 @@ namespace AppUI.Report
                 {
                     path += ".xls";
                 }
-                string filepath = path.Substring(0, path.LastIndexOf("\\"));
+                string filepath = Path.GetDirectoryName(path);
                 MessageBox.Show("导出成功");
             }
 
@@ -296,7 +297,7 @@ namespace AppUI.Report
                 {
                     path += ".xls";
                 }
-                string filepath = path.Substring(0, path.LastIndexOf("\\"));
+                string filepath = Path.GetDirectoryName(path);
                 // The file is saved without row or column headers, so it holds only the cells. A
                 // name such as "a.xlsx" keeps its extension, because it already contains ".xls".
                 fpSpread1.SaveExcel(path, FarPoint.Win.Spread.Model.IncludeHeaders.None);
@@ -672,7 +673,7 @@ namespace AppUI.Report
         private void YffyjjkcYhmxb(int i)
         {
             int beg = 16;
-            var jcList = new BLL.YffyjjkcYhmxb().GetListArray();
+            var jcList = new BLL.YffyjjkcYhmxb().GetListArray("");
             // Rows are inserted at row 16 only when there are more than 9 entries, and then Count
             // − 3 of them.
             if (jcList.Count > 9)

@@ -15,6 +15,7 @@ using DALROTIA.TaxStar.SBZS.Report;
 using System.Reflection;
 using ETaxStarTaxGold3Client.Wrap;
 using System.Linq;
+using Utility;
 
 namespace AppUI.Report
 {

@@ -8,7 +8,7 @@ using System.Windows.Forms;
 using DALROTIA.Common.DataTransformer;
 using System.Data;
 using DALROTIA.TaxStar.SBZS.Report; 
-using ETaxStarTaxGold3Client.Wrap;
+using ETaxStarClient.Wrap;
 
 namespace AppUI.WebDeclare
 {

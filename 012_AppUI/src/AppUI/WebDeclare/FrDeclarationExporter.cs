@@ -3,6 +3,7 @@ using System.Linq;
 using System.IO;
 using System.Data;
 using System.Net;
+using System.Configuration;
 using System.Windows.Forms;
 using Entity;
 using System.Xml;
@@ -10,17 +11,17 @@ using DALROTIA.Common.DataTransformer;
 using System.Collections;
 using System.Reflection;
 using DALROTIA.OfflineClient.EIWebServiceHelper;
-using ETaxStarTaxGold3Client;
+using ETaxStarClient;
 
 namespace AppUI.WebDeclare
 {
-    class FrDeclarationExporter
+    class ReportReader
     {
         DataSet frds = new DataSet();
         public string CompanyCode = new BLL.CompanyInformation().GetModel().Jsjbm;
         string path = string.Empty;
 
-        public FrDeclarationExporter()
+        public ReportReader()
         {
             path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, @"Data\");
 
@@ -96,7 +97,7 @@ namespace AppUI.WebDeclare
                 WebBrowser wb = new WebBrowser();
                 try
                 {
-                    wb.Navigate(@"http://bs.hebds.gov.cn/");
+                    wb.Navigate(ConfigurationManager.AppSettings["EIHomeUrl"]);
                 }
                 catch (Exception)
                 {
@@ -134,7 +135,7 @@ namespace AppUI.WebDeclare
 
                     ReadFRCS(ri);   //调用读取FR报表类型方法
                 }
-                ETaxStarTaxGold3Client.frmLoginToEI frmLogin = new ETaxStarTaxGold3Client.frmLoginToEI();
+                ETaxStarClient.frmLoginToEI frmLogin = new ETaxStarClient.frmLoginToEI();
                 PropertyInfo upLoaderProperty = frmLogin.GetType().GetProperty("upLoader", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.ExactBinding);
                 PropertyInfo sendGroupDataProperty = frmLogin.GetType().GetProperty("sendGroupData", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.ExactBinding);
 
@@ -215,7 +216,7 @@ namespace AppUI.WebDeclare
                     ReadFRCS(ri);    //调用读取FR报表类型方法
                 }
 
-                ETaxStarTaxGold3Client.frmLoginToEI frmLogin = new ETaxStarTaxGold3Client.frmLoginToEI();
+                ETaxStarClient.frmLoginToEI frmLogin = new ETaxStarClient.frmLoginToEI();
                 PropertyInfo upLoaderProperty = frmLogin.GetType().GetProperty("upLoader", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.ExactBinding);
                 PropertyInfo sendGroupDataProperty = frmLogin.GetType().GetProperty("sendGroupData", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.ExactBinding);
 
@@ -383,13 +384,13 @@ namespace AppUI.WebDeclare
 
         private void SetURL(XmlDocument doc)
         {
-            string newvs = "http://123.182.243.227/services/EIWebService?wsdl";
+            string newvs = ConfigurationManager.AppSettings["EIWsdlUrl"];
 
-            string dvs = "http://61.182.230.3/services/EIWebService?wsdl";
+            string dvs = ConfigurationManager.AppSettings["EIWsdlUrl"];
 
-            string hbvs = "http://222.222.32.227/services/EIWebService?wsdl";
+            string hbvs = ConfigurationManager.AppSettings["EIWsdlUrl"];
 
-            string sc = "http://bs.hebds.gov.cn/services/EIWebService?wsdl";
+            string sc = ConfigurationManager.AppSettings["EIWsdlUrl"];
 
             bool hasSc = IsWebServiceAvaiable(sc);
 

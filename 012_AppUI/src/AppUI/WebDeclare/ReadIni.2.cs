@@ -7,7 +7,7 @@ using DALROTIA.Common.DataTransformer;
 using System.ServiceModel;
 using AppBLL;
 using AppDAL;
-using ETaxStarTaxGold3Client;
+using ETaxStarClient;
 using Utility;
 
 
@@ -23,7 +23,7 @@ namespace AppUI.WebDeclare
         /// empty, those rows are added with no values set here, so the caller still receives a
         /// complete but blank set.
         /// </summary>
-        public DataSet BuildTaxFormDataSet(string jsjdm)
+        public DataSet T33Q2(string jsjdm)
         {
             // The country dictionary is read from the application's base directory, not the
             // working directory, and is decompressed again on every call. Only its first table is

@@ -6,13 +6,14 @@ using System.IO;
 using BLL;
 using Entity;
 using System.Data.SqlClient;
+using Utility;
 namespace AppUI.WebDeclare
 {
     partial class ReadIni
     {
-        //BuildQ3Report
+        //T33Q3
         //23Q3.INI
-        public DataSet BuildQ3Report(String jsjdm)
+        public DataSet T33Q3(String jsjdm)
         {
             // Builds the schedule described by INI\23Q3.INI under the application folder. The
             // result has one table per section, each with a single row, and the tables appear in
@@ -173,11 +174,11 @@ namespace AppUI.WebDeclare
             }
             return ds;
         }
-        //BuildQ4Report
+        //T33Q4
         //23Q4.INI
-        public DataSet BuildQ4Report(String jsjdm)
+        public DataSet T33Q4(String jsjdm)
         {
-            // Same steps and rules as BuildQ3Report, driven by INI\23Q4.INI. The biao section
+            // Same steps and rules as T33Q3, driven by INI\23Q4.INI. The biao section
             // fills the table from SB_SB_QYSDS_JRQYSRMXB_2014.
             DataSet ds = new DataSet();
             List<Entity.TaxItem> listTaxItemView = ReadTaxItem();
@@ -307,11 +308,11 @@ namespace AppUI.WebDeclare
             }
             return ds;
         }
-        //BuildQ5Report
+        //T33Q5
         //23Q5.INI
-        public DataSet BuildQ5Report(String jsjdm)
+        public DataSet T33Q5(String jsjdm)
         {
-            // Same steps and rules as BuildQ3Report, driven by INI\23Q5.INI. The biao section
+            // Same steps and rules as T33Q3, driven by INI\23Q5.INI. The biao section
             // fills the table from SB_SB_QYSDS_YBQYCBZCMXB_2014.
             DataSet ds = new DataSet();
             List<Entity.TaxItem> listTaxItemView = ReadTaxItem();
@@ -437,11 +438,11 @@ namespace AppUI.WebDeclare
             }
             return ds;
         }
-        //BuildQ6Report
+        //T33Q6
         //23Q6.INI
-        public DataSet BuildQ6Report(String jsjdm)
+        public DataSet T33Q6(String jsjdm)
         {
-            // Same steps and rules as BuildQ3Report, driven by INI\23Q6.INI. The biao section
+            // Same steps and rules as T33Q3, driven by INI\23Q6.INI. The biao section
             // fills the table from SB_SB_QYSDS_JRQYZCMXB_2014.
             DataSet ds = new DataSet();
             List<Entity.TaxItem> listTaxItemView = ReadTaxItem();
@@ -569,11 +570,11 @@ namespace AppUI.WebDeclare
             }
             return ds;
         }
-        //BuildQ7Report
+        //T33Q7
         //23Q7.INI
-        public DataSet BuildQ7Report(String jsjdm)
+        public DataSet T33Q7(String jsjdm)
         {
-            // Same steps and rules as BuildQ3Report, driven by INI\23Q7.INI. The biao section
+            // Same steps and rules as T33Q3, driven by INI\23Q7.INI. The biao section
             // fills the table from SB_SB_QYSDS_FYLMXB_2014.
             DataSet ds = new DataSet();
             List<Entity.TaxItem> listTaxItemView = ReadTaxItem();
@@ -700,11 +701,11 @@ namespace AppUI.WebDeclare
             }
             return ds;
         }
-        //BuildQ8Report
+        //T33Q8
         //23Q8.INI
-        public DataSet BuildQ8Report(String jsjdm)
+        public DataSet T33Q8(String jsjdm)
         {
-            // Same steps and rules as BuildQ3Report, driven by INI\23Q8.INI. The biao section
+            // Same steps and rules as T33Q3, driven by INI\23Q8.INI. The biao section
             // fills the table from SB_SB_QYSDS_QJFYMXB_2014.
             DataSet ds = new DataSet();
             List<Entity.TaxItem> listTaxItemView = ReadTaxItem();
@@ -831,11 +832,11 @@ namespace AppUI.WebDeclare
             }
             return ds;
         }
-        //BuildQ9Report
+        //T33Q9
         //23Q9.INI
-        public DataSet BuildQ9Report(String jsjdm)
+        public DataSet T33Q9(String jsjdm)
         {
-            // Same steps and rules as BuildQ3Report, driven by INI\23Q9.INI. The biao section
+            // Same steps and rules as T33Q3, driven by INI\23Q9.INI. The biao section
             // fills the table from SB_SB_QYSDS_NSTZXMMXB_2014.
             DataSet ds = new DataSet();
             List<Entity.TaxItem> listTaxItemView = ReadTaxItem();
@@ -960,11 +961,11 @@ namespace AppUI.WebDeclare
             }
             return ds;
         }
-        //BuildQAReport
+        //T33QA
         //23QA.INI
-        public DataSet BuildQAReport(String jsjdm)
+        public DataSet T33QA(String jsjdm)
         {
-            // Same steps and rules as BuildQ3Report, driven by INI\23QA.INI. The biao section
+            // Same steps and rules as T33Q3, driven by INI\23QA.INI. The biao section
             // fills the table from SB_SB_QYSDS_FSZNSMXB_2014.
             DataSet ds = new DataSet();
             List<Entity.TaxItem> listTaxItemView = ReadTaxItem();

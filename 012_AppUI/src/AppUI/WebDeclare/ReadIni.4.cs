@@ -8,6 +8,7 @@ using Entity;
 using System.Collections.Specialized;
 using BLL;
 using System.Text.RegularExpressions;
+using Utility;
 
 namespace AppUI.WebDeclare
 {
@@ -16,7 +17,7 @@ namespace AppUI.WebDeclare
         /// <summary>
         /// 33QB
         /// </summary>
-        public DataSet BuildReportSetQB(string jsjdm)
+        public DataSet T33QB(string jsjdm)
         {
             // Builds one table per SBZL, biao and COMMON section of 23QB.INI. The biao row takes
             // each key's tax item value through the XMCode named by the template.
@@ -192,10 +193,10 @@ namespace AppUI.WebDeclare
         }
 
         /// <summary>
-        /// Same steps as BuildReportSetQB, reading 23QC.INI and filling the
+        /// Same steps as T33QB, reading 23QC.INI and filling the
         /// SB_SB_QYSDS_ZJNSTZMXB_2014 table for the biao section.
         /// </summary>
-        public DataSet BuildReportSetQC(string jsjdm)
+        public DataSet T33QC(string jsjdm)
         {
             DataSet ds = new DataSet();
 
@@ -269,7 +270,7 @@ namespace AppUI.WebDeclare
                                 //key表示数据表中的列名
                                 string key = sc1[j].Trim();
                                 value = nvc[j];
-                                // As in BuildReportSetQB, only the first matching item is used,
+                                // As in T33QB, only the first matching item is used,
                                 // and an unmatched XMCode leaves the column unset.
                                 DataRow[] dritem = taxItemDT.Select("XMCode='" + value + "'");
                                 if (dritem.Length > 0)//防止error
@@ -348,10 +349,10 @@ namespace AppUI.WebDeclare
 
 
         /// <summary>
-        /// Same steps as BuildReportSetQB, reading 23QD.INI. In the biao section the cell L5C2
+        /// Same steps as T33QB, reading 23QD.INI. In the biao section the cell L5C2
         /// alone has its own rounding and substitution.
         /// </summary>
-        public DataSet BuildReportSetQD(string jsjdm)
+        public DataSet T33QD(string jsjdm)
         {
             DataSet ds = new DataSet();
 
@@ -520,10 +521,10 @@ namespace AppUI.WebDeclare
         }
 
         /// <summary>
-        /// Same steps as BuildReportSetQB, reading 23QE.INI and filling the
+        /// Same steps as T33QB, reading 23QE.INI and filling the
         /// SB_SB_QYSDS_GGXCFMXB_2014 table for the biao section.
         /// </summary>
-        public DataSet BuildReportSetQE(string jsjdm)
+        public DataSet T33QE(string jsjdm)
         {
             DataSet ds = new DataSet();
 
@@ -674,7 +675,7 @@ namespace AppUI.WebDeclare
         /// Reads 23QF.INI. The biao section fills one summary row from fixed item codes plus one
         /// detail row per stored record, and the detail table is returned last.
         /// </summary>
-        public DataSet BuildReportSetQF(string jsjdm)
+        public DataSet T33QF(string jsjdm)
         {
             DataSet ds = new DataSet();
 
@@ -835,10 +836,10 @@ namespace AppUI.WebDeclare
         }
 
         /// <summary>
-        /// Same steps as BuildReportSetQB, reading 23QG.INI. In the biao section, keys containing
+        /// Same steps as T33QB, reading 23QG.INI. In the biao section, keys containing
         /// "C10" are filled from the equipment book instead of the tax items.
         /// </summary>
-        public DataSet BuildReportSetQG(string jsjdm)
+        public DataSet T33QG(string jsjdm)
         {
             DataSet ds = new DataSet();
 
@@ -1016,7 +1017,7 @@ namespace AppUI.WebDeclare
         /// Reads 23QH.INI. The biao section only creates the main table; its single row is computed
         /// after all sections from the fixed-asset list and the stored trade code.
         /// </summary>
-        public DataSet BuildReportSetQH(string jsjdm)
+        public DataSet T33QH(string jsjdm)
         {
             DataSet ds = new DataSet();
 

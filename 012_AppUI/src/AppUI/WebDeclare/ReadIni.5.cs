@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Data;
 using System.Collections.Specialized;
+using Utility;
 
 namespace AppUI.WebDeclare
 {
@@ -13,7 +14,7 @@ namespace AppUI.WebDeclare
         /// and the tables sit in the DataSet in the order the sections appear. Only the SBZL, biao
         /// and COMMON sections are filled.
         /// </summary>
-        public DataSet BuildForm23QI(string jsjdm)
+        public DataSet T33QI(string jsjdm)
         {
             DataSet ds = new DataSet();
 
@@ -176,7 +177,7 @@ namespace AppUI.WebDeclare
         /// Builds the 23QJ schedule from INI\23QJ.INI, with one table per section in file order,
         /// the same way as 23QI.
         /// </summary>
-        public DataSet BuildForm23QJ(string jsjdm)
+        public DataSet T33QJ(string jsjdm)
         {
             DataSet ds = new DataSet();
 
@@ -326,7 +327,7 @@ namespace AppUI.WebDeclare
         /// section also fills DT1 with one detail row per record from ZcssNatzmxb. DT1 is added
         /// after all section tables, so it is always the last table in the DataSet.
         /// </summary>
-        public DataSet BuildForm23QK(string jsjdm)
+        public DataSet T33QK(string jsjdm)
         {
             DataSet ds = new DataSet();
 
@@ -486,7 +487,7 @@ namespace AppUI.WebDeclare
         /// Its biao row holds the tax period, which spans the company year, plus amounts looked up
         /// from tax items.
         /// </summary>
-        public DataSet BuildForm23QL(string jsjdm)
+        public DataSet T33QL(string jsjdm)
         {
             DataSet ds = new DataSet();
 
@@ -642,7 +643,7 @@ namespace AppUI.WebDeclare
         /// Builds the 23QM schedule from INI\23QM.INI. It follows the same layout as 23QL: the
         /// period spans the company year, and the other amounts come from tax items.
         /// </summary>
-        public DataSet BuildForm23QM(string jsjdm)
+        public DataSet T33QM(string jsjdm)
         {
             DataSet ds = new DataSet();
 
@@ -798,7 +799,7 @@ namespace AppUI.WebDeclare
         /// Builds the 23QN schedule from INI\23QN.INI, with the same layout as 23QL: the year-long
         /// tax period, then amounts from tax items.
         /// </summary>
-        public DataSet BuildForm23QN(string jsjdm)
+        public DataSet T33QN(string jsjdm)
         {
             DataSet ds = new DataSet();
 

@@ -5,6 +5,7 @@ using System.Data;
 using System.Windows.Forms;
 using System.IO;
 using Entity;
+using Utility;
 
 
 namespace AppUI.WebDeclare
@@ -17,13 +18,13 @@ namespace AppUI.WebDeclare
         /// <summary>
         /// 按23QO.INI生成弥补亏损明细表申报数据
         /// </summary>
-        public DataSet BuildQysdsMbksReport(string jsjdm)
+        public DataSet T33QO(string jsjdm)
         {
             // Builds the loss carry-forward schedule from 23QO.INI: the filing-info table, the
             // schedule row with its computed columns, and the common header.
             DataSet ds = new DataSet();
 
-            List<TaxItem> taxlist = ReadTaxItem();
+            List<Entity.TaxItem> taxlist = ReadTaxItem();
             string dz = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, @"INI\23QO.INI");
             IniFiles fc = new IniFiles(dz);
             StringCollection keys = new StringCollection();
@@ -558,13 +559,13 @@ namespace AppUI.WebDeclare
         /// <summary>
         /// 按23QP.INI生成申报数据
         /// </summary>
-        public DataSet BuildQysdsMjjkcyReport(string jsjdm)
+        public DataSet T33QP(string jsjdm)
         {
             // Builds the deduction detail schedule from 23QP.INI: the filing-info table, the
             // schedule row filled from tax items, and the common header.
             DataSet ds = new DataSet();
 
-            List<TaxItem> taxlist = ReadTaxItem();
+            List<Entity.TaxItem> taxlist = ReadTaxItem();
             string dz = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, @"INI\23QP.INI");
             IniFiles fc = new IniFiles(dz);
             StringCollection keys = new StringCollection();
@@ -738,12 +739,12 @@ namespace AppUI.WebDeclare
         /// <summary>
         /// 按23QQ.INI生成申报数据及股息红利明细
         /// </summary>
-        public DataSet BuildQysdsQyxtzsyyReport(string jsjdm)
+        public DataSet T33QQ(string jsjdm)
         {
             // Builds the schedule from 23QQ.INI: the filing-info table, a header row, the common
             // header, and a detail table filled from the stored detail rows.
             DataSet ds = new DataSet();
-            List<TaxItem> taxlist = ReadTaxItem();
+            List<Entity.TaxItem> taxlist = ReadTaxItem();
             string dz = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, @"INI\23QQ.INI");
             IniFiles fc = new IniFiles(dz);
             StringCollection keys = new StringCollection();
@@ -928,12 +929,12 @@ namespace AppUI.WebDeclare
         /// <summary>
         /// 按23QR.INI生成申报数据及优惠明细
         /// </summary>
-        public DataSet BuildQysdsZhlyzyscyReport(string jsjdm)
+        public DataSet T33QR(string jsjdm)
         {
             // Builds the preference schedule from 23QR.INI: the filing-info table, a header row,
             // the common header, and a detail table filled from the stored preference rows.
             DataSet ds = new DataSet();
-            List<TaxItem> taxlist = ReadTaxItem();
+            List<Entity.TaxItem> taxlist = ReadTaxItem();
             string dz = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, @"INI\23QR.INI");
             IniFiles fc = new IniFiles(dz);
             StringCollection keys = new StringCollection();

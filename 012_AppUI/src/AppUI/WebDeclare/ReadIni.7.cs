@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using Entity;
 using System.Data;
 using System.Collections.Specialized;
+using Utility;
 using System.IO;
 using AppUI;
 
@@ -17,10 +18,10 @@ namespace AppUI.WebDeclare
         /// Builds the data set for the 23QS schedule. The INI file drives it: each section yields
         /// one table, and tables are added in the order the sections appear in the file.
         /// </summary>
-        public DataSet BuildQsDataSet(string jsjdm)
+        public DataSet T33QS(string jsjdm)
         {
             DataSet ds = new DataSet();
-            List<TaxItem> listTIValue = ReadTaxItem();
+            List<Entity.TaxItem> listTIValue = ReadTaxItem();
             string iniPath = System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "INI/23QS.INI");
             IniFiles fileRead = new IniFiles(iniPath);
             StringCollection strCollectionKey = new StringCollection();
@@ -185,12 +186,12 @@ namespace AppUI.WebDeclare
 
         /// <summary>
         /// Builds the data set for the 23QT schedule. It has the same SBZL and COMMON handling as
-        /// BuildQsDataSet, plus a detail table of research-expense rows.
+        /// T33QS, plus a detail table of research-expense rows.
         /// </summary>
-        public DataSet BuildQtDataSet(string jsjdm)
+        public DataSet T33QT(string jsjdm)
         {
             DataSet ds = new DataSet();
-            List<TaxItem> listTIValue = ReadTaxItem();
+            List<Entity.TaxItem> listTIValue = ReadTaxItem();
             string iniPath = System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, @"INI/23QT.INI");
             IniFiles fileRead = new IniFiles(iniPath);
             StringCollection strCollectionKey = new StringCollection();
@@ -339,10 +340,10 @@ namespace AppUI.WebDeclare
         /// Builds the data set for the 23QU schedule. Unlike the QS version, biao has no special
         /// keys, so every biao key, date keys included, is looked up as an XMCode.
         /// </summary>
-        public DataSet BuildQuDataSet(string jsjdm)
+        public DataSet T33QU(string jsjdm)
         {
             DataSet ds = new DataSet();
-            List<TaxItem> listTIValue = ReadTaxItem();
+            List<Entity.TaxItem> listTIValue = ReadTaxItem();
             string iniPath = System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "INI/23QU.INI");
             IniFiles fileRead = new IniFiles(iniPath);
             StringCollection strCollectionKey = new StringCollection();
@@ -455,12 +456,12 @@ namespace AppUI.WebDeclare
 
         /// <summary>
         /// Builds the data set for the 23QV schedule. Its biao handling is the same as in
-        /// BuildQuDataSet: every key must map to an existing XMCode.
+        /// T33QU: every key must map to an existing XMCode.
         /// </summary>
-        public DataSet BuildQvDataSet(string jsjdm)
+        public DataSet T33QV(string jsjdm)
         {
             DataSet ds = new DataSet();
-            List<TaxItem> listTIValue = ReadTaxItem();
+            List<Entity.TaxItem> listTIValue = ReadTaxItem();
             string iniPath = System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "INI/23QV.INI");
             IniFiles fileRead = new IniFiles(iniPath);
             StringCollection strCollectionKey = new StringCollection();
@@ -573,7 +574,7 @@ namespace AppUI.WebDeclare
         /// Builds the data set for the 23QW schedule. Besides amounts, some cells receive a
         /// tax-relief code taken from the relief list loaded below.
         /// </summary>
-        public DataSet BuildQwDataSet(string jsjdm)
+        public DataSet T33QW(string jsjdm)
         {
             // Table 0 of this set supplies the relief names (SSJMXZMC) and their codes
             // (SSJMXZ_DM). These are used to fill the relief-code cells after the amounts.
@@ -581,7 +582,7 @@ namespace AppUI.WebDeclare
             DataSet ds1 = DALROTIA.Common.DataTransformer.Compresser.DecompressFileToDataSet(TmpPath);
 
             DataSet ds = new DataSet();
-            List<TaxItem> listTIValue = ReadTaxItem();
+            List<Entity.TaxItem> listTIValue = ReadTaxItem();
             string iniPath = System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "INI/23QW.INI");
             IniFiles fileRead = new IniFiles(iniPath);
             StringCollection strCollectionKey = new StringCollection();

@@ -4,6 +4,7 @@ using System.Linq;
 using System.Data;
 using System.IO;
 using System.Collections.Specialized;
+using Utility;
 namespace AppUI.WebDeclare
 {
     partial class ReadIni
@@ -11,7 +12,7 @@ namespace AppUI.WebDeclare
         /// <summary>
         /// 读倩情表单
         /// </summary>
-        public DataSet LoadQxDeclaration(string jsjdm)
+        public DataSet T33QX(string jsjdm)
         {
             // Builds the data set for the form laid out in INI\23QX.INI under the application's
             // base directory. Each section of the file adds one table, in file order. SBZL and
@@ -86,9 +87,9 @@ namespace AppUI.WebDeclare
                     // loaded for every type, sorted by OrderCode.
                     string where="Freedom2='"+types+"'  or Freedom2='0'  order by OrderCode";
                     DataTable dtTaxitem = bl.GetListBywhere(where).Tables[0];
-                    if (!string.IsNullOrEmpty(new BLL.EquityTaxDetailBll().GetStr("A2001")))
+                    if (!string.IsNullOrEmpty(new BLL.GxjsqyYhmxb().GetStr("A2001")))
                     {
-                        row["QYZSBH"] = new BLL.EquityTaxDetailBll().GetStr("A2001");
+                        row["QYZSBH"] = new BLL.GxjsqyYhmxb().GetStr("A2001");
                     }
                     else
                     {
@@ -96,18 +97,18 @@ namespace AppUI.WebDeclare
                         // empty string. A2002 below follows the same rule.
                         row["QYZSBH"] = "  ";
                     }
-                    if (!string.IsNullOrEmpty(new BLL.EquityTaxDetailBll().GetStr("A2004")))
+                    if (!string.IsNullOrEmpty(new BLL.GxjsqyYhmxb().GetStr("A2004")))
                     {
-                        row["ZSQDRQ"] = new BLL.EquityTaxDetailBll().GetStr("A2004");
+                        row["ZSQDRQ"] = new BLL.GxjsqyYhmxb().GetStr("A2004");
                     }
                     else
                     {
                         // With no A2004 answer, today's date is written instead.
                         row["ZSQDRQ"] = System.DateTime.Now.Date.ToString("yyyy-MM-dd");
                     }
-                    if (!string.IsNullOrEmpty(new BLL.EquityTaxDetailBll().GetStr("A2002")))
+                    if (!string.IsNullOrEmpty(new BLL.GxjsqyYhmxb().GetStr("A2002")))
                     {
-                        row["CPFWFWMC"] = new BLL.EquityTaxDetailBll().GetStr("A2002");
+                        row["CPFWFWMC"] = new BLL.GxjsqyYhmxb().GetStr("A2002");
                     }
                     else
                     {
@@ -116,12 +117,12 @@ namespace AppUI.WebDeclare
                     // Maps one answer onto a pair of Y/N flags. "是" sets only the first flag to Y
                     // and "否" sets only the second. Any other answer, empty included, leaves both
                     // N, so the pair is never Y/Y. A2003 and A2006 below use the same rule.
-                    if (new BLL.EquityTaxDetailBll().GetStr("A2005") == "是")
+                    if (new BLL.GxjsqyYhmxb().GetStr("A2005") == "是")
                     {
                         row["ZDSG_S"] = "Y";
                         row["ZDSG_F"] = "N";
                     }
-                    else if (new BLL.EquityTaxDetailBll().GetStr("A2005") == "否")
+                    else if (new BLL.GxjsqyYhmxb().GetStr("A2005") == "否")
                     {
                         row["ZDSG_S"] = "N";
                         row["ZDSG_F"] = "Y";
@@ -131,12 +132,12 @@ namespace AppUI.WebDeclare
                         row["ZDSG_S"] = "N";
                         row["ZDSG_F"] = "N";
                     }
-                    if (new BLL.EquityTaxDetailBll().GetStr("A2003") == "是")
+                    if (new BLL.GxjsqyYhmxb().GetStr("A2003") == "是")
                     {
                         row["SFWF_S"] = "Y";
                         row["SFWF_F"] = "N";
                     }
-                    else if (new BLL.EquityTaxDetailBll().GetStr("A2003") == "否")
+                    else if (new BLL.GxjsqyYhmxb().GetStr("A2003") == "否")
                     {
                         row["SFWF_S"] = "N";
                         // The "否" answer sets only the second flag, so the pair reads N/Y.
@@ -147,12 +148,12 @@ namespace AppUI.WebDeclare
                         row["SFWF_S"] = "N";
                         row["SFWF_F"] = "N";
                     }
-                    if (new BLL.EquityTaxDetailBll().GetStr("A2006") == "是")
+                    if (new BLL.GxjsqyYhmxb().GetStr("A2006") == "是")
                     {
                         row["TPS_S"] = "Y";
                         row["TPS_F"] = "N";
                     }
-                    else if (new BLL.EquityTaxDetailBll().GetStr("A2006") == "否")
+                    else if (new BLL.GxjsqyYhmxb().GetStr("A2006") == "否")
                     {
                         row["TPS_S"] = "N";
                         row["TPS_F"] = "Y";
@@ -253,10 +254,10 @@ namespace AppUI.WebDeclare
         }
 
         /// <summary>
-        /// Same build as LoadQxDeclaration, but from INI\23QY.INI, and the biao section fills only
+        /// Same build as T33QX, but from INI\23QY.INI, and the biao section fills only
         /// rounded tax item values with no Y/N answers.
         /// </summary>
-        public DataSet LoadQyDeclaration(string jsjdm)
+        public DataSet T33QY(string jsjdm)
         {
             DataSet ds = new DataSet();
 
@@ -395,10 +396,10 @@ namespace AppUI.WebDeclare
         }
 
         /// <summary>
-        /// Same build as LoadQyDeclaration, but from INI\23QZ.INI and into the
+        /// Same build as T33QY, but from INI\23QZ.INI and into the
         /// SB_SB_QYSDS_DMYHMXB_2014 table.
         /// </summary>
-        public DataSet LoadQzDeclaration(string jsjdm)
+        public DataSet T33QZ(string jsjdm)
         {
             DataSet ds = new DataSet();
 
@@ -539,7 +540,7 @@ namespace AppUI.WebDeclare
         /// Builds the set from INI\23YA.INI. The INI sections give the SBZL, biao and COMMON
         /// tables. A per-country detail table is then appended as the last table.
         /// </summary>
-        public DataSet LoadYaDeclaration(string jsjdm)
+        public DataSet T33YA(string jsjdm)
         {
             DataSet ds = new DataSet();
 
@@ -607,7 +608,7 @@ namespace AppUI.WebDeclare
                     row["TBRQ"] = DateTime.Now.Date.ToString("yyyy-MM-dd");
                     dt.Rows.Add(row);
 
-                    BLL.OverseasIncomeBll jwsd = new BLL.OverseasIncomeBll();
+                    BLL.JWSD jwsd = new BLL.JWSD();
                     DataSet dsjws = jwsd.GetListAndGjdm("");
                     // With no table returned, the detail table gets no rows.
                     if (dsjws.Tables.Count > 0)
@@ -711,10 +712,10 @@ namespace AppUI.WebDeclare
         }
 
         /// <summary>
-        /// Same build as LoadYaDeclaration, but from INI\23YB.INI, with its own main and detail
+        /// Same build as T33YA, but from INI\23YB.INI, with its own main and detail
         /// tables.
         /// </summary>
-        public DataSet LoadYbDeclaration(string jsjdm)
+        public DataSet T33YB(string jsjdm)
         {
             DataSet ds = new DataSet();
 
@@ -779,7 +780,7 @@ namespace AppUI.WebDeclare
                     row["TBRQ"] = DateTime.Now.Date.ToString("yyyy-MM-dd");
                     dt.Rows.Add(row);
 
-                    BLL.OverseasIncomeBll jwsd = new BLL.OverseasIncomeBll();
+                    BLL.JWSD jwsd = new BLL.JWSD();
                     DataSet dsjws = jwsd.GetListAndGjdm("");
                     // No table returned means no detail rows.
                     if (dsjws.Tables.Count > 0)

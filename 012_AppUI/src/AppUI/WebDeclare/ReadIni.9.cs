@@ -5,6 +5,7 @@ using System.Collections.Specialized;
 using System.Data;
 using Entity;
 using BLL;
+using Utility;
 
 namespace AppUI.WebDeclare
 {
@@ -24,7 +25,7 @@ namespace AppUI.WebDeclare
         /// </summary>
         /// <param name="jsjdm">计算机机构代码</param>
         /// <returns>填充好的数据集</returns>
-        public DataSet BuildTaxFormYC(string jsjdm)
+        public DataSet T33YC(string jsjdm)
         {
             // The result holds a table for each of the SBZL, biao and COMMON sections in the order
             // the INI file lists them, then the overseas detail table.
@@ -101,7 +102,7 @@ namespace AppUI.WebDeclare
                     newtable.Rows.Add(dr);
 
                     //biao
-                    OverseasIncomeBll bll = new OverseasIncomeBll();
+                    BLL.JWSD bll = new BLL.JWSD();
                     DataSet ds2 = bll.GetListAndGjdm("");
 
                     // With no table returned, the detail table stays empty but is still added to
@@ -210,7 +211,7 @@ namespace AppUI.WebDeclare
         /// </summary>
         /// <param name="jsjdm">计算机机构代码</param>
         /// <returns>填充好的数据集</returns>
-        public DataSet BuildTaxFormYD(string jsjdm)
+        public DataSet T33YD(string jsjdm)
         {
             DataSet ds = new DataSet();
             //读取税种
@@ -231,7 +232,7 @@ namespace AppUI.WebDeclare
             FbData fb = new FbData();
 
             DataTable newtable = new DataTable();
-            // Same layout as BuildTaxFormYC, but the detail amounts come from the kndj columns of
+            // Same layout as T33YC, but the detail amounts come from the kndj columns of
             // the same query.
             DataTable table_mx = fb.SB_SB_QYSDS_KNJZSDSMXB_MX_2014();
 
@@ -274,7 +275,7 @@ namespace AppUI.WebDeclare
                     newtable.Rows.Add(dr);
 
                     //biao
-                    OverseasIncomeBll bll = new OverseasIncomeBll();
+                    BLL.JWSD bll = new BLL.JWSD();
                     DataSet ds2 = bll.GetListAndGjdm("");
 
                     if (ds2.Tables.Count > 0)
@@ -287,7 +288,7 @@ namespace AppUI.WebDeclare
                             mxdr["XH"] = Convert.ToDecimal(j + 1);
                             mxdr["GJ_DM"] = tbtable.Rows[j]["code"];
                             // kndjN maps to JEnn, with the same two-place AwayFromZero rounding as
-                            // in BuildTaxFormYC.
+                            // in T33YC.
                             mxdr["JE02"] = Math.Round(Convert.ToDecimal(tbtable.Rows[j]["kndj2"]), 2, MidpointRounding.AwayFromZero);
                             mxdr["JE03"] = Math.Round(Convert.ToDecimal(tbtable.Rows[j]["kndj3"]), 2, MidpointRounding.AwayFromZero);
                             mxdr["JE04"] = Math.Round(Convert.ToDecimal(tbtable.Rows[j]["kndj4"]), 2, MidpointRounding.AwayFromZero);
@@ -371,7 +372,7 @@ namespace AppUI.WebDeclare
         /// </summary>
         /// <param name="jsjdm">计算机机构代码</param>
         /// <returns>填充好的数据集</returns>
-        public DataSet BuildTaxFormYE(string jsjdm)
+        public DataSet T33YE(string jsjdm)
         {
             DataSet ds = new DataSet();
             //读取税种
@@ -519,7 +520,7 @@ namespace AppUI.WebDeclare
         /// </summary>
         /// <param name="jsjdm">计算机机构代码</param>
         /// <returns>填充好的数据集</returns>
-        public DataSet BuildTaxFormYF(string jsjdm)
+        public DataSet T33YF(string jsjdm)
         {
             DataSet ds = new DataSet();
             //读取税种
@@ -595,7 +596,7 @@ namespace AppUI.WebDeclare
                     newtable.Rows.Add(dr);
 
                     //HZFZJGSDSFPBMX
-                    Hzfzjgsdsfpb bll = new Hzfzjgsdsfpb();
+                    BLL.Hzfzjgsdsfpb bll = new BLL.Hzfzjgsdsfpb();
                     DataSet ds2 = bll.GetList("");
 
                     // With no table returned, the branch detail stays empty but is still added at
@@ -682,7 +683,7 @@ namespace AppUI.WebDeclare
         /// </summary>
         /// <param name="jsjdm">计算机机构代码</param>
         /// <returns>填充好的数据集</returns>
-        public DataSet BuildTaxFormYG(string jsjdm)
+        public DataSet T33YG(string jsjdm)
         {
             FbData fb = new FbData();
 
@@ -768,7 +769,7 @@ namespace AppUI.WebDeclare
         /// </summary>
         /// <param name="jsjdm">计算机机构代码</param>
         /// <returns>填充好的数据集</returns>
-        public DataSet BuildTaxFormYH(string jsjdm)
+        public DataSet T33YH(string jsjdm)
         {
             //读取税种
             DataSet ds = new DataSet();

@@ -7,6 +7,7 @@ using System.Collections.Specialized;
 using System.Data;
 using System.IO;
 using AppUI.WebDeclare;
+using Utility;
 
 namespace AppUI.WebDeclare
 {
@@ -38,7 +39,7 @@ namespace AppUI.WebDeclare
         /// Builds one table per section of INI\2317.ini, in the order the sections appear. Values
         /// come from company details and from tax items looked up by number.
         /// </summary>
-        public DataSet BuildDeclaration2317(string jsjdm)
+        public DataSet T3317(string jsjdm)
         {
             Entity.CompanyInformation compinfo = new BLL.CompanyInformation().GetModel();
             BLL.TaxItemhd bv = new BLL.TaxItemhd();
@@ -418,7 +419,7 @@ namespace AppUI.WebDeclare
         /// 01表
         /// </summary>
         /// <returns></returns>
-        public DataSet BuildDeclaration23A0(string jsjdm)
+        public DataSet T33A0(string jsjdm)
         {
             DataSet ds = new DataSet();
             List<Entity.TaxItem> taxItem = ReadTaxItem();
@@ -631,7 +632,7 @@ namespace AppUI.WebDeclare
         /// 获取以收定支明细表 主表
         /// </summary>
         /// <returns></returns>
-        public DataSet BuildDeclaration23Q0(string jsjdm)
+        public DataSet T33Q0(string jsjdm)
         {
             DataSet ds = new DataSet();
             List<Entity.TaxItem> taxItem = ReadTaxItem();
@@ -774,7 +775,7 @@ namespace AppUI.WebDeclare
         /// 获取以收定支明细表附表1
         /// </summary>
         /// <returns></returns>
-        public DataSet BuildDeclaration23Q1(string jsjdm)
+        public DataSet T33Q1(string jsjdm)
         {
             DataSet ds = new DataSet();
             List<Entity.TaxItem> taxItem = ReadTaxItem();

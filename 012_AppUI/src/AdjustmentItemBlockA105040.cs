@@ -1,0 +1,10 @@
+using System.Xml.Serialization;
+
+[System.SerializableAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.Xml.Serialization.XmlTypeAttribute(TypeName="A105040Ywbd", Namespace="http://www.chinatax.gov.cn/dataspec/")]
+public class AdjustmentItemBlockA105040 : taxDoc {
+    
+    [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+    public zxytczxzjnstzmxbForm zxytczxzjnstzmxbForm;
+}

@@ -1,0 +1,13 @@
+#!/bin/bash
+# Installs what the build, the tests and the start need on a new Debian machine (run as root).
+set -euo pipefail
+cd "$(dirname "$0")"
+need=""
+for p in mono-complete xvfb xauth sqlite3 xdg-utils; do
+  dpkg -s "$p" >/dev/null 2>&1 || need="$need $p"
+done
+if [ -n "$need" ]; then
+  apt-get update -qq
+  DEBIAN_FRONTEND=noninteractive apt-get install -y -qq $need >/dev/null
+fi
+if [ -x stubs/Fonts/install.sh ] || [ -f stubs/Fonts/install.sh ]; then bash stubs/Fonts/install.sh; fi

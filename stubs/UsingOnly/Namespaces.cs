@@ -1,0 +1,66 @@
+// Stands in for assemblies the first commit's files name only in `using` lines, with none of their types used:
+// HB (GlywwlbbbReport.cs), UIForm and WebDeclareBusiness (GlywwlbbbReport.2.cs), WebServiceTest (SjscControl.4.cs),
+// AppControlLibrary, AppModel, AppBLL, AppDAL (WebDeclare/FbDataGL.cs, ReadIni.2.cs), IncomeTax.Supporting
+// (TaxReports.cs). A namespace needs one type to exist.
+namespace HB
+{
+    internal static class UsingOnly
+    {
+    }
+}
+
+namespace UIForm
+{
+    internal static class UsingOnly
+    {
+    }
+}
+
+namespace WebDeclareBusiness
+{
+    internal static class UsingOnly
+    {
+    }
+}
+
+namespace WebServiceTest
+{
+    internal static class UsingOnly
+    {
+    }
+}
+
+namespace AppControlLibrary
+{
+    internal static class UsingOnly
+    {
+    }
+}
+
+namespace AppModel
+{
+    internal static class UsingOnly
+    {
+    }
+}
+
+namespace AppBLL
+{
+    internal static class UsingOnly
+    {
+    }
+}
+
+namespace AppDAL
+{
+    internal static class UsingOnly
+    {
+    }
+}
+
+namespace IncomeTax.Supporting
+{
+    internal static class UsingOnly
+    {
+    }
+}

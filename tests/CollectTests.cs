@@ -1,0 +1,88 @@
+using System;
+using System.IO;
+using System.Windows.Forms;
+using Utility;
+using Xunit;
+
+// 数据采集 (AppUI.V2018.usercontrol): amounts entered in a form's grid, on a copy of Tax.dat with a company that
+// chose the forms of business type v1 (一般企业, 会计准则 110).
+public class CollectTests
+{
+    [Fact]
+    public void EnteredAmountIsSavedAndItsFormulaLinesRecompute()
+    {
+        OnCopy(() =>
+        {
+            using (Form host = Host(out AppUI.V2018.usercontrol collect))
+            {
+                Assert.True(Enter(collect, "10410", "5000"));
+            }
+            // 10390 一、营业收入 = 10400+10470, 10400 = 10410+... : saved through BLL.TaxItem and read back.
+            BLL.TaxItem taxItem = new BLL.TaxItem();
+            Assert.Equal(5000m, Convert.ToDecimal(taxItem.GetValueItem("10410")));
+            Assert.Equal(5000m, Convert.ToDecimal(taxItem.GetValueItem("10390")));
+            using (Form host = Host(out AppUI.V2018.usercontrol collect))
+            {
+                Assert.Equal(5000m, Convert.ToDecimal(Row(collect, "10390").Cells["Zhi"].Value));
+            }
+        });
+    }
+
+    [Fact]
+    public void NonNumericAmountIsRefusedAndNotSaved()
+    {
+        OnCopy(() =>
+        {
+            using (Form host = Host(out AppUI.V2018.usercontrol collect))
+            {
+                Assert.False(Enter(collect, "10410", "12a"));
+                Assert.True(collect.editerror);
+                Assert.True(collect.dgvTaxItem.IsCurrentCellInEditMode);
+                Assert.Equal(0m, Convert.ToDecimal(new BLL.TaxItem().GetValueItem("10410")));
+            }
+        });
+    }
+
+    /// <summary>The screen shown in a form, with A101010 一般企业收入 (class 1001001) chosen as the user does.</summary>
+    private static Form Host(out AppUI.V2018.usercontrol collect)
+    {
+        Form host = new Form();
+        collect = new AppUI.V2018.usercontrol();
+        collect.Dock = DockStyle.Fill;
+        host.Controls.Add(collect);
+        host.Show();
+        foreach (Pabo.MozBar.MozItem item in collect.chartTypes.Items)
+        {
+            if (item.Tag.ToString() == "1001001") collect.mozitem_Click(item, null);
+        }
+        return host;
+    }
+
+    private static DataGridViewRow Row(AppUI.V2018.usercontrol collect, string code)
+    {
+        foreach (DataGridViewRow row in collect.dgvTaxItem.Rows)
+        {
+            if (row.Cells["XMCode"].Value.ToString() == code) return row;
+        }
+        throw new ArgumentException(code);
+    }
+
+    /// <summary>Types text into the item's amount and leaves the cell; false when the grid keeps the cell.</summary>
+    private static bool Enter(AppUI.V2018.usercontrol collect, string code, string text)
+    {
+        DataGridView dgv = collect.dgvTaxItem;
+        dgv.CurrentCell = Row(collect, code).Cells["Zhi"];
+        dgv.BeginEdit(true);
+        dgv.EditingControl.Text = text;
+        return dgv.EndEdit();
+    }
+
+    private static void OnCopy(Action test)
+    {
+        TestDb.OnCopy(() =>
+        {
+            new BLL.YeWuXuanTianBLL().SetYeWuLeiXing("v1", false);
+            test();
+        }, "insert into CompanyInformation (id, v201, hdfs, v30222, v103, Rjjcdl, v106) values (1, 110, '1', 'v1', '1100', '2', 0)");
+    }
+}

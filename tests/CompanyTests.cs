@@ -1,0 +1,135 @@
+using System;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using AppUI.CompanyInformation;
+using Utility;
+using Xunit;
+
+// 企业信息: CompanyInformationG1's own save handler (btn_save_Click) and its checks, each test on its own copy of
+// the Tax.dat built from data/Tax.sql.
+public class CompanyTests
+{
+    [Fact]
+    public void SavedCompanyIsStoredAndShownByANewForm()
+    {
+        OnCopy(() =>
+        {
+            using (CompanyInformationG1 form = Filled())
+            {
+                Assert.Equal("保存成功！", Save(form));
+            }
+            Entity.CompanyInformation com = new BLL.CompanyInformation().GetModel();
+            Assert.Equal("测试科技有限公司", com.v402);
+            Assert.Equal("110", com.v201.ToString("0"));   // 会计准则: the code of the chosen row
+            Assert.Equal("1", com.hdfs);                   // 查账征收
+            Assert.Equal(50, com.v104);
+            Assert.Equal("2018", com.v403);
+            using (CompanyInformationG1 form = new CompanyInformationG1())
+            {
+                Assert.Equal("91110105MA00TEST01", Find(form, "txtUnitCode").Text);
+                Assert.Equal(1, ((ComboBox)Find(form, "secomsydkjzzhkjzd")).SelectedIndex);
+                Assert.Equal("5000", Find(form, "numTxtzcze").Text);
+            }
+        });
+    }
+
+    [Theory]
+    [InlineData("txtUnitCode", "纳税人识别号不能为空！")]
+    [InlineData("numTxtzcze", "资产总额不能为空")]
+    public void EmptyRequiredFieldIsRefusedAndNothingSaved(string field, string message)
+    {
+        OnCopy(() =>
+        {
+            using (CompanyInformationG1 form = Filled())
+            {
+                Find(form, field).Text = "";
+                Assert.Equal(message, Save(form));
+            }
+            Assert.Null(new BLL.CompanyInformation().GetModel());
+        });
+    }
+
+    [Fact]
+    public void AccountingStandardMustBeChosen()
+    {
+        OnCopy(() =>
+        {
+            using (CompanyInformationG1 form = Filled())
+            {
+                ((ComboBox)Find(form, "secomsydkjzzhkjzd")).SelectedIndex = 0;
+                Assert.Equal("请先选择适用的会计准则或会计制度 ", Save(form));
+            }
+            Assert.Null(new BLL.CompanyInformation().GetModel());
+        });
+    }
+
+    /// <summary>
+    /// A new form, shown, with every field the save checks filled as a user would.
+    /// </summary>
+    private static CompanyInformationG1 Filled()
+    {
+        CompanyInformationG1 form = new CompanyInformationG1();
+        form.Show();
+        Find(form, "txtUnitCode").Text = "91110105MA00TEST01";
+        Find(form, "txtName").Text = "测试科技有限公司";
+        Find(form, "seTexsshymxdm").Text = "6511";
+        ((ComboBox)Find(form, "comhdfs")).SelectedIndex = 1;
+        ((ComboBox)Find(form, "secomsydkjzzhkjzd")).SelectedIndex = 1;
+        Find(form, "txtWorkNumber").Text = "50";
+        Find(form, "numTxtzcze").Text = "5000";
+        Find(form, "txtBeforeRemainMoney").Text = "0";
+        Find(form, "txtUnPaidTax").Text = "0";
+        return form;
+    }
+
+    private static Control Find(Form form, string name)
+    {
+        return form.Controls.Find(name, true)[0];
+    }
+
+    /// <summary>
+    /// Runs the form's save handler; returns the text of the message box it shows (closed by a timer).
+    /// </summary>
+    private static string Save(CompanyInformationG1 form)
+    {
+        string text = "";
+        Timer closer = new Timer();
+        closer.Interval = 200;
+        closer.Tick += delegate
+        {
+            foreach (Form f in Application.OpenForms)
+            {
+                if (f.GetType().FullName.Contains("MessageBox"))
+                {
+                    text += f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
+                    f.Close();
+                    return;
+                }
+            }
+        };
+        closer.Start();
+        typeof(CompanyInformationG1).GetMethod("btn_save_Click", BindingFlags.NonPublic | BindingFlags.Instance)
+            .Invoke(form, new object[] { form, EventArgs.Empty });
+        closer.Stop();
+        return text;
+    }
+
+    private static void OnCopy(Action test)
+    {
+        string src = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Tax.dat");
+        string copy = Path.Combine(Path.GetTempPath(), "company-" + Guid.NewGuid().ToString("N") + ".dat");
+        string original = SqlHelper.ConnectionString;
+        File.Copy(src, copy);
+        SqlHelper.ConnectionString = original.Replace(src, copy);
+        try
+        {
+            test();
+        }
+        finally
+        {
+            SqlHelper.ConnectionString = original;
+            File.Delete(copy);
+        }
+    }
+}

@@ -1,0 +1,110 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Net;
+using System.Reflection;
+using System.Text;
+using System.Threading;
+using System.Windows.Forms;
+using AppUI.Prepayment;
+using Utility;
+using Xunit;
+
+/// <summary>
+/// The main window (AppUI.Prepayment.MainForm) and its top bar: the menu's company gate, the question
+/// service's POST and the update check.
+/// </summary>
+public class StartTests
+{
+    [Fact]
+    public void YearMenuRefusesItsItemsWithoutACompanyRecord()
+    {
+        TestDb.OnCopy(() =>
+        {
+            using (MainForm main = new MainForm())
+            {
+                MethodInfo subMenuClick = typeof(MainForm).GetMethod("SubMenu_Click", BindingFlags.NonPublic | BindingFlags.Instance);
+                // 年度申报: 涉税信息, 业务选填, 数据采集, 报表查验
+                List<string> shown = TestDb.MessageBoxes(() =>
+                {
+                    foreach (string name in new[] { "button19", "button18", "button21", "button22" })
+                    {
+                        Button item = (Button)typeof(MainForm).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(main);
+                        subMenuClick.Invoke(main, new object[] { item, EventArgs.Empty });
+                    }
+                });
+                Assert.Equal(new[] { "请先完善企业信息", "请先完善企业信息", "请先完善企业信息", "请先完善企业信息" }, shown.ToArray());
+                Assert.Null(main.sheShuiXinXi);
+                Assert.Null(main.yeWuXuanTian);
+                Assert.Null(main.dataCollection);
+                Assert.Null(main.baoBiaoChaYan);
+            }
+        }, "delete from CompanyInformation");
+    }
+
+    [Fact]
+    public void PostSendsTheFormAndReturnsTheAnswer()
+    {
+        HttpListener listener = new HttpListener();
+        int port = 0;
+        for (int p = 18090; port == 0; p++)
+        {
+            try
+            {
+                listener.Prefixes.Add("http://127.0.0.1:" + p + "/");
+                listener.Start();
+                port = p;
+            }
+            catch (HttpListenerException)
+            {
+                listener = new HttpListener();
+            }
+        }
+        string received = null;
+        Thread server = new Thread(() =>
+        {
+            HttpListenerContext context = listener.GetContext();
+            received = context.Request.HttpMethod + " " + new StreamReader(context.Request.InputStream).ReadToEnd();
+            byte[] answer = Encoding.UTF8.GetBytes("[{\"messageResult\":\"答复\"}]");
+            context.Response.OutputStream.Write(answer, 0, answer.Length);
+            context.Response.Close();
+        });
+        server.Start();
+        try
+        {
+            string result = BLL.Tool.Post("http://127.0.0.1:" + port + "/index.php/Service/Teltelor/servernow",
+                new Dictionary<string, string> { { "user_id", "a b" }, { "q", "问题&" } });
+            server.Join(5000);
+            Assert.Equal("POST user_id=a%20b&q=%E9%97%AE%E9%A2%98%26", received);
+            Assert.Equal("答复", BLL.Tooljson.JsonToDataTable(result).Rows[0]["messageResult"]);
+        }
+        finally
+        {
+            listener.Close();
+        }
+    }
+
+    [Fact]
+    public void UpdateIsOfferedOnlyForANewerVersion()
+    {
+        Version current = typeof(MainForm).Assembly.GetName().Version;
+        string file = Path.Combine(Path.GetTempPath(), "update-" + Guid.NewGuid().ToString("N") + ".xml");
+        try
+        {
+            Func<Version, int> offered = version =>
+            {
+                File.WriteAllText(file, "<UpdateConfig><AvailableVersion>" + version + "</AvailableVersion><AppFileURL>x</AppFileURL></UpdateConfig>");
+                using (AutoUpdate.FrmUpdate update = new AutoUpdate.FrmUpdate(new Uri(file).AbsoluteUri))
+                {
+                    return update.availableUpdate;
+                }
+            };
+            Assert.Equal(1, offered(new Version(current.Major, current.Minor, current.Build, current.Revision + 1)));
+            Assert.Equal(0, offered(current));
+        }
+        finally
+        {
+            File.Delete(file);
+        }
+    }
+}
