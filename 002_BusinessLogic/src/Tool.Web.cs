@@ -86,7 +86,18 @@ namespace BLL
                 + "<input type=\"hidden\" name=\"user_id\" value=\"" + WebUtility.HtmlEncode(userid) + "\"/></form></body></html>";
             string file = Path.Combine(Path.GetTempPath(), "wodetiwen.html");
             File.WriteAllText(file, html, Encoding.UTF8);
-            Process.Start(file);
+            OpenUrl(file);
+        }
+
+        /// <summary>
+        /// 用系统默认程序打开网址或文件。Mono 6.8 在 Linux 上 Process.Start(网址) 找到 xdg-open 后并不调用它（抛出“找不到文件”），故在 Unix 上直接交给 xdg-open
+        /// </summary>
+        public static void OpenUrl(string url)
+        {
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+                Process.Start("xdg-open", "\"" + url + "\"");
+            else
+                Process.Start(url);
         }
     }
 }

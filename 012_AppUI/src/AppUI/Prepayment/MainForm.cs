@@ -752,7 +752,7 @@ namespace AppUI.Prepayment
                             }
                         }
                         string strUrl = "http://taxhelp.example/index.php/Service/Qsuser/mytiwen/user_id/" + CompanyInformation.Model.Instance.userid;
-                        System.Diagnostics.Process.Start(strUrl);
+                        Tool.OpenUrl(strUrl);
                     }
                 }
             }
@@ -1136,7 +1136,7 @@ namespace AppUI.Prepayment
                     }
                     else
                     {
-                        System.Diagnostics.Process.Start(btnsender.Tag.ToString());
+                        Tool.OpenUrl(btnsender.Tag.ToString());
                     }
                 }
             }
@@ -1201,7 +1201,7 @@ namespace AppUI.Prepayment
                 }
                 else
                 {
-                    System.Diagnostics.Process.Start(btnsender.Tag.ToString());
+                    Tool.OpenUrl(btnsender.Tag.ToString());
                 }
             }
         }
