@@ -75,7 +75,7 @@ namespace BLL
         /// </summary>
         private static bool Filled(string formcode, int from, int to)
         {
-            DataTable dt = SqlHelper.Query("select ValueItem from TaxItem where FormCode='" + formcode + "' order by OrderCode").Tables[0];
+            DataTable dt = SqlHelper.ExecuteSql("select ValueItem from TaxItem where FormCode=? order by OrderCode", new System.Collections.Generic.List<object> { formcode });
             for (int i = from - 1; i < to && i < dt.Rows.Count; i++)
             {
                 if (dt.Rows[i]["ValueItem"] != DBNull.Value && Convert.ToDecimal(dt.Rows[i]["ValueItem"]) != 0)

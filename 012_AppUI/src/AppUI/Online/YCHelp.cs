@@ -1,56 +1,16 @@
-using System;
 using System.Configuration;
-using System.Drawing;
-using System.Windows.Forms;
 
 namespace AppUI.Online
 {
     /// <summary>
-    /// 远程协助：请客服人员远程协助操作（服务热线取程序配置 appSettings 的 Telephone）
+    /// 远程协助：请客服人员远程协助操作（服务热线取程序配置 appSettings 的 Telephone），窗体同客服
     /// </summary>
-    public class YCHelp : Form
+    public class YCHelp : AppUI.UserControl.KeFu
     {
-        private Label label1;
-        private Button butClose;
-
         public YCHelp()
         {
-            InitializeComponent();
-            label1.Text = "需要远程协助时，请拨打服务热线，由客服人员远程协助您操作。\r\n\r\n服务热线：" + ConfigurationManager.AppSettings["Telephone"];
-        }
-
-        private void InitializeComponent()
-        {
-            this.label1 = new Label();
-            this.butClose = new Button();
-            this.SuspendLayout();
-            // 
-            // label1
-            // 
-            this.label1.Font = new Font("宋体", 10.5F);
-            this.label1.Location = new Point(20, 20);
-            this.label1.Size = new Size(320, 80);
-            // 
-            // butClose
-            // 
-            this.butClose.DialogResult = DialogResult.OK;
-            this.butClose.Location = new Point(265, 110);
-            this.butClose.Size = new Size(75, 28);
-            this.butClose.Text = "关闭";
-            // 
-            // YCHelp
-            // 
-            this.AcceptButton = this.butClose;
-            this.ClientSize = new Size(360, 150);
-            this.Controls.Add(this.label1);
-            this.Controls.Add(this.butClose);
-            this.FormBorderStyle = FormBorderStyle.FixedDialog;
-            this.MaximizeBox = false;
-            this.MinimizeBox = false;
-            this.ShowInTaskbar = false;
-            this.StartPosition = FormStartPosition.CenterScreen;
             this.Text = "远程协助";
-            this.ResumeLayout(false);
+            label1.Text = "需要远程协助时，请拨打服务热线，由客服人员远程协助您操作。\r\n\r\n服务热线：" + ConfigurationManager.AppSettings["Telephone"];
         }
     }
 }

@@ -9,7 +9,7 @@ namespace AppUI.Report
     /// </summary>
     public class Progress : Form
     {
-        private Label label1;
+        protected Label label1;
         private ProgressBar progressBar1;
         private bool closeRequested = false;
 

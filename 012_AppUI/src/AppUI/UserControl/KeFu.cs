@@ -10,7 +10,7 @@ namespace AppUI.UserControl
     /// </summary>
     public class KeFu : Form
     {
-        private Label label1;
+        protected Label label1;
         private Button butClose;
 
         public KeFu()
