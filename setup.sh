@@ -10,4 +10,4 @@ if [ -n "$need" ]; then
   apt-get update -qq
   DEBIAN_FRONTEND=noninteractive apt-get install -y -qq $need >/dev/null
 fi
-if [ -x stubs/Fonts/install.sh ] || [ -f stubs/Fonts/install.sh ]; then bash stubs/Fonts/install.sh; fi
+bash stubs/Fonts/install.sh
