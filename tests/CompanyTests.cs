@@ -64,6 +64,27 @@ public class CompanyTests
         });
     }
 
+    [Fact]
+    public void FormShownAgainSavesWhatOtherScreensStoredSince()
+    {
+        OnCopy(() =>
+        {
+            using (Form main = new Form())
+            {
+                // MainForm keeps one 企业信息 form in its content panel and hides and shows it.
+                AppUI.V2018.QiYeXinXi form = new AppUI.V2018.QiYeXinXi();
+                main.Controls.Add(form);
+                main.Show();
+                Assert.Equal("保存成功！", Save(Filled(form)));
+                new BLL.YeWuXuanTianBLL().SetYeWuLeiXing("v2");   // 业务选填 stores the business type
+                form.Visible = false;
+                form.Visible = true;
+                Assert.Equal("保存成功！", Save(form));
+            }
+            Assert.Equal("v2", new BLL.CompanyInformation().GetModel().v30222);
+        });
+    }
+
     /// <summary>
     /// A new form, shown, with every field the save checks filled as a user would.
     /// </summary>
@@ -71,6 +92,11 @@ public class CompanyTests
     {
         CompanyInformationG1 form = new CompanyInformationG1();
         form.Show();
+        return Filled(form);
+    }
+
+    private static CompanyInformationG1 Filled(CompanyInformationG1 form)
+    {
         Find(form, "txtUnitCode").Text = "91110105MA00TEST01";
         Find(form, "txtName").Text = "测试科技有限公司";
         Find(form, "seTexsshymxdm").Text = "6511";

@@ -60,6 +60,21 @@ public class YeWuXuanTianTests
         });
     }
 
+    [Fact]
+    public void CompanyWithEmptyTextFieldsReadsThemAsEmptyAndGetsItsForms()
+    {
+        TestDb.OnCopy(() =>
+        {
+            // Saved with only the starred fields: 所属行业明细代码 (v103), 会计主管 (Kjzg), ... are NULL.
+            SqlHelper.ExecuteNonQuery("insert into CompanyInformation (v401, v402, v403, v201, hdfs, OffshoreIncomeType) values ('91110000123456789X', 'test', '2018', 110, '1', 0)");
+            Entity.CompanyInformation com = new BLL.CompanyInformation().GetModel();
+            Assert.Equal("", com.Kjzg);
+            BLL.YeWuXuanTianBLL bll = new BLL.YeWuXuanTianBLL();
+            bll.SetYeWuLeiXing("v1");
+            Assert.Equal(1, bll.GetBBList("v1").Find(m => m.bdbh == "A000000").btb);
+        });
+    }
+
     private static void Company(string v103, string v108)
     {
         SqlHelper.ExecuteNonQuery("insert into CompanyInformation (v401, v402, v403, v101, v103, v108, v201, hdfs, OffshoreIncomeType) values ('91110000123456789X', 'test', '2018', '100', ?, ?, 110, '1', 0)",

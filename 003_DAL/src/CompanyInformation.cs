@@ -30,8 +30,17 @@ namespace DAL
             DataRow row = dt.Rows[0];
             foreach (PropertyInfo pi in typeof(Entity.CompanyInformation).GetProperties())
             {
-                if (!pi.CanWrite || !dt.Columns.Contains(pi.Name) || row[pi.Name] == DBNull.Value)
+                if (!pi.CanWrite || !dt.Columns.Contains(pi.Name))
                 {
+                    continue;
+                }
+                // 空的文本列读作 ""（与其他 DAL 的 row["X"].ToString() 相同），其他类型的空列保持默认值
+                if (row[pi.Name] == DBNull.Value)
+                {
+                    if (pi.PropertyType == typeof(string))
+                    {
+                        pi.SetValue(model, "", null);
+                    }
                     continue;
                 }
                 Type t = Nullable.GetUnderlyingType(pi.PropertyType) ?? pi.PropertyType;

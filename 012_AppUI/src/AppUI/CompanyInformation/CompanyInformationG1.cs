@@ -324,6 +324,14 @@ namespace AppUI.CompanyInformation
 
                 //保存企业基础信息                 
                 bllcom.Update(com);
+                // 首页的填写状态、主窗口的欢迎语和登记序号随保存的企业信息更新
+                Model.Instance.djxh = com.v401;
+                new BLL.TianXieZhuangTaiBLL().updateTieXieXinXi(V2018.QyzygddwtzqkUserControl.HasShareholders());
+                Prepayment.MainForm main = TopLevelControl as Prepayment.MainForm;
+                if (main != null)
+                {
+                    main.UpdateData(false);
+                }
                 // The shareholder ratio check runs only after bllcom.Update(com) has already
                 // stored the record, so an over-100% total is reported but still saved. A shown
                 // "保存成功" therefore means the total passed this check, not that the save was

@@ -17,6 +17,8 @@ namespace AppUI.CompanyInformation
         private Model()
         {
             loginuser = new BLL.userpower().GetModel2("admin");
+            Entity.CompanyInformation com = new BLL.CompanyInformation().GetModel();
+            djxh = com == null ? null : com.v401;
         }
 
         /// <summary>
@@ -28,7 +30,7 @@ namespace AppUI.CompanyInformation
         /// </summary>
         public Entity.userpower loginuser;
         /// <summary>
-        /// 登记序号（纳税人识别号，取自企业信息 v401）
+        /// 登记序号（纳税人识别号，取自企业信息 v401；启动时与保存企业信息时取得）
         /// </summary>
         public string djxh;
         /// <summary>

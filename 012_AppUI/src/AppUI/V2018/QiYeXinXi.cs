@@ -13,5 +13,17 @@ namespace AppUI.V2018
             FormBorderStyle = FormBorderStyle.None;
             Visible = true;
         }
+
+        /// <summary>
+        /// 主窗口每次再显示本窗体时，重新载入已保存的企业信息（其他界面可能已改了它），保存时从已保存的值出发
+        /// </summary>
+        protected override void OnVisibleChanged(System.EventArgs e)
+        {
+            if (Visible && Created)
+            {
+                InitializeControls();
+            }
+            base.OnVisibleChanged(e);
+        }
     }
 }
