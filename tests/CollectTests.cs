@@ -43,6 +43,36 @@ public class CollectTests
         });
     }
 
+    [Fact]
+    public void RdExpenseSummaryAddsUpItsSectionsAndCapsOtherExpenses()
+    {
+        // A107012's item 1002003 opens it on HISDATA\Gjb.fr: rows 1.1 (index 1), 2.1 (5), 6.1 (26); 7, 8, 9 are 31-33.
+        using (AppUI.TaxItem.RdExpenseSummaryForm form = new AppUI.TaxItem.RdExpenseSummaryForm())
+        {
+            form.Show();
+            DataGridView dgv = (DataGridView)form.Controls.Find("dgvStxs", true)[0];
+            Type(dgv, 1, "120000");
+            Type(dgv, 5, "30000");
+            Assert.Equal(new[] { 120000m, 30000m, 0m, 150000m, 150000m }, Fse(dgv, 0, 4, 31, 32, 33));
+            // 6 above (1+2+3+4+5) × 10% / (1 − 10%) = 16,666.67: 7 is capped there.
+            Type(dgv, 26, "100000");
+            Assert.Equal(new[] { 100000m, 16666.67m, 166666.67m, 166666.67m }, Fse(dgv, 25, 31, 32, 33));
+        }
+    }
+
+    private static void Type(DataGridView dgv, int row, string text)
+    {
+        dgv.CurrentCell = dgv.Rows[row].Cells["fse"];
+        dgv.BeginEdit(true);
+        dgv.EditingControl.Text = text;
+        dgv.EndEdit();
+    }
+
+    private static decimal[] Fse(DataGridView dgv, params int[] rows)
+    {
+        return Array.ConvertAll(rows, r => Convert.ToDecimal(dgv.Rows[r].Cells["fse"].Value));
+    }
+
     /// <summary>The screen shown in a form, with A101010 一般企业收入 (class 1001001) chosen as the user does.</summary>
     private static Form Host(out AppUI.V2018.usercontrol collect)
     {

@@ -49,25 +49,51 @@ public class ReportTests
     }
 
     [Fact]
-    public void DangerTsWarnsWhenCostExceedsRevenue()
+    public void DangerTsShowsEachCrossFormWarningOfALoss()
     {
         OnCopy(() =>
         {
-            // Rule 1 of Bjyj: 营业成本 (10020) > 营业收入 (10010); the first added warning goes to row 23.
-            Item("10010", 1000000);
-            Item("10020", 1200000);
-            Assert.Equal("营业收入与营业成本的比例异常", WarningRow(23));
-            Item("10020", 600000);
-            Assert.Equal("", WarningRow(23));
+            // Rule 1 of Bjyj: 营业成本 (10020) > 营业收入 (10010); rule 3: 纳税调整增加额 (10150) > 利润总额 (10130).
+            // Entered as in 数据采集: 销售商品收入/成本 (A101010/A102010), A105000's 其他 调增金额 (14190).
+            // The added warnings take rows 23, 24, ...
+            Item("10410", 1000000);
+            Item("10670", 1200000);
+            Item("14190", 10000);
+            FarPoint.Win.Spread.SheetView sheet = Warnings();
+            Assert.Equal("营业收入与营业成本的比例异常", sheet.Cells[23, 2].Text);
+            Assert.Equal("纳税调整增加额大于利润总额", sheet.Cells[24, 2].Text);
+            Assert.True(sheet.Rows[24].Visible);
+            Item("10670", 600000);
+            Assert.Equal("", Warnings().Cells[23, 2].Text);
         });
     }
 
-    private static string WarningRow(int row)
+    [Fact]
+    public void ALossIsTaxedOnNothing()
     {
+        OnCopy(() =>
+        {
+            Item("10410", 1000000);
+            Item("10670", 1410000);
+            // 报表查验 recomputes every formula line first.
+            new BLL.jsClass().Begin(new System.Windows.Forms.ProgressBar());
+            BLL.TaxItem taxItem = new BLL.TaxItem();
+            Assert.Equal(-410000m, Convert.ToDecimal(taxItem.GetValueItem("10190")));
+            Assert.Equal(0m, Convert.ToDecimal(taxItem.GetValueItem("10230")));
+            Assert.Equal(0m, Convert.ToDecimal(taxItem.GetValueItem("10250")));
+            Item("10670", 600000);
+            Assert.Equal(400000m, Convert.ToDecimal(new BLL.jsClass().result("10230")));
+        });
+    }
+
+    /// <summary>The risk window as 报表查验 opens it, after recomputing every formula line.</summary>
+    private static FarPoint.Win.Spread.SheetView Warnings()
+    {
+        new BLL.jsClass().Begin(new System.Windows.Forms.ProgressBar());
         var danger = new AppUI.Prepay.DangerTs();
         typeof(AppUI.Prepay.DangerTs).GetMethod("DangerTs_Load", BindingFlags.NonPublic | BindingFlags.Instance)
             .Invoke(danger, new object[] { danger, EventArgs.Empty });
-        return danger.fpSpread1.Sheets[0].Cells[row, 2].Text;
+        return danger.fpSpread1.Sheets[0];
     }
 
     private static void Item(string code, decimal value)

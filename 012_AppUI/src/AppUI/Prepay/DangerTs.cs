@@ -648,6 +648,7 @@ namespace AppUI.Prepay
                 }
                 if (rtn)
                 {
+                    fpSpread1.Sheets[fxd].Rows[ks].Visible = true;
                     fpSpread1.Sheets[fxd].Cells[ks, 1].Value = dr["TSXM"].ToString();
                     fpSpread1.Sheets[fxd].Cells[ks, 2].Value = dr["TS"].ToString();
                     ks++;

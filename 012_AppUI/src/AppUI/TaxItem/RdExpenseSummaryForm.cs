@@ -86,8 +86,39 @@ namespace AppUI.TaxItem
             this.dgvStxs.Rows[0x21].Cells["fse"].ReadOnly = true;
         }
 
+        /// <summary>
+        /// 一至六行为其下各行之和（添加的行算入它所在的段）；七行为六行，但不超过（1+2+3+4+5）×10%/(1-10%)；
+        /// 八行 = 1+2+3+4+5+7；九行 = 八行
+        /// </summary>
         public void GetResultValue()
         {
+            decimal[] sums = new decimal[10];
+            DataRow[] totals = new DataRow[10];
+            int section = 0;
+            foreach (DataRow row in this.ds.Tables[0].Rows)
+            {
+                int xh;
+                if (int.TryParse(row["xh"].ToString(), out xh) && xh < 10)
+                {
+                    section = xh;
+                    totals[xh] = row;
+                }
+                else if (section > 0 && section < 7 && row["fse"] != DBNull.Value)
+                {
+                    sums[section] += Convert.ToDecimal(row["fse"]);
+                }
+            }
+            decimal sum15 = sums[1] + sums[2] + sums[3] + sums[4] + sums[5];
+            sums[7] = Math.Min(sums[6], Math.Round(sum15 * 0.1m / 0.9m, 2));
+            sums[8] = sum15 + sums[7];
+            sums[9] = sums[8];
+            for (int i = 1; i < 10; i++)
+            {
+                if (totals[i] != null)
+                {
+                    totals[i]["fse"] = sums[i];
+                }
+            }
         }
 
         private void InitializeComponent()
