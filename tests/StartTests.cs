@@ -12,7 +12,7 @@ using Xunit;
 
 /// <summary>
 /// The main window (AppUI.Prepayment.MainForm) and its top bar: the menu's company gate, the question
-/// service's POST and the update check.
+/// service's POST, the update check and UpdateStarter, which finishes an update.
 /// </summary>
 public class StartTests
 {
@@ -105,6 +105,36 @@ public class StartTests
         finally
         {
             File.Delete(file);
+        }
+    }
+    [Fact]
+    public void UpdateStarterCopiesThePackageOverTheProgramAndStartsIt()
+    {
+        string app = Path.Combine(Path.GetTempPath(), "app-" + Guid.NewGuid().ToString("N"));
+        string package = Path.Combine(Path.GetTempPath(), "package-" + Guid.NewGuid().ToString("N")) + Path.DirectorySeparatorChar;
+        Directory.CreateDirectory(app);
+        Directory.CreateDirectory(package + "config");
+        // The program: a script that marks its start in its working folder.
+        string program = Path.Combine(app, "run.sh");
+        File.WriteAllText(program, "#!/bin/sh\ntouch started\n");
+        System.Diagnostics.Process.Start("chmod", "+x " + program).WaitForExit();
+        File.WriteAllText(Path.Combine(app, "a.txt"), "old");
+        File.WriteAllText(package + "a.txt", "new");
+        File.WriteAllText(package + "config" + Path.DirectorySeparatorChar + "b.txt", "b");
+        try
+        {
+            // As AutoUpdater.restart starts it: the program's path, its process name, the unpacked folder.
+            Type.GetType("UpdateStarter.Program, UpdateStarter").GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static)
+                .Invoke(null, new object[] { new[] { program, "run", package } });
+            Assert.Equal("new", File.ReadAllText(Path.Combine(app, "a.txt")));
+            Assert.Equal("b", File.ReadAllText(Path.Combine(app, "config", "b.txt")));
+            Assert.False(Directory.Exists(package));
+            for (int i = 0; i < 50 && !File.Exists(Path.Combine(app, "started")); i++) Thread.Sleep(100);
+            Assert.True(File.Exists(Path.Combine(app, "started")));
+        }
+        finally
+        {
+            Directory.Delete(app, true);
         }
     }
 }

@@ -11,7 +11,7 @@ namespace ETaxStarClient.Updater
     public class AutoUpdater
     {
         private const string TEMP_FILENAME = "~tmpupdate";
-        private const string TEMP_PATHNAME = "C:\\";
+        private static readonly string TEMP_PATHNAME = Path.GetTempPath();
 
         private UpdateConfig _config;
         private string _url;
@@ -42,10 +42,10 @@ namespace ETaxStarClient.Updater
             System.Version currentVersion = Assembly.GetEntryAssembly().GetName().Version;
             if (new Version(_config.AvailableVersion) > currentVersion)
             {
-                if (DownloadFile(_config.AppFileURL, "C:\\~tmpupdate.zip"))
+                if (DownloadFile(_config.AppFileURL, TEMP_PATHNAME + TEMP_FILENAME + ".zip"))
                 {
-                    UnZip("C:\\~tmpupdate.zip", "C:\\~tmpupdate" + Path.DirectorySeparatorChar);
-                    File.Delete("C:\\~tmpupdate.zip");
+                    UnZip(TEMP_PATHNAME + TEMP_FILENAME + ".zip", TEMP_PATHNAME + TEMP_FILENAME + Path.DirectorySeparatorChar);
+                    File.Delete(TEMP_PATHNAME + TEMP_FILENAME + ".zip");
                     restart();
                 }
             }
@@ -150,7 +150,7 @@ namespace ETaxStarClient.Updater
         {
             string sAppDomain = Assembly.GetExecutingAssembly().Location;
 			sAppDomain += " ETaxStarClient";
-            sAppDomain += " C:\\~tmpupdate" + Path.DirectorySeparatorChar;
+            sAppDomain += " " + TEMP_PATHNAME + TEMP_FILENAME + Path.DirectorySeparatorChar;
 
 
             ProcessStartInfo Info = new ProcessStartInfo("UpdateStarter.exe");

@@ -771,7 +771,7 @@ namespace AppUI.Prepayment
             try
             {
                 string strUrl = "http://v.youku.com/v_show/id_XMjUwNjQyNTU2NA==.html?from=y1.7-2&spm=a2hzp.8253869.0.0";
-                System.Diagnostics.Process.Start(strUrl);
+                Tool.OpenUrl(strUrl);
 
             }
             catch
