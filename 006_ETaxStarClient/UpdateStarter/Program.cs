@@ -15,7 +15,7 @@ namespace UpdateStarter
         {
             string program = args[0];
             string folder = args[2];
-            while (Running(args[1], args[0]))
+            while (Running(args[1], program))
             {
                 Thread.Sleep(500);
             }
@@ -44,10 +44,14 @@ namespace UpdateStarter
             int self = Process.GetCurrentProcess().Id;
             foreach (Process p in Process.GetProcesses())
             {
+                if (p.Id == self)
+                {
+                    continue;
+                }
                 try
                 {
                     string[] cmdline = File.ReadAllText("/proc/" + p.Id + "/cmdline").Split('\0');
-                    if (p.Id != self && Array.Exists(cmdline, arg => Path.GetFileName(arg) == Path.GetFileName(program)))
+                    if (Array.Exists(cmdline, arg => Path.GetFileName(arg) == Path.GetFileName(program)))
                     {
                         return true;
                     }
