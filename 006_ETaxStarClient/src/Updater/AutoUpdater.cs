@@ -146,11 +146,19 @@ namespace ETaxStarClient.Updater
             throw e;
         }
 
+        /// <summary>
+        /// 命令行参数加引号（路径中可有空格）；结尾的反斜杠要双写，否则会转义引号
+        /// </summary>
+        private static string Quote(string arg)
+        {
+            return "\"" + arg + (arg.EndsWith("\\") ? "\\" : "") + "\"";
+        }
+
         private void restart()
         {
-            string sAppDomain = Assembly.GetExecutingAssembly().Location;
+            string sAppDomain = Quote(Assembly.GetExecutingAssembly().Location);
 			sAppDomain += " ETaxStarClient";
-            sAppDomain += " " + TEMP_PATHNAME + TEMP_FILENAME + Path.DirectorySeparatorChar;
+            sAppDomain += " " + Quote(TEMP_PATHNAME + TEMP_FILENAME + Path.DirectorySeparatorChar);
 
 
             ProcessStartInfo Info = new ProcessStartInfo("UpdateStarter.exe");
@@ -158,6 +166,9 @@ namespace ETaxStarClient.Updater
             Info.Arguments = sAppDomain;
             Process.Start(Info);            
             Application.Exit();
+            // Mono 下 Application.Exit 结束不了主线程的消息循环（或打开的消息框），Environment.Exit 又可能一直等一个卡在 X 中的终结器；
+            // 升级程序在等本程序退出，所以直接结束进程
+            Process.GetCurrentProcess().Kill();
 
             
 
