@@ -25,8 +25,8 @@ namespace BLL
             DAL.CodeClass codeClassll = new DAL.CodeClass();
             List<Entity.CodeClass> list = codeClassll.GetListArrByLevel("0");
             Entity.CompanyInformation model = new CompanyInformation().GetModel();
-            // model.v201 is read before the null check below, so a null company record fails here.
-            string comtype = new CompanyInformation().GetComType(model.v201.ToString());
+            // model.v201 is read only when a company record exists.
+            string comtype = (model != null) ? new CompanyInformation().GetComType(model.v201.ToString()) : null;
             foreach (Entity.CodeClass model2 in list)
             {
                 // Top-level code 1005 is hidden when v106 is 0.
@@ -54,7 +54,7 @@ namespace BLL
                     else
                     {
                         // When Rjjcdl is "2", 软件、集成电路企业 is left out.
-                        if ((model.Rjjcdl == "2") && (model3.Name == "软件、集成电路企业"))
+                        if ((model != null) && (model.Rjjcdl == "2") && (model3.Name == "软件、集成电路企业"))
                         {
                             continue;
                         }

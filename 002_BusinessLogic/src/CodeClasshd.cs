@@ -23,7 +23,7 @@ namespace BLL
             Entity.CompanyInformation model = new CompanyInformation().GetModel();
             DAL.CodeClasshd codeClass = new DAL.CodeClasshd();
             // Company hdfs "2" selects category set "0"; any other value selects "1".
-            List<Entity.CodeClasshd> list = codeClass.GetListArrByLevel("0", model.hdfs.ToString() == "2" ? "0" : "1");
+            List<Entity.CodeClasshd> list = codeClass.GetListArrByLevel("0", (model != null && model.hdfs.ToString() == "2") ? "0" : "1");
             Entity.CompanyInformation information = new CompanyInformation().GetModel();
             foreach (Entity.CodeClasshd hd3 in list)
             {
