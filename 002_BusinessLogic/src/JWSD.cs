@@ -156,6 +156,10 @@ namespace BLL
                         else
                             row.jwsz4 = row.jwsz2;
                     }
+                    else
+                    {
+                        row.jwsz4 = 0;
+                    }
                     row.jwsz5 = row.jwsz2 + row.jwsz3 - row.jwsz4;
 
                     decimal jwsz13Sum = 0;
@@ -367,12 +371,13 @@ namespace BLL
                         row.jwsddmmx12 = row.jwsddmmx9;
 
                     // This repeats the kndj18 calculation from above using jwsddmmx10 and
-                    // jwsddmmx12 as just recomputed for this row; kndj19 has already been summed
-                    // with the earlier value.
+                    // jwsddmmx12 as just recomputed for this row; kndj19 is summed again below
+                    // with the new value.
                     if (row.jwsddmmx13 <= 0)
                         row.kndj18 = Math.Round(Convert.ToDecimal(row.jwsddmmx10 - row.jwsddmmx12), 2, MidpointRounding.AwayFromZero);
                     else
                         row.kndj18 = 0;
+                    row.kndj19 = row.kndj14 + row.kndj15 + row.kndj16 + row.kndj17 + row.kndj18;
 
                     // jwsddmmx13 is overwritten only after it has driven the kndj8 to kndj12 split
                     // and both kndj18 checks, so those steps use the value from the database.
