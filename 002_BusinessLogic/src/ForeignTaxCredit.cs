@@ -399,9 +399,8 @@ namespace BLL
                 }
                 for (int m = 0; m < j; m++)
                 {
-                    // The taxable amount here is not floored, so a row with a negative Mbkqjwsd
-                    // produces a negative Jwynssde.
-                    list[m].Jwynssde = list[m].Mbkqjwsd - list[m].Kmbjnks;
+                    // The taxable amount is floored at 0, so a loss row produces no tax or credit.
+                    list[m].Jwynssde = Math.Max(0, list[m].Mbkqjwsd - list[m].Kmbjnks);
                     // In this path the tax is Jwynssde times a fixed 0.25, not the row's Zgfdsl.
                     // Example: 400 × 0.25 = 100.
                     list[m].Jwsdynse = list[m].Jwynssde * Convert.ToDecimal(0.25);

@@ -122,10 +122,9 @@ namespace BLL
                 {
 
 
-                    // Jwynssde is not floored here. Kmbjnks never exceeds a positive Mbkqjwsd, and
-                    // it is 0 for negative rows, so negative income passes through as a negative
-                    // value.
-                    arraylist[i].Jwynssde = Convert.ToDecimal(arraylist[i].Mbkqjwsd) - Convert.ToDecimal(arraylist[i].Kmbjnks);
+                    // Jwynssde is floored at 0, as in createJwsd, so a loss row produces no tax or
+                    // credit.
+                    arraylist[i].Jwynssde = Math.Max(0, Convert.ToDecimal(arraylist[i].Mbkqjwsd) - Convert.ToDecimal(arraylist[i].Kmbjnks));
                     // The rate is fixed at 0.25 here, whereas createJwsd takes the rate from each
                     // row's Zgfdsl.
                     arraylist[i].Jwsdynse = Convert.ToDecimal(arraylist[i].Jwynssde) * Convert.ToDecimal("0.25");
