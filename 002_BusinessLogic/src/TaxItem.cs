@@ -344,15 +344,15 @@ namespace BLL
                             test = test.Replace("++", "+");
 
 
-                            // Only a divisor rendered exactly as "0.0000" is caught here. Other
-                            // spellings of zero reach Eval.
+                            // A divisor rendered as "0.0000" is caught here; other spellings of
+                            // zero give 0 through EvalValue.
                             if (test.Contains("/0.0000"))
                             {
                                 item.ValueItem = 0;
                             }
                             else
                             {
-                                item.ValueItem = Convert.ToDecimal(Eval(test));
+                                item.ValueItem = EvalValue(test);
                             }
 
                             Save(item);
@@ -447,7 +447,7 @@ namespace BLL
                                     }
                                     else
                                     {
-                                        res1.ValueItem = Convert.ToDecimal(Eval(test));
+                                        res1.ValueItem = EvalValue(test);
                                     }
 
                                     Save(res1);
@@ -515,7 +515,7 @@ namespace BLL
             test = test.Replace("--", "- -");
             test = test.Replace("+-", "+ -");
             test = test.Replace("++", "+");
-            result = Convert.ToDecimal(Eval(test));
+            result = EvalValue(test);
             return result;
         }
 
@@ -534,6 +534,19 @@ namespace BLL
             catch (Exception)
             {
             }
+        }
+
+        /// <summary>
+        /// Evaluates a formula; a division by zero (Infinity or NaN) gives 0.
+        /// </summary>
+        private decimal EvalValue(string s)
+        {
+            object evaluated = Eval(s);
+            if (evaluated is double && (double.IsInfinity((double)evaluated) || double.IsNaN((double)evaluated)))
+            {
+                return 0;
+            }
+            return Convert.ToDecimal(evaluated);
         }
 
         private object Eval(string s)
