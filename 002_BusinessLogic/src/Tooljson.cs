@@ -32,7 +32,7 @@ namespace BLL
                 // The first match also holds the {"ds":[ prefix, which is cut off at "[{".
                 if (start > 0)
                 {
-                    v = mc[i].Value.Substring(start, mc[i].Value.Length - start);
+                    v = mc[i].Value.Substring(start + startStr.Length);
                 }
 
                 string[] str = v.Split('#');
