@@ -77,6 +77,7 @@ namespace BLL
             catch (Exception e)
             {
                 MessageBox.Show(e.Message);
+                throw;
             }
         }
     }
