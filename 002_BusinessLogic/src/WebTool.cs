@@ -72,7 +72,7 @@ namespace BLL
                 {
                     tableName = "Taxitemhd";
                 }
-                string squer = "select sum(valueitem) from taxitem  where xmcode not in('12410','14090','32510','32390','32270','32150','32030','31910','31560','01757','10370') ";
+                string squer = "select sum(valueitem) from " + tableName + "  where xmcode not in('12410','14090','32510','32390','32270','32150','32030','31910','31560','01757','10370') ";
                 object obj = SqlHelper.ExecuteScalar(squer);
                 sum = (obj == null || obj == DBNull.Value) ? 0 : Convert.ToDecimal(obj);
             }
