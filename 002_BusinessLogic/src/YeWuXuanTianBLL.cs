@@ -676,7 +676,7 @@ namespace BLL
             }
             #endregion
 
-            smclass = " t.Freedom2='0'or t.Freedom2='" + type + "'";
+            smclass = " (t.Freedom2='0'or t.Freedom2='" + type + "')";
             #region 非第一层
             // Takes each form's largest absolute item value, ignoring the listed item codes and
             // items with xsflag other than '0'.
@@ -692,7 +692,7 @@ namespace BLL
                         {
                             // Replaces the forced value with the real amount for these summary
                             // forms.
-                            dic[reader[0].ToString()] = Convert.ToDecimal(reader[1]) > 0;
+                            dic[reader[0].ToString()] = !(reader[1] is DBNull) && Convert.ToDecimal(reader[1]) > 0;
                         }
                         else if (reader[0].ToString() == "A101010" || reader[0].ToString() == "A102010" || reader[0].ToString() == "A101020" || reader[0].ToString() == "A102020" || reader[0].ToString() == "A103000")
                         {
@@ -700,7 +700,7 @@ namespace BLL
                             // not for this type stays false.
                             if (dic[reader[0].ToString()])
                             {
-                                dic[reader[0].ToString()] = Convert.ToDecimal(reader[1]) > 0;
+                                dic[reader[0].ToString()] = !(reader[1] is DBNull) && Convert.ToDecimal(reader[1]) > 0;
                             }
                         }
                     }
@@ -715,7 +715,7 @@ namespace BLL
                 {
                     // The loss form is filled when any loss value is non-zero, overriding the
                     // earlier result.
-                    dic["A106000"] = Convert.ToDecimal(reader[0]) > 0;
+                    dic["A106000"] = !(reader[0] is DBNull) && Convert.ToDecimal(reader[0]) > 0;
                 }
             }
             #endregion
