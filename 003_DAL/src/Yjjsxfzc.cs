@@ -207,14 +207,13 @@ namespace DAL
                 // ID must arrive as a boxed Int32, otherwise the cast throws.
                 model.ID=(int)ojb;
             }
-            // A NULL xh or amount becomes an empty string, and Convert throws on it. So each row
-            // read through GetListArray must have all numeric columns filled.
-            model.xh=Convert.ToInt32(dataReader["xh"].ToString());
+            // A NULL xh or amount is skipped, leaving that field of the model unset.
+            if (dataReader["xh"] != DBNull.Value) model.xh=Convert.ToInt32(dataReader["xh"].ToString());
             model.zclb=dataReader["zclb"].ToString();
-            model.zcje=Convert.ToDecimal(dataReader["zcje"].ToString());
-            model.srje=Convert.ToDecimal(dataReader["srje"].ToString());
-            model.ssxe=Convert.ToDecimal(dataReader["ssxe"].ToString());
-            model.tze=Convert.ToDecimal(dataReader["tze"].ToString());
+            if (dataReader["zcje"] != DBNull.Value) model.zcje=Convert.ToDecimal(dataReader["zcje"].ToString());
+            if (dataReader["srje"] != DBNull.Value) model.srje=Convert.ToDecimal(dataReader["srje"].ToString());
+            if (dataReader["ssxe"] != DBNull.Value) model.ssxe=Convert.ToDecimal(dataReader["ssxe"].ToString());
+            if (dataReader["tze"] != DBNull.Value) model.tze=Convert.ToDecimal(dataReader["tze"].ToString());
             return model;
         }
         #endregion  ExtensionMethod
