@@ -99,7 +99,7 @@ namespace DAL
                     model = ReaderBind(dataReader);
                 }
             }
-            return model.Code;
+            return model != null ? model.Code : string.Empty;
         }
 
 
