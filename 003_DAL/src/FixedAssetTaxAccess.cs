@@ -112,6 +112,36 @@ namespace DAL
                 strSql1.Append("DzsbLjzj,");
                 strSql2.Append("" + model.DzsbLjzj + ",");
             }
+            if (model.Qtyz11 != null)
+            {
+                strSql1.Append("Qtyz11,");
+                strSql2.Append("" + model.Qtyz11 + ",");
+            }
+            if (model.Qtsszj12 != null)
+            {
+                strSql1.Append("Qtsszj12,");
+                strSql2.Append("" + model.Qtsszj12 + ",");
+            }
+            if (model.Kjzje14 != null)
+            {
+                strSql1.Append("Kjzje14,");
+                strSql2.Append("" + model.Kjzje14 + ",");
+            }
+            if (model.Sszje16 != null)
+            {
+                strSql1.Append("Sszje16,");
+                strSql2.Append("" + model.Sszje16 + ",");
+            }
+            if (model.Nsjse17 != null)
+            {
+                strSql1.Append("Nsjse17,");
+                strSql2.Append("" + model.Nsjse17 + ",");
+            }
+            if (model.Jszjyhtje18 != null)
+            {
+                strSql1.Append("Jszjyhtje18,");
+                strSql2.Append("" + model.Jszjyhtje18 + ",");
+            }
          
             if (model.Hjyz != null)
             {
