@@ -30,7 +30,7 @@ public class WebDeclareTests
     {
         string dir = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "HISDATA");
         Directory.CreateDirectory(dir);
-        string g0 = Path.Combine(dir, "G000000.fr"), g1 = Path.Combine(dir, "G100000.fr");
+        string g0 = Path.Combine(dir, "G000000.fr"), g1 = Path.Combine(dir, "G100000.fr"), g2 = Path.Combine(dir, "G101000.fr");
         try
         {
             AppUI.DEMO.SjscControl sjsc = new AppUI.DEMO.SjscControl();

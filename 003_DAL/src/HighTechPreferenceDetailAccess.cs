@@ -159,7 +159,7 @@ namespace DAL
             strSql.Append("select xvalue");
             strSql.Append(" FROM GxjsqyYhmxb where classcode='" + (classcode ?? "").Replace("'", "''") + "'");
 
-            str = SqlHelper.ExecuteScalarOpenOnce(strSql.ToString()).ToString();
+            str = Convert.ToString(SqlHelper.ExecuteScalarOpenOnce(strSql.ToString()));
             return str;
         }
         
