@@ -248,8 +248,8 @@ namespace DAL
             return list;
 		}
         /// <summary>
-        /// Every numeric column is parsed from ToString. Any DBNull value gives "" and throws
-        /// FormatException, so one NULL cell fails the whole list.
+        /// Every numeric column is parsed from ToString. A DBNull numeric cell is skipped and
+        /// leaves its field at the default.
         /// </summary>
         public Entity.JzzcNstzmxb ReaderBind(IDataReader dataReader)
         {
@@ -261,15 +261,15 @@ namespace DAL
             {
                 model.ID = (int)ojb;
             }
-            model.hc = Convert.ToInt32(dataReader["hc"].ToString());
+            if (dataReader["hc"] != DBNull.Value) model.hc = Convert.ToInt32(dataReader["hc"].ToString());
             model.xm = dataReader["xm"].ToString();
-            model.zzje = Convert.ToDecimal(dataReader["zzje"].ToString());
-            model.yqndjzkkcdjze = Convert.ToDecimal(dataReader["yqndjzkkcdjze"].ToString());
-            model.assgdjsdkcxe = Convert.ToDecimal(dataReader["assgdjsdkcxe"].ToString());
-            model.ssje = Convert.ToDecimal(dataReader["ssje"].ToString());
-            model.nstzje = Convert.ToDecimal(dataReader["nstzje"].ToString());
-            model.nstjje = Convert.ToDecimal(dataReader["nstjje"].ToString());
-            model.kjzyhndkcdjze = Convert.ToDecimal(dataReader["kjzyhndkcdjze"].ToString());
+            if (dataReader["zzje"] != DBNull.Value) model.zzje = Convert.ToDecimal(dataReader["zzje"].ToString());
+            if (dataReader["yqndjzkkcdjze"] != DBNull.Value) model.yqndjzkkcdjze = Convert.ToDecimal(dataReader["yqndjzkkcdjze"].ToString());
+            if (dataReader["assgdjsdkcxe"] != DBNull.Value) model.assgdjsdkcxe = Convert.ToDecimal(dataReader["assgdjsdkcxe"].ToString());
+            if (dataReader["ssje"] != DBNull.Value) model.ssje = Convert.ToDecimal(dataReader["ssje"].ToString());
+            if (dataReader["nstzje"] != DBNull.Value) model.nstzje = Convert.ToDecimal(dataReader["nstzje"].ToString());
+            if (dataReader["nstjje"] != DBNull.Value) model.nstjje = Convert.ToDecimal(dataReader["nstjje"].ToString());
+            if (dataReader["kjzyhndkcdjze"] != DBNull.Value) model.kjzyhndkcdjze = Convert.ToDecimal(dataReader["kjzyhndkcdjze"].ToString());
             model.ClassCode = dataReader["ClassCode"].ToString();
             // The reader looks columns up by name without regard to case, so this matches the
             // selected ewbhgjz.
