@@ -28,14 +28,13 @@ namespace DAL
 			// empty, and Remove is called with -1 and throws.
 			if (model.Key != null)
 			{
-				strSql1.Append("Key,");
+				strSql1.Append("[key],");
 				strSql2.Append("'"+model.Key.Replace("'", "''")+"',");
 			}
 			if (model.Values != null)
 			{
-				// The Update method brackets these names as [key] and [values], while Add writes
-				// them bare.
-				strSql1.Append("Values,");
+				// Both Add and the Update method bracket these names as [key] and [values].
+				strSql1.Append("[values],");
 				strSql2.Append("'"+model.Values.Replace("'", "''")+"',");
 			}
 			strSql.Append("insert into YffyjjkcYhmxb (");
