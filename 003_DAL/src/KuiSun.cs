@@ -29,6 +29,8 @@ namespace DAL
                     KuiSunModel = this.ReaderBind(dr);
                     lstKuiSun.Add(KuiSunModel);
                 }
+                dr.Close();
+                con.Close();
                 return lstKuiSun;
             }
             catch
@@ -146,6 +148,8 @@ namespace DAL
                     KuiSunModel = this.ReaderBind(dr);
                     lstKuiSun.Add(KuiSunModel);
                 }
+                dr.Close();
+                con.Close();
                 return lstKuiSun;
             }
             catch
@@ -273,6 +277,41 @@ namespace DAL
             {
                 strFiled.Append("jg5,");
                 strValue.Append(model.jg5 + ",");
+            }
+            if (model.jg6 != null)
+            {
+                strFiled.Append("jg6,");
+                strValue.Append(model.jg6 + ",");
+            }
+            if (model.jg7 != null)
+            {
+                strFiled.Append("jg7,");
+                strValue.Append(model.jg7 + ",");
+            }
+            if (model.jg8 != null)
+            {
+                strFiled.Append("jg8,");
+                strValue.Append(model.jg8 + ",");
+            }
+            if (model.jg9 != null)
+            {
+                strFiled.Append("jg9,");
+                strValue.Append(model.jg9 + ",");
+            }
+            if (model.jg10 != null)
+            {
+                strFiled.Append("jg10,");
+                strValue.Append(model.jg10 + ",");
+            }
+            if (!String.IsNullOrEmpty(model.Name))
+            {
+                strFiled.Append("Name,");
+                strValue.Append("'" + EscapeSql(model.Name) + "',");
+            }
+            if (!String.IsNullOrEmpty(model.Code))
+            {
+                strFiled.Append("Code,");
+                strValue.Append("'" + EscapeSql(model.Code) + "',");
             }
             if (model.kvalue != null)
             {
