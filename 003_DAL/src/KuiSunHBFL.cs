@@ -42,6 +42,11 @@ namespace DAL
 				strSql1.Append("kyear,");
 				strSql2.Append(""+model.kyear+",");
 			}
+			if (model.EquClCode != null)
+			{
+				strSql1.Append("EquClCode,");
+				strSql2.Append("'"+model.EquClCode.Replace("'", "''")+"',");
+			}
 			if (model.JE2 != null)
 			{
 				strSql1.Append("JE2,");
@@ -321,7 +326,7 @@ namespace DAL
 		{
 			StringBuilder strSql=new StringBuilder();
 			strSql.Append("delete from KuiSunHBFL ");
-			strSql.Append(" where ");
+			strSql.Append(" where 1=1 ");
 			int rows=Utility.SqlHelper.ExecuteNonQuery(strSql.ToString());
 			if (rows > 0)
 			{
