@@ -53,6 +53,12 @@ namespace DAL
 				strSql1.Append("kyear,");
 				strSql2.Append(""+model.kyear+",");
 			}
+			if (model.EquClCode != null)
+			{
+				strSql1.Append("EquClCode,");
+				strSql2.Append("?,");
+				parameters.Add(new OleDbParameter("@EquClCode", model.EquClCode));
+			}
 			if (model.JE2 != null)
 			{
 				strSql1.Append("JE2,");
