@@ -238,7 +238,7 @@ namespace DAL
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("select  ");
-            strSql.Append(" ssqq,ssqz,mssr,gzlxsrmzqysds,fhtjdjmqygxhl,qzndjmhgt,qzndjmsgt,fhtjfylmzsds,fhtjfylkjxmzsds,fhtjfyldxmzsds,zgqjfzjzjjmzsds,tzzczqmzsds,qdddfzfzqlxmzsds,zgbqbzmzsds,zgawhmzsds,zgcahmzsds,qtmzsds,jjsr,zhlyzyjjsr,jrbxsnlxjjsr,jrjgjjsr,bxjgjjsr,xedkjjsr,qdtlzqlxjbzsjjsr,qtjjsr,jjkc,kfxjsjjkc,kjxzxqyjjkc,qywhdcxxjjkc,azcjrjjkc,sdjm,csnlmysdjm,msxmsdjm,jbzsxmsdjm,csgjzdfcsdjm,csfhtjhjbhsdjm,fhtjjszrsdjm,ssqjfzsdjm,fhtjjnfwdqjmqysds,xkxysdjmqysds,xkxytzecgjmqysds,qqsdjm,hj ");
+            strSql.Append(" id,ssqq,ssqz,mssr,gzlxsrmzqysds,fhtjdjmqygxhl,qzndjmhgt,qzndjmsgt,fhtjfylmzsds,fhtjfylkjxmzsds,fhtjfyldxmzsds,zgqjfzjzjjmzsds,tzzczqmzsds,qdddfzfzqlxmzsds,zgbqbzmzsds,zgawhmzsds,zgcahmzsds,qtmzsds,jjsr,zhlyzyjjsr,jrbxsnlxjjsr,jrjgjjsr,bxjgjjsr,xedkjjsr,qdtlzqlxjbzsjjsr,qtjjsr,jjkc,kfxjsjjkc,kjxzxqyjjkc,qywhdcxxjjkc,azcjrjjkc,sdjm,csnlmysdjm,msxmsdjm,jbzsxmsdjm,csgjzdfcsdjm,csfhtjhjbhsdjm,fhtjjszrsdjm,ssqjfzsdjm,fhtjjnfwdqjmqysds,xkxysdjmqysds,xkxytzecgjmqysds,qqsdjm,hj ");
             strSql.Append(" from qysdsyjdyjsbbA201010 ");
             if (!string.IsNullOrEmpty(wherestr))
             {
@@ -264,6 +264,10 @@ namespace DAL
             Entity.qysdsyjdyjsbbA201010 model = new Entity.qysdsyjdyjsbbA201010();
             if (row != null)
             {
+                if (row.Table.Columns.Contains("id") && row["id"].ToString() != "")
+                {
+                    model.id = Convert.ToInt32(row["id"]);
+                }
                 if (row["ssqq"] != null && row["ssqq"].ToString() != "")
                 {
                     model.ssqq = row["ssqq"].ToString();
