@@ -28,7 +28,7 @@ namespace DAL
             }
             int n = strSql.ToString().LastIndexOf(",");
             strSql.Remove(n, 1);
-            strSql.Append(" where hc=" + classcode + "");
+            strSql.Append(" where hc=" + decimal.Parse(classcode, System.Globalization.CultureInfo.InvariantCulture).ToString(System.Globalization.CultureInfo.InvariantCulture) + "");
             Utility.SqlHelper.ExecuteNonQuery(strSql.ToString());
         }
         /// <summary>
@@ -45,7 +45,7 @@ namespace DAL
             }
             int n = strSql.ToString().LastIndexOf(",");
             strSql.Remove(n, 1);
-            strSql.Append(" where ID in (" + xvalue + ") ");
+            strSql.Append(" where ID in (" + ToIdList(xvalue) + ") ");
             Utility.SqlHelper.ExecuteNonQueryOpenOnce(strSql.ToString());
         }
         /// <summary>
@@ -217,6 +217,15 @@ namespace DAL
             model.Xvalues = dataReader["xvalues"].ToString();
             model.Xsflag = dataReader["xsflag"].ToString();
             return model;
+        }
+        internal static string ToIdList(string ids)
+        {
+            string[] parts = ids.Split(',');
+            for (int i = 0; i < parts.Length; i++)
+            {
+                parts[i] = int.Parse(parts[i], System.Globalization.CultureInfo.InvariantCulture).ToString(System.Globalization.CultureInfo.InvariantCulture);
+            }
+            return string.Join(",", parts);
         }
         #endregion  BasicMethod
     }

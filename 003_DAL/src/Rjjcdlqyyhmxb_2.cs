@@ -46,7 +46,7 @@ namespace DAL
             }
             int n = strSql.ToString().LastIndexOf(",");
             strSql.Remove(n, 1);
-            strSql.Append(" where ID in (" + xvalue + ") ");
+            strSql.Append(" where ID in (" + RjjcDetailDal.ToIdList(xvalue) + ") ");
 
             Utility.SqlHelper.ExecuteNonQueryOpenOnce(strSql.ToString());
         }
