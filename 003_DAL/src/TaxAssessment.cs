@@ -111,6 +111,10 @@ namespace DAL
             {
                 strSql.Append("Gjgx='" + EscapeSql(model.Gjgx) + "',");
             }
+            else
+            {
+                return;
+            }
             int rn = strSql.ToString().LastIndexOf(",");
             strSql.Remove(rn, 1);
             strSql.Append(" where XMCode=" + SqlNumber(model.XMCode) + " ");
