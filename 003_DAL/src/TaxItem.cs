@@ -25,7 +25,7 @@ namespace DAL
         public List<Entity.TaxItem> GetListArray()
         {
             StringBuilder strSql = new StringBuilder();
-            strSql.Append("select TaxItem.ID, XMCode,XMName,FormCode,ValueItem,smclasscode,Gjgx,Jsflag from TaxItem,CodeClass where TaxItem.SmClassCode=CodeClass.Code and Xsflag='0' order by TaxItem.OrderCode ;");
+            strSql.Append("select TaxItem.ID, XMCode,XMName,FormCode,ValueItem,TaxItem.Xsflag,smclasscode,Gjgx,Jsflag,flag from TaxItem,CodeClass where TaxItem.SmClassCode=CodeClass.Code and TaxItem.Xsflag='0' order by TaxItem.OrderCode ;");
 
             List<Entity.TaxItem> list = new List<Entity.TaxItem>();
             using (IDataReader dr = SqlHelper.ExecuteReader(strSql.ToString()))
@@ -163,7 +163,7 @@ namespace DAL
             string freed = cinf.GetAssytemtype(asstype);
             List<OleDbParameter> parameters = new List<OleDbParameter>();
             StringBuilder strSql = new StringBuilder();
-            strSql.Append("select ID, XMCode,XMName,FormCode,ValueItem,Xsflag,smclasscode,Gjgx,Freedom2,Jsflag from TaxItem where  (Freedom2=@Freedom2  or Freedom2='0')  ");
+            strSql.Append("select ID, XMCode,XMName,FormCode,ValueItem,Xsflag,smclasscode,Gjgx,Freedom2,Jsflag,flag from TaxItem where  (Freedom2=@Freedom2  or Freedom2='0')  ");
             parameters.Add(new OleDbParameter("@Freedom2", freed ?? string.Empty));
             if (XMName.Contains("滞纳"))
             {
@@ -202,7 +202,7 @@ namespace DAL
 			{
 				strSql.Append("where "+strWhere);
 			}
-            strSql.Append("order by flag desc;");
+            strSql.Append(" order by flag desc;");
             List<Entity.TaxItem> list = new List<Entity.TaxItem>();
 			using(IDataReader dr = SqlHelper.ExecuteReader(strSql.ToString()))
 			{				
@@ -360,7 +360,8 @@ namespace DAL
                         if (table[j].Gjgx != "")
                         {
 
-                            strname = jsgs.Replace(table[j].XMCode, "(" + table[j].Gjgx + ")");
+                            ary[i] = "(" + table[j].Gjgx + ")";
+                            strname = string.Concat(ary);
                         }
                     }
                 }
