@@ -388,7 +388,8 @@ namespace DAL
             }
             int n = strSql.ToString().LastIndexOf(",");
             strSql.Remove(n, 1);
-            strSql.Append(" where ");
+            strSql.Append(" where id=?");
+            parameters.Add(new OleDbParameter("@id", model.id));
             int rows = SqlHelper.ExecuteNonQuery(strSql.ToString(), parameters.ToArray());
             if (rows > 0)
             {
@@ -409,7 +410,7 @@ namespace DAL
         /// <returns>object</returns>
         public object ExecuteScalarOpenOnce(string sqlstr, params OleDbParameter[] commandParameters)
         {
-            return SqlHelper.ExecuteScalarOpenOnce(sqlstr);
+            return SqlHelper.ExecuteScalarOpenOnce(sqlstr, commandParameters);
         }
 
 
@@ -519,6 +520,10 @@ namespace DAL
                 if (row["Gjgx"] != null)
                 {
                     model.Gjgx = row["Gjgx"].ToString();
+                }
+                if (row["ValueItem"] != null && row["ValueItem"].ToString() != "")
+                {
+                    model.ValueItem = decimal.Parse(row["ValueItem"].ToString());
                 }
                 
                 if (row["Freedom5"] != null)
