@@ -66,7 +66,7 @@ namespace DAL
         public List<Entity.TaxItemhd> GetListArray()
         {
             StringBuilder strSql = new StringBuilder();
-            strSql.Append("select TaxItemhd.ID,Nd, XMCode,XMName,FormCode,ValueItem,smclasscode,Gjgx,Jsflag from TaxItemhd,CodeClass where TaxItemhd.SmClassCode=CodeClass.Code and Xsflag='0' order by TaxItemhd.OrderCode ;");
+            strSql.Append("select TaxItemhd.ID,Nd, XMCode,XMName,FormCode,ValueItem,TaxItemhd.Xsflag,smclasscode,Gjgx,Jsflag from TaxItemhd,CodeClass where TaxItemhd.SmClassCode=CodeClass.Code and TaxItemhd.Xsflag='0' order by TaxItemhd.OrderCode ;");
             List<Entity.TaxItemhd> arrayTaxItemhd = new List<Entity.TaxItemhd>();
             using (IDataReader dataReader = SqlHelper.ExecuteReader(strSql.ToString()))
             {
@@ -195,7 +195,7 @@ namespace DAL
         /// <param name="sqlstr">计算查询结果语句</param>
         public object ExecuteScalarOpenOnce(string sqlstr, params OleDbParameter[] commandParameters)
         {
-            return SqlHelper.ExecuteScalarOpenOnce(sqlstr);
+            return SqlHelper.ExecuteScalarOpenOnce(sqlstr, commandParameters);
         }
 
         /// <summary>
@@ -354,7 +354,8 @@ namespace DAL
                     {
                         if (table[j].Gjgx != "")
                         {
-                            jsgss = jsgs.Replace(table[j].XMCode, "(" + table[j].Gjgx + ")");
+                            ary[i] = "(" + table[j].Gjgx + ")";
+                            jsgss = string.Concat(ary);
                         }
                     }
                 }
