@@ -270,21 +270,21 @@ namespace DAL
                 model.ID = (int)ojb;
             }
             
-            model.hc = Convert.ToInt32(dataReader["hc"].ToString());
+            if (dataReader["hc"] != DBNull.Value) model.hc = Convert.ToInt32(dataReader["hc"].ToString());
             model.xm = dataReader["xm"].ToString();
-            model.cyZzje =Convert.ToDecimal( dataReader["cyZzje"].ToString());
-            model.cySsje = Convert.ToDecimal(dataReader["cySsje"].ToString());
-            model.cyNstzje = Convert.ToDecimal(dataReader["cyNstzje"].ToString());
-            model.czKjcrCzsr = Convert.ToDecimal(dataReader["czKjcrCzsr"].ToString());
-            model.czSsjsCzsr = Convert.ToDecimal(dataReader["czSsjsCzsr"].ToString());
-            model.czZmjz = Convert.ToDecimal(dataReader["czZmjz"].ToString());
-            model.czJsjc = Convert.ToDecimal(dataReader["czJsjc"].ToString());
-            model.czKjcrCzsd = Convert.ToDecimal(dataReader["czKjcrCzsd"].ToString());
-            model.czSsjsCzsd = Convert.ToDecimal(dataReader["czSsjsCzsd"].ToString());
-            model.czNstzje = Convert.ToDecimal(dataReader["czNstzje"].ToString());
-            model.nstzje = Convert.ToDecimal(dataReader["nstzje"].ToString());
+            if (dataReader["cyZzje"] != DBNull.Value) model.cyZzje =Convert.ToDecimal( dataReader["cyZzje"].ToString());
+            if (dataReader["cySsje"] != DBNull.Value) model.cySsje = Convert.ToDecimal(dataReader["cySsje"].ToString());
+            if (dataReader["cyNstzje"] != DBNull.Value) model.cyNstzje = Convert.ToDecimal(dataReader["cyNstzje"].ToString());
+            if (dataReader["czKjcrCzsr"] != DBNull.Value) model.czKjcrCzsr = Convert.ToDecimal(dataReader["czKjcrCzsr"].ToString());
+            if (dataReader["czSsjsCzsr"] != DBNull.Value) model.czSsjsCzsr = Convert.ToDecimal(dataReader["czSsjsCzsr"].ToString());
+            if (dataReader["czZmjz"] != DBNull.Value) model.czZmjz = Convert.ToDecimal(dataReader["czZmjz"].ToString());
+            if (dataReader["czJsjc"] != DBNull.Value) model.czJsjc = Convert.ToDecimal(dataReader["czJsjc"].ToString());
+            if (dataReader["czKjcrCzsd"] != DBNull.Value) model.czKjcrCzsd = Convert.ToDecimal(dataReader["czKjcrCzsd"].ToString());
+            if (dataReader["czSsjsCzsd"] != DBNull.Value) model.czSsjsCzsd = Convert.ToDecimal(dataReader["czSsjsCzsd"].ToString());
+            if (dataReader["czNstzje"] != DBNull.Value) model.czNstzje = Convert.ToDecimal(dataReader["czNstzje"].ToString());
+            if (dataReader["nstzje"] != DBNull.Value) model.nstzje = Convert.ToDecimal(dataReader["nstzje"].ToString());
             model.ClassCode = dataReader["ClassCode"].ToString();
-            model.XsFlag =Convert.ToInt32( dataReader["XsFlag"].ToString());
+            if (dataReader["XsFlag"] != DBNull.Value) model.XsFlag =Convert.ToInt32( dataReader["XsFlag"].ToString());
 
             return model;
         }
