@@ -219,14 +219,14 @@ namespace DAL
             {
                 model.ID = (int)ojb;
             }
-            model.hc = Convert.ToInt32(dataReader["hc"].ToString());
+            if (dataReader["hc"] != DBNull.Value) model.hc = Convert.ToInt32(dataReader["hc"].ToString());
             model.xm = dataReader["xm"].ToString();
-            model.zzje = Convert.ToDecimal(dataReader["zzje"].ToString());
-            model.zcczsr = Convert.ToDecimal(dataReader["zcczsr"].ToString());
-            model.pcsr = Convert.ToDecimal(dataReader["pcsr"].ToString());
-            model.zcsjjc = Convert.ToDecimal(dataReader["zcsjjc"].ToString());
-            model.ssje = Convert.ToDecimal(dataReader["ssje"].ToString());
-            model.nstzje = Convert.ToDecimal(dataReader["nstzje"].ToString());
+            if (dataReader["zzje"] != DBNull.Value) model.zzje = Convert.ToDecimal(dataReader["zzje"].ToString());
+            if (dataReader["zcczsr"] != DBNull.Value) model.zcczsr = Convert.ToDecimal(dataReader["zcczsr"].ToString());
+            if (dataReader["pcsr"] != DBNull.Value) model.pcsr = Convert.ToDecimal(dataReader["pcsr"].ToString());
+            if (dataReader["zcsjjc"] != DBNull.Value) model.zcsjjc = Convert.ToDecimal(dataReader["zcsjjc"].ToString());
+            if (dataReader["ssje"] != DBNull.Value) model.ssje = Convert.ToDecimal(dataReader["ssje"].ToString());
+            if (dataReader["nstzje"] != DBNull.Value) model.nstzje = Convert.ToDecimal(dataReader["nstzje"].ToString());
             model.ClassCode = dataReader["ClassCode"].ToString();
             return model;
         }
