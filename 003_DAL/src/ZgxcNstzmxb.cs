@@ -242,17 +242,17 @@ namespace DAL
             {
                 model.ID = (int)ojb;
             }
-            model.hc = Convert.ToInt32(dataReader["hc"].ToString());
+            if (!(dataReader["hc"] is DBNull)) model.hc = Convert.ToInt32(dataReader["hc"].ToString());
             model.xm = dataReader["xm"].ToString();
-            model.zzje = Convert.ToDecimal(dataReader["zzje"].ToString());
-            model.sjfse = Convert.ToDecimal(dataReader["sjfse"].ToString());
-            model.ssgdkcl = Convert.ToDecimal(dataReader["ssgdkcl"].ToString());
-            model.ycndLjkce = Convert.ToDecimal(dataReader["ycndLjkce"].ToString());
-            model.ssje = Convert.ToDecimal(dataReader["ssje"].ToString());
-            model.nstzje = Convert.ToDecimal(dataReader["nstzje"].ToString());
-            model.yhndLjkce = Convert.ToDecimal(dataReader["yhndLjkce"].ToString());
+            if (!(dataReader["zzje"] is DBNull)) model.zzje = Convert.ToDecimal(dataReader["zzje"].ToString());
+            if (!(dataReader["sjfse"] is DBNull)) model.sjfse = Convert.ToDecimal(dataReader["sjfse"].ToString());
+            if (!(dataReader["ssgdkcl"] is DBNull)) model.ssgdkcl = Convert.ToDecimal(dataReader["ssgdkcl"].ToString());
+            if (!(dataReader["ycndLjkce"] is DBNull)) model.ycndLjkce = Convert.ToDecimal(dataReader["ycndLjkce"].ToString());
+            if (!(dataReader["ssje"] is DBNull)) model.ssje = Convert.ToDecimal(dataReader["ssje"].ToString());
+            if (!(dataReader["nstzje"] is DBNull)) model.nstzje = Convert.ToDecimal(dataReader["nstzje"].ToString());
+            if (!(dataReader["yhndLjkce"] is DBNull)) model.yhndLjkce = Convert.ToDecimal(dataReader["yhndLjkce"].ToString());
             model.ClassCode = dataReader["ClassCode"].ToString();
-            model.XsFlag = Convert.ToInt32(dataReader["XsFlag"].ToString());
+            if (!(dataReader["XsFlag"] is DBNull)) model.XsFlag = Convert.ToInt32(dataReader["XsFlag"].ToString());
             return model;
         }
 		#endregion  BasicMethod
