@@ -263,17 +263,23 @@ namespace DAL
 			{
 				model.ID=(int)ojb;
 			}
-            model.hc = Convert.ToInt32(dataReader["hc"].ToString());
+            ojb = dataReader["hc"];
+            if (ojb != null && ojb != DBNull.Value) model.hc = Convert.ToInt32(ojb.ToString());
 			model.cpmc= dataReader["cpmc"].ToString();
-            model.rdzsQdsj = Convert.ToDateTime(dataReader["rdzsQdsj"].ToString());
-            model.rdzsYxq = Convert.ToDateTime(dataReader["rdzsYxq"].ToString());
+            ojb = dataReader["rdzsQdsj"];
+            if (ojb != null && ojb != DBNull.Value) model.rdzsQdsj = Convert.ToDateTime(ojb.ToString());
+            ojb = dataReader["rdzsYxq"];
+            if (ojb != null && ojb != DBNull.Value) model.rdzsYxq = Convert.ToDateTime(ojb.ToString());
 			model.rdzsBh= dataReader["rdzsBh"].ToString();
 			model.yhmlLb= dataReader["yhmlLb"].ToString();
 			model.zhlyzy= dataReader["zhlyzy"].ToString();
-            model.zhlyBl = Convert.ToDecimal(dataReader["zhlyBl"].ToString());
+            ojb = dataReader["zhlyBl"];
+            if (ojb != null && ojb != DBNull.Value) model.zhlyBl = Convert.ToDecimal(ojb.ToString());
 			model.yhmlBz= dataReader["yhmlBz"].ToString();
-            model.zhlySrze = Convert.ToDecimal(dataReader["zhlySrze"].ToString());
-            model.zhlyJjsr = Convert.ToDecimal(dataReader["zhlyJjsr"].ToString());
+            ojb = dataReader["zhlySrze"];
+            if (ojb != null && ojb != DBNull.Value) model.zhlySrze = Convert.ToDecimal(ojb.ToString());
+            ojb = dataReader["zhlyJjsr"];
+            if (ojb != null && ojb != DBNull.Value) model.zhlyJjsr = Convert.ToDecimal(ojb.ToString());
 			return model;
 		}
 
