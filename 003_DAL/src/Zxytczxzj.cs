@@ -321,22 +321,22 @@ namespace DAL
 			{
 				model.ID=(int)ojb;
 			}
-            model.hc = Convert.ToInt32(dataReader["hc"].ToString());
+            if (dataReader["hc"] != DBNull.Value) model.hc = Convert.ToInt32(dataReader["hc"].ToString());
 			model.xm= dataReader["xm"].ToString();
-            model.qdnd = Convert.ToInt32(dataReader["qdnd"].ToString());
-            model.czxzj = Convert.ToDecimal(dataReader["czxzj"].ToString());
-            model.bzssrJe = Convert.ToDecimal(dataReader["bzssrJe"].ToString());
-            model.jrbnsyJe = Convert.ToDecimal(dataReader["jrbnsyJe"].ToString());
-            model.ndzcJe5 = Convert.ToDecimal(dataReader["ndzcJe5"].ToString());
-            model.ndzcJe4 = Convert.ToDecimal(dataReader["ndzcJe4"].ToString());
-            model.ndzcJe3 = Convert.ToDecimal(dataReader["ndzcJe3"].ToString());
-            model.ndzcJe2 = Convert.ToDecimal(dataReader["ndzcJe2"].ToString());
-            model.ndzcJe1 = Convert.ToDecimal(dataReader["ndzcJe1"].ToString());
-            model.zcje = Convert.ToDecimal(dataReader["zcje"].ToString());
-            model.fyhzcje = Convert.ToDecimal(dataReader["fyhzcje"].ToString());
-            model.jyje = Convert.ToDecimal(dataReader["jyje"].ToString());
-            model.sjczje = Convert.ToDecimal(dataReader["sjczje"].ToString());
-            model.yjrje = Convert.ToDecimal(dataReader["yjrje"].ToString());
+            if (dataReader["qdnd"] != DBNull.Value) model.qdnd = Convert.ToInt32(dataReader["qdnd"].ToString());
+            if (dataReader["czxzj"] != DBNull.Value) model.czxzj = Convert.ToDecimal(dataReader["czxzj"].ToString());
+            if (dataReader["bzssrJe"] != DBNull.Value) model.bzssrJe = Convert.ToDecimal(dataReader["bzssrJe"].ToString());
+            if (dataReader["jrbnsyJe"] != DBNull.Value) model.jrbnsyJe = Convert.ToDecimal(dataReader["jrbnsyJe"].ToString());
+            if (dataReader["ndzcJe5"] != DBNull.Value) model.ndzcJe5 = Convert.ToDecimal(dataReader["ndzcJe5"].ToString());
+            if (dataReader["ndzcJe4"] != DBNull.Value) model.ndzcJe4 = Convert.ToDecimal(dataReader["ndzcJe4"].ToString());
+            if (dataReader["ndzcJe3"] != DBNull.Value) model.ndzcJe3 = Convert.ToDecimal(dataReader["ndzcJe3"].ToString());
+            if (dataReader["ndzcJe2"] != DBNull.Value) model.ndzcJe2 = Convert.ToDecimal(dataReader["ndzcJe2"].ToString());
+            if (dataReader["ndzcJe1"] != DBNull.Value) model.ndzcJe1 = Convert.ToDecimal(dataReader["ndzcJe1"].ToString());
+            if (dataReader["zcje"] != DBNull.Value) model.zcje = Convert.ToDecimal(dataReader["zcje"].ToString());
+            if (dataReader["fyhzcje"] != DBNull.Value) model.fyhzcje = Convert.ToDecimal(dataReader["fyhzcje"].ToString());
+            if (dataReader["jyje"] != DBNull.Value) model.jyje = Convert.ToDecimal(dataReader["jyje"].ToString());
+            if (dataReader["sjczje"] != DBNull.Value) model.sjczje = Convert.ToDecimal(dataReader["sjczje"].ToString());
+            if (dataReader["yjrje"] != DBNull.Value) model.yjrje = Convert.ToDecimal(dataReader["yjrje"].ToString());
 			model.ClassCode= dataReader["ClassCode"].ToString();
 			return model;
 		}
