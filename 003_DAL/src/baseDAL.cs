@@ -63,11 +63,13 @@ namespace DAL
         {
             string sql = string.Format(@"select count(*) from {0} {1} ", new T().GetType().Name, wherestr);
             List<object> paras = new List<object>();
-            OleDbDataReader dbread = SqlHelper.ExecuteReader(sql, paras);
-            dbread.Read();
-            object ret = dbread[0];
-            if (ret != null) return Convert.ToInt64(ret);
-            else return 0;
+            using (OleDbDataReader dbread = SqlHelper.ExecuteReader(sql, paras))
+            {
+                dbread.Read();
+                object ret = dbread[0];
+                if (ret != null) return Convert.ToInt64(ret);
+                else return 0;
+            }
 
         }
 
@@ -79,7 +81,10 @@ namespace DAL
 
             string sql = string.Format(@" select * from {0} {1} ", new T().GetType().Name, wherestr);
             List<object> paras = new List<object>();
-            string setnumsql = string.Format(@"select * from (select top {0} * from (select top {1} * from ({2}) sss  order by {3}) order by {4}) order by {3}", pagecount, ((page) * pagecount), sql, order, order1);
+            long lastcount = pagecount;
+            long remain = getItemCount(wherestr) - (page - 1) * pagecount;
+            if (remain > 0 && remain < pagecount) lastcount = remain;
+            string setnumsql = string.Format(@"select * from (select top {0} * from (select top {1} * from ({2}) sss  order by {3}) order by {4}) order by {3}", lastcount, ((page) * pagecount), sql, order, order1);
             DataTable dt = SqlHelper.ExecuteSql(setnumsql, paras);
             return dt;
         }
@@ -151,11 +156,13 @@ namespace DAL
             // 声明参数列表
             List<object> paras = new List<object>();
 
-            OleDbDataReader dbread = SqlHelper.ExecuteReader(sql, paras);
-            dbread.Read();
-            object ret = dbread[0];
-            if (ret != null && !DBNull.Value.Equals(ret)) return Convert.ToInt64(ret);
-            else return 0;
+            using (OleDbDataReader dbread = SqlHelper.ExecuteReader(sql, paras))
+            {
+                dbread.Read();
+                object ret = dbread[0];
+                if (ret != null && !DBNull.Value.Equals(ret)) return Convert.ToInt64(ret);
+                else return 0;
+            }
 
 
 
