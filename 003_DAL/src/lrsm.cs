@@ -20,10 +20,10 @@ namespace DAL
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("update lrsm set ");
-            model.sjkm = "  ";
-            if (model.sjkm != null)
+            string sjkm = model.sjkm ?? "  ";
+            if (sjkm != null)
             {
-                strSql.Append("sjkm='" + EscapeSql(model.sjkm) + "',");
+                strSql.Append("sjkm='" + EscapeSql(sjkm) + "',");
             }
             if (model.tbsm != null)
             {
