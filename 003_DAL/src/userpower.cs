@@ -205,10 +205,9 @@ namespace DAL
                 }
                 return list;
             }
-            catch
+            finally
             {
                 Connection.Close();
-                throw;
             }
 
         }
