@@ -328,7 +328,7 @@ namespace sjcj
                             tsql = s.Replace("case", "iif").Replace("when", "(").Replace("then", ",").Replace("else", ",").Replace("end", ")");
                         }
                         //处理金账本u8更新    
-                        if (s.Contains("update") && s.IndexOf("from") > 0)
+                        if (s.Contains("update") && s.IndexOf("from") > 0 && s.IndexOf("where") > s.IndexOf("from"))
                         {
                             int indexform = s.IndexOf("from");
                             int indexwhere = s.IndexOf("where");
@@ -449,7 +449,7 @@ namespace sjcj
             newtb.Columns.Add("方向", Type.GetType("System.String"));
             newtb.Columns.Add("余额", Type.GetType(" System.Decimal"));
             string sql = "select kmfx from kmk where kmbh=?";
-            string kmfx = AccessHelper.ExecuteScalar(uploadDB, sql, new OleDbParameter[] { new OleDbParameter("@kmbh", kmbh ?? string.Empty) }).ToString();//科目余额表方向
+            string kmfx = Convert.ToString(AccessHelper.ExecuteScalar(uploadDB, sql, new OleDbParameter[] { new OleDbParameter("@kmbh", kmbh ?? string.Empty) }));//科目余额表方向
 
             //得出月初余额  
             string sql1 = 
