@@ -96,7 +96,7 @@ namespace sjcj
                 xtdataPath = sysTempDir + @"cwsj\" + comboBox1.SelectedValue.ToString();
             }
 
-            // The bindings above raise selection events on comkm that append to both formulas.
+            // The bindings above may change the selection on comkm.
             // Clearing after them makes each rebind start empty.
             richTextBox1.Text = richsjcjxm.Text = gstext = gscontent = string.Empty;
 
@@ -137,7 +137,7 @@ namespace sjcj
         /// </summary>
         private void comboBox4_SelectedIndexChanged(object sender, EventArgs e)
         {
-            richTextBox1.Text += "(" + comkm.Text + ")";
+            richTextBox1.Text += "(" + comkm.GetItemText(comkm.SelectedItem) + ")";
             gscontent += "(" + comkm.SelectedValue;
 
 
@@ -145,17 +145,17 @@ namespace sjcj
 
         /// <summary>
         /// This only acts under NLFS. Under YE the bracket was already closed by the type choice.
-        /// The event fires only when the selected entry changes.
+        /// The event fires whenever the user picks an entry.
         /// </summary>
         private void comFX_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (comqslx.Text == "全年累计发生额(NLFS)" && comFX.Text == "借(J)")
+            if (comqslx.Text == "全年累计发生额(NLFS)" && comFX.GetItemText(comFX.SelectedItem) == "借(J)")
             {
                 gscontent += "借方)";
                 richTextBox1.Text += "(J)";
 
             }
-            else if (comqslx.Text == "全年累计发生额(NLFS)" && comFX.Text == "贷(D)")
+            else if (comqslx.Text == "全年累计发生额(NLFS)" && comFX.GetItemText(comFX.SelectedItem) == "贷(D)")
             {
                 gscontent += "贷方)";
                 richTextBox1.Text += "(D)";
@@ -199,7 +199,7 @@ namespace sjcj
         /// </summary>
         private void comqslx_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (comqslx.Text == "年末余额(YE)")
+            if (comqslx.GetItemText(comqslx.SelectedItem) == "年末余额(YE)")
             {
                 gscontent += "余额)";
                 richTextBox1.Text += "(YE)";
@@ -511,7 +511,7 @@ namespace sjcj
             this.comkm.Name = "comkm";
             this.comkm.Size = new System.Drawing.Size(142, 20);
             this.comkm.TabIndex = 18;
-            this.comkm.SelectedIndexChanged += new System.EventHandler(this.comboBox4_SelectedIndexChanged);
+            this.comkm.SelectionChangeCommitted += new System.EventHandler(this.comboBox4_SelectedIndexChanged);
             // 
             // label3
             // 
@@ -542,7 +542,7 @@ namespace sjcj
             this.comFX.Size = new System.Drawing.Size(58, 20);
             this.comFX.TabIndex = 16;
             this.comFX.Text = "借(J)";
-            this.comFX.SelectedIndexChanged += new System.EventHandler(this.comFX_SelectedIndexChanged);
+            this.comFX.SelectionChangeCommitted += new System.EventHandler(this.comFX_SelectedIndexChanged);
             // 
             // comqslx
             // 
@@ -554,7 +554,7 @@ namespace sjcj
             this.comqslx.Name = "comqslx";
             this.comqslx.Size = new System.Drawing.Size(124, 20);
             this.comqslx.TabIndex = 16;
-            this.comqslx.SelectedIndexChanged += new System.EventHandler(this.comqslx_SelectedIndexChanged);
+            this.comqslx.SelectionChangeCommitted += new System.EventHandler(this.comqslx_SelectedIndexChanged);
             // 
             // butclear
             // 
