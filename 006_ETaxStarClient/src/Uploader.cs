@@ -114,6 +114,7 @@ namespace ETaxStarClient
                     Send(groupDatas);
                     msg=msg+mainReport.ReportName+"及附表上传成功\r\n请登录河北地税报税网站进行申报";
                 }
+                success = true;
 			}
 			catch(UnKnownException ex)
 			{
