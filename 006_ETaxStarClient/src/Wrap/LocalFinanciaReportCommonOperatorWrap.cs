@@ -81,7 +81,7 @@ namespace ETaxStarClient.Wrap
             try
             {
                 string dir = RegistryPath();
-                DataSet ds = Compresser.DecompressFileToDataSet(dir + @"config\" + UIID + ".FR.CFG.fr");
+                DataSet ds = Compresser.DecompressFileToDataSet(System.IO.Path.Combine(dir, @"config\" + UIID + ".FR.CFG.fr"));
                 return ds;
             }
             catch
