@@ -331,7 +331,7 @@ namespace ETaxStarClient
                 }
                 // The button text follows only the first code: a leading "23" means Excel export,
                 // matching the branch in btnPrint_Click.
-                if (reportCodeConfiguration.GetZldm(reportConfiguration)[0].StartsWith("23"))
+                else if (reportCodeConfiguration.GetZldm(reportConfiguration)[0].StartsWith("23"))
                 {
                     this.btnPrint.Text = "导出excel(&P)";
                 }

@@ -328,7 +328,7 @@ namespace ETaxStarClient
                 // The button caption follows the first configured code only. Codes starting "23"
                 // get the Excel caption, and all others get the print caption, matching the branch
                 // in btnPrint_Click.
-                if (this.reportCodeConfiguration.GetZldm(reportConfiguration)[0].StartsWith("23"))
+                else if (this.reportCodeConfiguration.GetZldm(reportConfiguration)[0].StartsWith("23"))
                     this.btnPrint.Text = "导出excel(&P)";
                 else
                     this.btnPrint.Text = "打印(&P)";
