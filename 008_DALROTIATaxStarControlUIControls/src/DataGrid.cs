@@ -129,6 +129,7 @@ namespace DALROTIA.TaxStar.Control.UIControls
 			// An unnamed table cannot be looked up in TableStyles by name, so nothing further is
 			// set up.
 			if(myDv.Table.TableName == "") return;
+			if(this.TableStyles[myDv.Table.TableName] == null) return;
 				// Counts style columns whose mapping name matches a table column, ignoring case;
 				// the paint and mouse handlers skip styles whose col is past this count.
 				ValidColumnCount = 0;
@@ -187,6 +188,7 @@ namespace DALROTIA.TaxStar.Control.UIControls
 				dc.DataType = Type.GetType("System.Int32");
 				dc.ColumnName = "Column_xh";
 				myDv.Table.Columns.Add(dc);
+				ValidColumnCount++;
 			}
 			// Numbers follow view order, not table order; with 3 rows in view they get 1, 2 and 3.
 			for(int i=0;i < myDv.Count;i++)
@@ -243,9 +245,8 @@ namespace DALROTIA.TaxStar.Control.UIControls
 			for(int i=0;i<myshowstyle.Count;i++)
 			{
 				ShowStyle s = (ShowStyle)myshowstyle[i];
-				// Uses > rather than >=, so a style with row equal to the view count still gets
-				// through.
-				if(s.row > myDv.Count || s.col > ValidColumnCount)continue;
+				// Styles outside the view's rows or the valid columns are skipped.
+				if(s.row >= myDv.Count || s.col >= ValidColumnCount)continue;
 				// When the row header was clicked, custom styling is left off the selected row so
 				// the selection highlight shows.
 				if(s.row == this.CurrentRowIndex && this.IsClickRowHeader)continue;
@@ -407,8 +408,11 @@ namespace DALROTIA.TaxStar.Control.UIControls
 					IsClickRowHeader = false;
 				}
 				// Removing before adding keeps exactly one handler however many clicks occur.
-				myDv.ListChanged-=new ListChangedEventHandler(myListChanged);
-				myDv.ListChanged+=new ListChangedEventHandler(myListChanged);
+				if(myDv != null)
+				{
+					myDv.ListChanged-=new ListChangedEventHandler(myListChanged);
+					myDv.ListChanged+=new ListChangedEventHandler(myListChanged);
+				}
 			}
 
 			objCurrentTag = null;
@@ -418,7 +422,7 @@ namespace DALROTIA.TaxStar.Control.UIControls
 			for(int i=0;i<myshowstyle.Count;i++)
 			{
 				ShowStyle s = (ShowStyle)myshowstyle[i];
-				if(s.row > myDv.Count || s.col > ValidColumnCount)continue;
+				if(myDv == null || s.row >= myDv.Count || s.col >= ValidColumnCount)continue;
 
 				Rectangle r =this.GetCellBounds(s.row , s.col);
 				// Only cells at or past the start of the cell area count, so hidden or
@@ -458,7 +462,7 @@ namespace DALROTIA.TaxStar.Control.UIControls
 			for(int i=0;i<myshowstyle.Count;i++)
 			{
 				ShowStyle s = (ShowStyle)myshowstyle[i];
-				if(s.row > myDv.Count || s.col > ValidColumnCount)continue;
+				if(s.row >= myDv.Count || s.col >= ValidColumnCount)continue;
 				Rectangle r =this.GetCellBounds(s.row , s.col);
 				
 				if(r.X >= this.StartXPos && r.Y >= this.StartYPos && r.Contains(p))
