@@ -18,11 +18,13 @@ namespace DALROTIA.TaxStar.Control.UIControls
             // Empty text passes, and a lone "-" is cleared without error.
             if (this.Text == "")
             {
+                base.OnValidating(e);
                 return;
             }
             if (this.Text == "-")
             {
                 this.Text = "";
+                base.OnValidating(e);
                 return;
             }
 			// _maxVal is 0 unless a subclass or MaxValue sets it. Above the maximum, the user is

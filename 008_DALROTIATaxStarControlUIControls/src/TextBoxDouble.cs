@@ -85,6 +85,7 @@ namespace DALROTIA.TaxStar.Control.UIControls
 			if (this.Text == "." || this.Text == "-.")
 			{
 				this.Text = "";
+				base.OnValidating(e);
 				return;
 			}
 			base.OnValidating(e);
