@@ -194,7 +194,7 @@ namespace DALROTIA.TaxStar.CommonComponents
 			{
 				//转换DataGrid数据集为DataTable
 				DataTable Dt = new DataTable();
-				if(Dg.DataSource.GetType().Equals(System.Type.GetType("System.Data.DataTable")))
+				if(Dg.DataSource.GetType().Equals(typeof(System.Data.DataTable)))
 				{
 					Dt = (DataTable)Dg.DataSource;
 				}
@@ -229,7 +229,7 @@ namespace DALROTIA.TaxStar.CommonComponents
 					{
 						//映射成功
 						//循环转换数据列的titel
-						foreach(DataGridTextBoxColumn dgc in dgts.GridColumnStyles)
+						foreach(DataGridColumnStyle dgc in dgts.GridColumnStyles)
 						{
 							//判断Dt是否存在此映射名称列
 							if(Dt.Columns.Contains(dgc.MappingName))
