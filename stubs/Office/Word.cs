@@ -56,6 +56,7 @@ namespace Microsoft.Office.Interop.Word
     public interface Document
     {
         Range Range(ref object Start, ref object End);
+        Range Content { get; }
         Tables Tables { get; }
         PageSetup PageSetup { get; }
         void SaveAs(ref object FileName, ref object FileFormat, ref object LockComments, ref object Password,
@@ -97,6 +98,7 @@ namespace Microsoft.Office.Interop.Word
         int Italic { get; set; }
         Font Font { get; set; }
         ParagraphFormat ParagraphFormat { get; }
+        int End { get; set; }
         void InsertBreak(ref object Type);
     }
 
@@ -166,6 +168,7 @@ namespace Microsoft.Office.Interop.Word
 
         public Tables Tables { get; private set; }
         public PageSetup PageSetup { get; private set; }
+        public Range Content { get; private set; }
 
         public Range Range(ref object Start, ref object End)
         {

@@ -140,8 +140,8 @@ namespace DALROTIA.TaxStar.CommonComponents
 
             //备注写入文档末尾;
             Word.Selection wordselection = actWin.Selection;
-            wordselection.Start = 9999;
-            wordselection.End = 9999;
+            wordselection.Start = DocumentEnd();
+            wordselection.End = DocumentEnd();
             wrange2 = wordselection.Range;
             wrange2.Font.Size = 12;
             wrange2.Font.Bold = 0;
@@ -237,10 +237,10 @@ namespace DALROTIA.TaxStar.CommonComponents
 				{
 					if(dvPos[i]["OBJECTTYPE"].Equals("B"))
 					{
-						// The selection is set to position 9999 and used as the insertion point
+						// The selection is set to the end of the document and used as the insertion point
 						// for every appended item.
-						wordselection.Start = 9999;
-						wordselection.End = 9999;
+						wordselection.Start = DocumentEnd();
+						wordselection.End = DocumentEnd();
 						wrange2 = wordselection.Range;
 
 						wrange2.Font.Name = dvPos[i]["FONTFAMILY"].ToString();
@@ -252,8 +252,8 @@ namespace DALROTIA.TaxStar.CommonComponents
 						{
 							wrange2.Text = "\n\n";
 
-							wordselection.Start = 9999;
-							wordselection.End = 9999;
+							wordselection.Start = DocumentEnd();
+							wordselection.End = DocumentEnd();
 							wrange2 = wordselection.Range;
 							wrange2.Text = dvPos[i]["DESCRIPTION"].ToString();
 						}
@@ -297,8 +297,8 @@ namespace DALROTIA.TaxStar.CommonComponents
 							// case-sensitive, unlike the overload below.
 							if(dtPrint.Columns[k].ColumnName == dvPos[i]["COLNAME"].ToString())
 							{
-								wordselection.Start = 9999;
-								wordselection.End = 9999;
+								wordselection.Start = DocumentEnd();
+								wordselection.End = DocumentEnd();
 								wrange2 = wordselection.Range;
 
 								wrange2.Font.Name = dvPos[i]["FONTFAMILY"].ToString();
@@ -307,8 +307,8 @@ namespace DALROTIA.TaxStar.CommonComponents
 								{
 									wrange2.Text = "\n\n";
 
-									wordselection.Start = 9999;
-									wordselection.End = 9999;
+									wordselection.Start = DocumentEnd();
+									wordselection.End = DocumentEnd();
 									wrange2 = wordselection.Range;
 									wrange2.Text = dtPrint.Rows[j][k].ToString();
 								}
@@ -352,8 +352,8 @@ namespace DALROTIA.TaxStar.CommonComponents
 				if(j<dtPrint.Rows.Count-1)
 				{
 					wordselection = actWin.Selection;
-					wordselection.Start = 9999;
-					wordselection.End = 9999;
+					wordselection.Start = DocumentEnd();
+					wordselection.End = DocumentEnd();
 					wrange2 = wordselection.Range;
 					temp = Word.WdBreakType.wdPageBreak;
 					wrange2.InsertBreak(ref temp);
@@ -467,16 +467,17 @@ namespace DALROTIA.TaxStar.CommonComponents
 						{
 							// A B item whose COLNAME is a column of a detail table becomes that
 							// column's header instead of a text label. The break after the label
-							// means it is written only once, when the first table lacks the
-							// column.
+							// means it is written only once, and only when no detail table has
+							// the column.
 							if(dsBDXDataWZ.Tables[k].Columns.Contains(dvPos[i]["COLNAME"].ToString().Trim()))
 							{
 								dsBDXDataWZ.Tables[k].Columns[dvPos[i]["COLNAME"].ToString().Trim()].Caption = dvPos[i]["DESCRIPTION"].ToString();
 								continue;
 							}
+							if(IsDetailColumn(dsBDXDataWZ, dvPos[i]["COLNAME"].ToString().Trim())) break;
 
-							wordselection.Start = 9999;
-							wordselection.End = 9999;
+							wordselection.Start = DocumentEnd();
+							wordselection.End = DocumentEnd();
 							wrange2 = wordselection.Range;
 
 							wrange2.Font.Name = dvPos[i]["FONTFAMILY"].ToString();
@@ -485,8 +486,8 @@ namespace DALROTIA.TaxStar.CommonComponents
 							{
 								wrange2.Text = "\n\n";
 
-								wordselection.Start = 9999;
-								wordselection.End = 9999;
+								wordselection.Start = DocumentEnd();
+								wordselection.End = DocumentEnd();
 								wrange2 = wordselection.Range;
 								wrange2.Text = dvPos[i]["DESCRIPTION"].ToString();
 							}
@@ -530,8 +531,8 @@ namespace DALROTIA.TaxStar.CommonComponents
 						{
 							if(dtPrint.Columns[k].ColumnName.Trim().ToUpper() == dvPos[i]["COLNAME"].ToString().Trim().ToUpper())
 							{
-								wordselection.Start = 9999;
-								wordselection.End = 9999;
+								wordselection.Start = DocumentEnd();
+								wordselection.End = DocumentEnd();
 								wrange2 = wordselection.Range;
 
 								wrange2.Font.Name = dvPos[i]["FONTFAMILY"].ToString();
@@ -540,8 +541,8 @@ namespace DALROTIA.TaxStar.CommonComponents
 								{
 									wrange2.Text = "\n\n";
 
-									wordselection.Start = 9999;
-									wordselection.End = 9999;
+									wordselection.Start = DocumentEnd();
+									wordselection.End = DocumentEnd();
 									wrange2 = wordselection.Range;
 									wrange2.Text = dtPrint.Rows[j][k].ToString();
 								}
@@ -584,8 +585,8 @@ namespace DALROTIA.TaxStar.CommonComponents
 						// instead.
 						if(!dsBDXDataWZ.Tables.Contains(dvPos[i]["COLNAME"].ToString()))
 						{
-							wordselection.Start = 9999;
-							wordselection.End = 9999;
+							wordselection.Start = DocumentEnd();
+							wordselection.End = DocumentEnd();
 							wrange2 = wordselection.Range;
 
 							Word.Tables wordtables=Word_doc.Tables;						//调用表格控件
@@ -595,11 +596,11 @@ namespace DALROTIA.TaxStar.CommonComponents
 						}
 
 						int tempint = 0;
-						// tempint counts the captioned columns, giving the detail table's column
-						// count.
+						// tempint counts the captioned columns other than the relating keys, giving
+						// the detail table's column count.
 						for(int k=dsBDXDataWZ.Tables[dvPos[i]["COLNAME"].ToString()].Columns.Count-1;k>=0;k--)
 						{
-							if(dsBDXDataWZ.Tables[dvPos[i]["COLNAME"].ToString()].Columns[k].Caption != "")
+							if(dsBDXDataWZ.Tables[dvPos[i]["COLNAME"].ToString()].Columns[k].Caption != "" && !RelateField.Contains(dsBDXDataWZ.Tables[dvPos[i]["COLNAME"].ToString()].Columns[k].ColumnName))
 							{
 								tempint += 1;
 							}
@@ -639,8 +640,8 @@ namespace DALROTIA.TaxStar.CommonComponents
 								{
 									throw new Exception("根据关联字段筛选不定项数据发生错误！");
 								}
-								wordselection.Start = 9999;
-								wordselection.End = 9999;
+								wordselection.Start = DocumentEnd();
+								wordselection.End = DocumentEnd();
 								wrange2 = wordselection.Range;
 
 								Word.Tables wordtables=Word_doc.Tables;						//调用表格控件
@@ -705,8 +706,8 @@ namespace DALROTIA.TaxStar.CommonComponents
 				if(j<dtPrint.Rows.Count-1)
 				{
 					wordselection = actWin.Selection;
-					wordselection.Start = 9999;
-					wordselection.End = 9999;
+					wordselection.Start = DocumentEnd();
+					wordselection.End = DocumentEnd();
 					wrange2 = wordselection.Range;
 					object temp = Word.WdBreakType.wdPageBreak;
 					wrange2.InsertBreak(ref temp);
@@ -717,6 +718,21 @@ namespace DALROTIA.TaxStar.CommonComponents
 			return true;
 		}
 		#endregion
+
+		private int DocumentEnd()
+		{
+			return Word_doc.Content.End - 1;
+		}
+
+		private static bool IsDetailColumn(DataSet ds, string colName)
+		{
+			foreach(DataTable dt in ds.Tables)
+			{
+				if(dt.Columns.Contains(colName))
+					return true;
+			}
+			return false;
+		}
 
 		#region 保存字符串内容
 
