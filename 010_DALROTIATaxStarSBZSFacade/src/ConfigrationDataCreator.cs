@@ -12,6 +12,7 @@ namespace DALROTIA.TaxStar.SBZS.Facade
     {
         private static bool isSetUp = false;
         private static bool isSetUpCalculater = false;
+        private static bool isCalculaterOld = false;
         private static object syncObject = new object();
         private static object syncCalculater = new object();
         private bool _OldGrsds=false;
@@ -51,12 +52,13 @@ namespace DALROTIA.TaxStar.SBZS.Facade
             {
                 // When OldGrsds is true the calculator settings are rebuilt on every call, even
                 // after a first load.
-                if (!isSetUpCalculater || OldGrsds)
+                if (!isSetUpCalculater || OldGrsds || isCalculaterOld)
                 {
 
                     TaxItemCalculateConfiguration.Build(_ds.Tables["ZD_SM"], OldGrsds);
                     TaxItemFluctuateRateConfiguration.Build(_ds.Tables["ZD_FDSL"]);
                     isSetUpCalculater = true;
+                    isCalculaterOld = OldGrsds;
                 }
             }
         }
