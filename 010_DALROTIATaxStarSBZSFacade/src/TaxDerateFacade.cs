@@ -238,10 +238,14 @@ namespace DALROTIA.TaxStar.SBZS.Facade
                     else
                     {
 						// Non-101 items are only looked up by the appended taxpayer ID; when that
-						// ID is empty taxDerate stays null and the next dereference throws.
+						// ID is empty no document is found and validation fails.
 						if(taxFilingItem.Appender.GetTaxpayerIDForAppendInfo() != "" ) 
 						{
 							taxDerate = GetTaxDerate(tempTaxFilingInfoItem, taxFilingItem.Appender.GetTaxpayerIDForAppendInfo());
+						}
+						else
+						{
+							ValidateTaxDerate(tempTaxFilingInfoItem, taxDerate);
 						}
                     }     
 					TaxPaymentItem taxPaymentItem2 = new TaxPaymentItem();
