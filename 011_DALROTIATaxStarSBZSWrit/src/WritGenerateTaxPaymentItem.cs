@@ -23,8 +23,8 @@ namespace DALROTIA.TaxStar.SBZS.Writ
         private TaxFiling _taxFiling;
         private TaxPaymentItemCollection _taxPaymentItems;
         /// <summary>
-        /// Starts at 0 (relief) and is only moved by GetIndex, so a type code other than 105 or 132
-        /// keeps the previous index.
+        /// Starts at 0 (relief) and is only moved by GetIndex, so a type code other than 105, 106 or
+        /// 132 keeps the previous index.
         /// </summary>
         private int currentIndex =0;
         private string _rowFilter = "";
@@ -139,6 +139,7 @@ namespace DALROTIA.TaxStar.SBZS.Writ
         {
             if (SBLX == "105") currentIndex = 2;
             if (SBLX == "132") currentIndex = 1;
+            if (SBLX == "106") currentIndex = 0;
         }
         /// <summary>
         /// 是否属于该完税凭证
@@ -197,6 +198,7 @@ namespace DALROTIA.TaxStar.SBZS.Writ
             + "#";
                 if (dv.Count > 0)
                 {
+                    _ynse = 0;
                     // A non-zero rate (JMFD) takes priority over a fixed amount (JMSE). The rate
                     // is applied to this generator's line, not to the line being iterated.
                     if (!(Common.Validators.ValueValidator.ValueIsNotNull(dv[0]["JMFD"]) && double.Parse(dv[0]["JMFD"].ToString()) != 0))
