@@ -84,7 +84,7 @@ namespace AppUI.DEMO
             this.tzbltxt.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.tzbltxt.Properties.EditFormat.FormatString = "\"00.00\"";
             this.tzbltxt.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.tzbltxt.Properties.Mask.EditMask = "P";
+            this.tzbltxt.Properties.Mask.EditMask = "\\d+(\\.\\d+)?";
             this.tzbltxt.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
             this.tzbltxt.Properties.Mask.UseMaskAsDisplayFormat = true;
             this.tzbltxt.Size = new System.Drawing.Size(182, 20);
@@ -134,7 +134,7 @@ namespace AppUI.DEMO
             this.numTxtzcze.Properties.Appearance.Options.UseBackColor = true;
             this.numTxtzcze.Properties.EditFormat.FormatString = "\"0.0000\"";
             this.numTxtzcze.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.numTxtzcze.Properties.Mask.EditMask = "n2";
+            this.numTxtzcze.Properties.Mask.EditMask = "\\d+(\\.\\d{0,2})?";
             this.numTxtzcze.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
             this.numTxtzcze.Properties.MaxLength = 16;
             this.numTxtzcze.Size = new System.Drawing.Size(177, 20);
@@ -309,8 +309,7 @@ namespace AppUI.DEMO
                 }
 
                 // A new entry goes into the first slot whose name (v302x1) is empty, tried in
-                // order 1 to 5. If all five are filled, no field is assigned, but the profile is
-                // still saved and success is shown.
+                // order 1 to 5. If all five are filled, a message is shown and nothing is saved.
                 if (!iseditflag)
                 {
                     //判断第一组是否为空
@@ -371,6 +370,11 @@ namespace AppUI.DEMO
                         com.v30254 = ((tzbltxt.EditValue != null && tzbltxt.EditValue != "") ? Convert.ToDecimal(tzbltxt.EditValue) : 0) / 100;
                         com.v30255 = ((numTxtzcze.Text != null && numTxtzcze.Text != "") ? Convert.ToDecimal(numTxtzcze.Text) : 0);
                         com.v30256 = zcdztxt.Text.Trim();
+                    }
+                    else
+                    {
+                        MessageBox.Show("对外投资最多只能添加五组", "协同软件");
+                        return;
                     }
                 }
                 else
