@@ -320,7 +320,6 @@ namespace AppUI.DEMO
 
             xmlWriterSettings.Encoding = new System.Text.UTF8Encoding(false);
             xmlWriterSettings.Indent = true;
-            xmlWriterSettings.Encoding = System.Text.Encoding.UTF8;
             // Indent is on but IndentChars is empty, so elements go on separate lines without
             // leading spaces.
             xmlWriterSettings.IndentChars = "";//处理空格乱码
