@@ -879,19 +879,20 @@ namespace AppUI.DEMO
                     {
                         DataSet ds = DALROTIA.Common.DataTransformer.Compresser.DecompressFileToDataSet(cbftxybpathhj);
                         qyndglywwlbg2016_G110000hjCbftxybGrid cbftxybGrid = new qyndglywwlbg2016_G110000hjCbftxybGrid();
-                        // The array is sized to the full table count, but the loop below fills
-                        // only the first Tables.Count / 3 slots. With six tables, slots 0 and 1
-                        // are filled and slots 2 to 5 stay null in the serialized grid.
-                        RelatedPartyReportG110000[] cbftxybGridqyndglywwlbg2016_G110000 = new RelatedPartyReportG110000[ds.Tables.Count];
+                        // The array is sized to the number of complete indexed triples found from
+                        // index 0 upward, and the loop below fills every slot.
+                        int cbftxybCount = 0;
+                        while (ds.Tables["jbxx" + cbftxybCount] != null && ds.Tables["cyfxx" + cbftxybCount] != null && ds.Tables["qtxx" + cbftxybCount] != null)
+                        {
+                            cbftxybCount++;
+                        }
+                        RelatedPartyReportG110000[] cbftxybGridqyndglywwlbg2016_G110000 = new RelatedPartyReportG110000[cbftxybCount];
 
                         // The G110000 file may hold several cost-sharing agreements stored as
                         // triples of tables named jbxx0, cyfxx0, qtxx0, jbxx1, cyfxx1, qtxx1 and
-                        // so on. The loop count is the table count divided by three using integer
-                        // division. For example, six tables give i = 0 and 1, and seven tables
-                        // also give two passes. Every index below the count must have all three
-                        // tables. A missing jbxx{i}, cyfxx{i} or qtxx{i} makes the indexer return
-                        // null, and the .Rows access then throws.
-                        for (int i = 0; i < (ds.Tables.Count / 3); i++)
+                        // so on. The loop runs once per complete triple counted above, so a file
+                        // holding only the unindexed tables gives no passes here.
+                        for (int i = 0; i < cbftxybCount; i++)
                         {
                             RelatedPartyReportG110000 qyndglywwlbg2016_G110000info = new RelatedPartyReportG110000();
                             BasicInfoGrid cbftxybinfo = new BasicInfoGrid();
