@@ -22,6 +22,8 @@ public class WebDeclareTests
             Assert.Equal("33YH", common["ZLZJZL_DM"]);
             Assert.Equal("91130100TEST0001", common["NSRSBH"]);
             Assert.Equal("测试有限公司", ds.Tables["JS_SB_QYSDS_QYSDSNDNSSBB_2014"].Rows[0]["NSRMZ"]);
+            // The high-tech form's export reads each line through GetStr: a line with no stored row reads as "".
+            Assert.Equal("", new BLL.GxjsqyYhmxb().GetStr("A2001"));
         });
     }
 
@@ -39,11 +41,17 @@ public class WebDeclareTests
             Assert.NotEqual(22, sjsc.GetReportStatusCode().Length);
             Compresser.CompressDataSetToFile(g1, "G100000", Table("gljyxx", "je", "12.5"));
             Assert.Equal("01" + new string('0', 20), sjsc.GetReportStatusCode());
+            // A sheet whose figure is in its second table is filed too.
+            DataSet two = Table("a", "mc", "x");
+            two.Tables.Add(Table("b", "je", "12.5").Tables[0].Copy());
+            Compresser.CompressDataSetToFile(g2, "G101000", two);
+            Assert.Equal('1', sjsc.GetReportStatusCode()[2]);
         }
         finally
         {
             File.Delete(g0);
             File.Delete(g1);
+            File.Delete(g2);
         }
     }
 

@@ -265,9 +265,9 @@ namespace AppUI.DEMO
             {
                 if (ds.Tables[i].Rows.Count > 0)
                 {
-                    foreach (System.Data.DataRow dr1 in ds.Tables[0].Rows)
+                    foreach (System.Data.DataRow dr1 in ds.Tables[i].Rows)
                     {
-                        foreach (System.Data.DataColumn dr in ds.Tables[0].Columns)
+                        foreach (System.Data.DataColumn dr in ds.Tables[i].Columns)
                         {
                             if (dr != null && dr1[dr.ColumnName] != null && !string.IsNullOrEmpty(dr1[dr.ColumnName].ToString()) && dr.ColumnName != "ewhxh" && dr.ColumnName != "ewhmc" && dr.ColumnName != "bl")
                             {
