@@ -417,10 +417,10 @@ namespace AppUI.DEMO
                         if (item["dnje"] != null && !string.IsNullOrEmpty(item["dnje"].ToString()))
                         {
                             vo.ReturnableInvestmentAmount = Convert.ToDouble(item["dnje"].ToString().Trim());
+                            vo.ReturnableInvestmentAmountSpecified = true;
                         }
                         if (item["gjdq"] != null && !string.IsNullOrEmpty(item["gjdq"].ToString()))
                         {
-                            vo.ReturnableInvestmentAmountSpecified = true;
                             // The country text is mapped to a code and trimmed. The mapper's
                             // result may carry padding.
                             vo.CountryCode = countryCodes.Dm_gjhdqDm(item["gjdq"].ToString().Trim()).Trim();

@@ -267,10 +267,10 @@ namespace AppUI.DEMO
           if (dataRow["dnje"] != null && !string.IsNullOrEmpty(dataRow["dnje"].ToString()))
           {
             shareholder.ReturnableInvestmentAmount = Convert.ToDouble(dataRow["dnje"].ToString().Trim());
+            shareholder.ReturnableInvestmentAmountSpecified = true;
           }
           if (dataRow["gjdq"] != null && !string.IsNullOrEmpty(dataRow["gjdq"].ToString()))
           {
-            shareholder.ReturnableInvestmentAmountSpecified = true;
             shareholder.CountryCode = countryCodes.Dm_gjhdqDm(dataRow["gjdq"].ToString().Trim()).Trim();
           }
           shareholders[index] = shareholder;
@@ -474,7 +474,8 @@ namespace AppUI.DEMO
       catch (Exception ex)
       {
         // Errors are shown here, which means the completed handler still runs. In that case
-        // getretrn may still hold its earlier value.
+        // getretrn is cleared so no earlier result is reported.
+        getretrn = null;
         MessageBox.Show("导出错误" + ex.Message);
       }
     }
@@ -482,21 +483,24 @@ namespace AppUI.DEMO
     private void worker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
     {
       wait.Close();
+      if (getretrn == null)
+      {
+        return;
+      }
       // The responses come back '#'-separated, in the same order as the submitted services.
       string[] results = getretrn.Split('#');
       string messages = string.Empty;
       string reasons = string.Empty;
-      bool success = false;
+      bool success = true;
       foreach (string rtn_xml in results)
       {
         Rtn_msg rtn_msg = new Rtn_msg();
         PublicMethod.RefreshSetValue(rtn_xml, rtn_msg, typeof(Rtn_msg));
         // A response counts as accepted only when both the transport code and the business code
-        // indicate success. success is reassigned for every entry, so after the loop it reflects
-        // the last response.
+        // indicate success. Any rejected entry clears success, so after the loop it reflects
+        // all responses.
         if (rtn_msg.rtn_code == "0" && rtn_msg.Code == "000")
         {
-          success = true;
           continue;
         }
         success = false;
