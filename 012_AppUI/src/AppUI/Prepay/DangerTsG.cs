@@ -570,6 +570,7 @@ namespace AppUI.Prepay
                 }
                 if (istsyj)
                 {
+                    fpSpread1.Sheets[fxd].Rows[i1].Visible = true;
                     fpSpread1.Sheets[fxd].Cells[i1, 1].Value = dr["TSXM"].ToString();
                     fpSpread1.Sheets[fxd].Cells[i1, 2].Value = dr["TS"].ToString();
                     i1++;
