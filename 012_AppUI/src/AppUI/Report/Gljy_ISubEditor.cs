@@ -179,7 +179,9 @@ namespace AppUI.Report
         /// <param name="value">value.</param>
         public void SetValue(object value)
         {
-            value = calendar.SelectionStart.ToShortDateString();
+            DateTime date;
+            if (value != null && DateTime.TryParse(value.ToString(), out date))
+                calendar.SetDate(date);
         }
 
         /// <summary>
