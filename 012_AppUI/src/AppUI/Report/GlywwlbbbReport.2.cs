@@ -392,7 +392,7 @@ namespace AppUI.Report
                         }
 
                         //如果下一个为人员，则添加部门表，进入下一递归
-                        if (i < fpSpread1.Sheets[activeindex].Rows.Count - 2 && fpSpread1.Sheets[activeindex].Cells[i + 2, 1].Note.ToString() == "zwmc")
+                        if (i < fpSpread1.Sheets[activeindex].Rows.Count - 2 && fpSpread1.Sheets[activeindex].Cells[i + 2, 1].Note == "zwmc")
                         {
                             dt_1.TableName = "qybmxx";
                             ds.Tables.Add(dt_1);
@@ -454,7 +454,7 @@ namespace AppUI.Report
                         }
 
                         //如果下一个为股东，添加人员表
-                        if (i < fpSpread1.Sheets[activeindex].Rows.Count - 2 && fpSpread1.Sheets[activeindex].Cells[i + 2, 1].Note.ToString() == "gdmc")
+                        if (i < fpSpread1.Sheets[activeindex].Rows.Count - 2 && fpSpread1.Sheets[activeindex].Cells[i + 2, 1].Note == "gdmc")
                         {
                             dt_2.TableName = "qygjglryxx";
                             ds.Tables.Add(dt_2);
@@ -1318,8 +1318,8 @@ namespace AppUI.Report
                         dr["gljylx"] = "关联融出资金";
 
                         // "N+N" marks the funds-out total row, which is pushed to gljyxx row 11. A
-                        // null Note throws here, since only the funds-in branch checked for null.
-                        if (fpSpread1.Sheets[activeindex].Cells[i, 1].Note.ToString() != "N+N")
+                        // null Note is treated as an ordinary funds-out row.
+                        if (fpSpread1.Sheets[activeindex].Cells[i, 1].Note != "N+N")
                         {
 
                             if (fpSpread1.Sheets[activeindex].Cells[i, 3].Value != null && !string.IsNullOrEmpty(fpSpread1.Sheets[activeindex].Cells[i, 3].Value.ToString().Trim()))
@@ -1792,7 +1792,7 @@ namespace AppUI.Report
                 // Rows[0]. The null checks test column 8 only, which is DBNull rather than null,
                 // so blanks are caught by the emptiness tests. Gaps in the index numbering throw
                 // too.
-                for (int i = 0; i <= n; i++)
+                for (int i = 0; i < ds.Tables.Count / 3; i++)
                 {
                     if (ds.Tables["cyfxx" + i].Rows[0][8] != null && !string.IsNullOrEmpty(ds.Tables["cyfxx" + i].Rows[0][8].ToString()))
                     {
