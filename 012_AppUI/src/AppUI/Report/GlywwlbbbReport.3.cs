@@ -74,10 +74,11 @@ namespace AppUI.Report
             if (tablename == "glzzxx" && rows == 0 && (colnums == 1 || colnums == 2))
             {
                 // Row 0 column 3 holds column 1 divided by column 2, and is set to 0 when either
-                // is "0" so the division never divides by zero. Example: 300 over 1200 gives 0.25.
-                if (ds.Tables["glzzxx"].Rows[0][2] != null && ds.Tables["glzzxx"].Rows[0][2].ToString() != "0" && ds.Tables["glzzxx"].Rows[0][1] != null && ds.Tables["glzzxx"].Rows[0][1].ToString() != "0")
+                // is empty or zero so the division never divides by zero. Example: 300 over 1200 gives 0.25.
+                decimal glzzFz, glzzFm;
+                if (decimal.TryParse(ds.Tables["glzzxx"].Rows[0][2].ToString(), out glzzFm) && glzzFm != 0 && decimal.TryParse(ds.Tables["glzzxx"].Rows[0][1].ToString(), out glzzFz) && glzzFz != 0)
                 {
-                    ds.Tables["glzzxx"].Rows[0][3] = Convert.ToDecimal(ds.Tables["glzzxx"].Rows[0][1].ToString()) / Convert.ToDecimal(ds.Tables["glzzxx"].Rows[0][2].ToString());
+                    ds.Tables["glzzxx"].Rows[0][3] = glzzFz / glzzFm;
                 }
                 else
                 {
