@@ -804,9 +804,9 @@ namespace AppUI.Report
                         }
 
                         //添加成本性劳务数据
-                        if (j < 18 - add_count)
+                        if (j < 18 + add_count)
                         {
-                            j = 18 - add_count;
+                            j = 18 + add_count;
                         }
                         else
                         {
@@ -1108,9 +1108,9 @@ namespace AppUI.Report
                         {
                             DataRow row;
                             // Blocks after the first are made by inserting 10 rows and copying the
-                            // previous block into them. G112000_number gates this. It is set to 1
-                            // after the first copy, so insertion happens only while it is still 0.
-                            if (i != 3 && G112000_number==0)
+                            // previous block into them. G112000_number is set to 1 once a block
+                            // has been copied.
+                            if (i != 3)
                             {
                                 //复制添加行
                                 fpSpread1.Sheets[activeindex].Rows.Add(i-1, 10);
