@@ -932,11 +932,12 @@ namespace AppUI.Report
                             }
 
                             //[年度]设置整数
-                            fpSpread1.Sheets[i].Cells[3, 3].CellType = CountCellType;
-                            // The shared CountCellType is set to the range 2000 to 2020 here. The
-                            // same instance holds counts on other sheets.
-                            CountCellType.MaximumValue = 2020;
-                            CountCellType.MinimumValue = 2000;
+                            fpSpread1.Sheets[i].Cells[3, 3].CellType = IntegerCellTypeAlt;
+                            // The year cell uses IntegerCellTypeAlt, set to the range 2000 to 2020
+                            // here, as on G114011.
+                            IntegerCellTypeAlt.MaximumValue = 2020;
+                            IntegerCellTypeAlt.MinimumValue = 2000;
+                            IntegerCellTypeAlt.DecimalPlaces = 0;
                             fpSpread1.Sheets[i].Cells[3, 3].Value = 2017;
                         }
                     }
@@ -968,9 +969,10 @@ namespace AppUI.Report
                         && isfirst_G114031)
                     {
                         //[年度]+整数
-                        fpSpread1.Sheets[i].Cells[3, 1].CellType = CountCellType;
-                        CountCellType.MaximumValue = 2020;
-                        CountCellType.MinimumValue = 2000;
+                        fpSpread1.Sheets[i].Cells[3, 1].CellType = IntegerCellTypeAlt;
+                        IntegerCellTypeAlt.MaximumValue = 2020;
+                        IntegerCellTypeAlt.MinimumValue = 2000;
+                        IntegerCellTypeAlt.DecimalPlaces = 0;
                         fpSpread1.Sheets[i].Cells[3, 1].Value = 2017;
 
                         TextCellType unitcombo = new TextCellType();
