@@ -111,9 +111,9 @@ namespace AppUI.Report
 
                             if (fpSpread1.ActiveSheet.Cells[rownum + n * 10 + 1, 1].Value != null)
                             {
-                                if (num + n >= 10)
+                                if (num + n + 1 >= 10)
                                 {
-                                    fpSpread1.ActiveSheet.Cells[rownum + n * 10 + 1, 1].Value = num + n;
+                                    fpSpread1.ActiveSheet.Cells[rownum + n * 10 + 1, 1].Value = num + n + 1;
                                 }
                                 else
                                 {
@@ -284,7 +284,7 @@ namespace AppUI.Report
                         // Clears the Note on column 1 of the new row, so a Note-driven picker that
                         // was bound to that column on the copied row does not open from the new
                         // blank row.
-                        fpSpread1.ActiveSheet.Cells[rownum + 1, 1].Note = null;
+                        fpSpread1.ActiveSheet.Cells[rownum + 1, 1].Note = string.Empty;
                         // Marks G000000 as edited. The isfirst_ flags are cleared on any insert
                         // and on any click on their sheet.
                         isfirst_G000000 = false;

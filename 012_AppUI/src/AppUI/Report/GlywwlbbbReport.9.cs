@@ -243,17 +243,17 @@ namespace AppUI.Report
                     if (country == null)
                     {
                         sheet.Cells[e.Row, 12].Value = null;
-                        sheet.Cells[e.Row, 12].Note = null;
+                        sheet.Cells[e.Row, 12].Note = string.Empty;
                         sheet.Cells[e.Row, 19].Value = null;
-                        sheet.Cells[e.Row, 19].Note = null;
+                        sheet.Cells[e.Row, 19].Note = string.Empty;
                         MessageBox.Show("请先填写国家在填写省份和地级市");
                     }
                     else if (country.ToString() != "156")
                     {
                         sheet.Cells[e.Row, 12].Value = null;
-                        sheet.Cells[e.Row, 12].Note = null;
+                        sheet.Cells[e.Row, 12].Note = string.Empty;
                         sheet.Cells[e.Row, 19].Value = null;
-                        sheet.Cells[e.Row, 19].Note = null;
+                        sheet.Cells[e.Row, 19].Note = string.Empty;
                         MessageBox.Show("当国家为中国时才需要填写省份和地级市");
                     }
                 }
