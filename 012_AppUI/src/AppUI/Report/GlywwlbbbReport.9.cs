@@ -298,7 +298,7 @@ namespace AppUI.Report
             {
                 // Only rows 10, 20, 30 and so on carry the yes/no question. cz starts at 1, so row
                 // 0 is never checked. With RowCount 45 the loop covers rows 10, 20, 30 and 40.
-                for (int cz = 1; cz < sheet.RowCount / 10; cz++)
+                for (int cz = 1; 10 * cz < sheet.RowCount; cz++)
                 {
                     int row = 10 * cz;
                     if (e.Row == row && e.Column == 3)
