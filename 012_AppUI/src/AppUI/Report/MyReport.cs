@@ -338,32 +338,32 @@ namespace AppUI.Report
                         string bl = ""; bl = fpSpread1.Sheets[i].Cells[25, 2].Text.ToString();
                         if (dtec.Rows[0]["JJFF_XJXC"].ToString() == "Y")
                         {
-                            fpSpread1.Sheets[i].Cells[25, 2].Text = bl.Replace("先进先出法□", "先进先出法√");
+                            fpSpread1.Sheets[i].Cells[25, 2].Text = bl = bl.Replace("先进先出法□", "先进先出法√");
 
                         }
                         if (dtec.Rows[0]["JJFF_JQPJ"].ToString() == "Y")
                         {
-                            fpSpread1.Sheets[i].Cells[25, 2].Text = bl.Replace("移动加权平均法□", "移动加权平均法√");
+                            fpSpread1.Sheets[i].Cells[25, 2].Text = bl = bl.Replace("移动加权平均法□", "移动加权平均法√");
                         }
                         if (dtec.Rows[0]["JJFF_GBJJ"].ToString() == "Y")
                         {
-                            fpSpread1.Sheets[i].Cells[25, 2].Text = bl.Replace("个别计价法□", "个别计价法√");
+                            fpSpread1.Sheets[i].Cells[25, 2].Text = bl = bl.Replace("个别计价法□", "个别计价法√");
                         }
                         if (dtec.Rows[0]["JJFF_MLL"].ToString() == "Y")
                         {
-                            fpSpread1.Sheets[i].Cells[25, 2].Text = bl.Replace("毛利率法□", "毛利率法√");
+                            fpSpread1.Sheets[i].Cells[25, 2].Text = bl = bl.Replace("毛利率法□", "毛利率法√");
                         }
                         if (dtec.Rows[0]["JJFF_LS"].ToString() == "Y")
                         {
-                            fpSpread1.Sheets[i].Cells[25, 2].Text = bl.Replace("零售价法□", "零售价法√");
+                            fpSpread1.Sheets[i].Cells[25, 2].Text = bl = bl.Replace("零售价法□", "零售价法√");
                         }
                         if (dtec.Rows[0]["JJFF_JHCB"].ToString() == "Y")
                         {
-                            fpSpread1.Sheets[i].Cells[25, 2].Text = bl.Replace("计划成本法□", "计划成本法√");
+                            fpSpread1.Sheets[i].Cells[25, 2].Text = bl = bl.Replace("计划成本法□", "计划成本法√");
                         }
                         if (dtec.Rows[0]["JJFF_QT"].ToString() == "Y")
                         {
-                            fpSpread1.Sheets[i].Cells[25, 2].Text = bl.Replace("其他□", "其他√");
+                            fpSpread1.Sheets[i].Cells[25, 2].Text = bl = bl.Replace("其他□", "其他√");
                         }
 
                         //坏账损失
