@@ -241,6 +241,11 @@ namespace AppUI.Report
             fpSpread1.AllowCellOverflow = false;
 
             Entity.CompanyInformation comInfo = new BLL.CompanyInformation().GetModel();
+            if (comInfo == null || comInfo.v401 == null)
+            {
+                MessageBox.Show("请先设置企业基本信息", "申报助手");
+                return;
+            }
             // The archive file is named by the MD5 hex hash of the company's v401 value, so each
             // company has its own file under HISDATA.
             string mmena = FormsAuthentication.HashPasswordForStoringInConfigFile(comInfo.v401, "MD5");
