@@ -645,8 +645,8 @@ namespace AppUI.Report
                                 else if (j == 1)
                                 {
                                     // row[0] can be null when the item name was empty, and
-                                    // ToString on it would throw, which aborts the whole report.
-                                    cells2[j] = (new PdfPCell(new Paragraph(row[j - 1].ToString(), new Font(bf, 14))));
+                                    // it is then printed as an empty name.
+                                    cells2[j] = (new PdfPCell(new Paragraph(row[j - 1] ?? "", new Font(bf, 14))));
                                 }
                                 else if (j == 2)
                                 {
