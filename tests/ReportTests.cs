@@ -33,6 +33,12 @@ public class ReportTests
             Assert.StartsWith("罚没支出", checker.PenaltyExpenseCheck());
             Item("13170", 2000);
             Assert.Equal("", checker.PenaltyExpenseCheck());
+            // Asset losses in period expenses (11330) against those in A105000 (13690), the figures in that order.
+            Item("11330", 5000);
+            Item("13690", 4000);
+            Assert.Equal("", checker.AssetLossCheck());
+            Item("13690", 6000);
+            Assert.Contains("损失5000.00应该大于等于A105000调整表中的“资产损失”账载金额6000.00", checker.AssetLossCheck());
 
             // Revenue against cost: goods sold with a cost but no revenue.
             Item("10670", 300);

@@ -682,9 +682,9 @@ namespace AppUI.Report
         /// <returns></returns>
         public string AssetLossCheck()
         {
-            // Unlike SelectFromLocalDB, this query includes rows where Freedom2 = '1' as well as
+            // Like SelectFromLocalDB, this query includes rows where Freedom2 = '0' as well as
             // rows matching the company's system. The sum adds all eight loss items in one query.
-            string sq = "select sum(valueitem) from taxitem where (Freedom2='1' or Freedom2=?)  and  XMCode in ('10810','10820','10830','10840','10880','10890','11330','11350')";
+            string sq = "select sum(valueitem) from taxitem where (Freedom2='0' or Freedom2=?)  and  XMCode in ('10810','10820','10830','10840','10880','10890','11330','11350')";
             object val = SqlHelper.ExecuteScalarOpenOnce(sq, new OleDbParameter("@Freedom2", AccSystemtype));
 
             // SUM over no rows returns DB null, which is treated as 0.
@@ -694,7 +694,7 @@ namespace AppUI.Report
             // The check compares the listed losses with the A105000 asset loss.
             if (wb < a105000)
             {
-                return "资产损失：营业外支出与期间费用中列支的各项损失" + a105000.ToString("F2") + "应该大于等于A105000调整表中的“资产损失”账载金额" + wb.ToString("F2") + "，请检查数据的正确性。";
+                return "资产损失：营业外支出与期间费用中列支的各项损失" + wb.ToString("F2") + "应该大于等于A105000调整表中的“资产损失”账载金额" + a105000.ToString("F2") + "，请检查数据的正确性。";
             }
             else
             {
@@ -975,9 +975,9 @@ namespace AppUI.Report
                             break;
                         }
                     }
-                    // An ID made of a single repeated character, such as "000000", is rejected. An
-                    // empty ID gives a count of 1 against a length of 0, so it passes this test.
-                    if (fscount == zjhm.Length) return tcmsg;
+                    // An ID made of a single repeated character, such as "000000", is rejected, and
+                    // so is an empty ID.
+                    if (zjhm.Length == 0 || fscount == zjhm.Length) return tcmsg;
                     // A shareholder name that appears twice raises the anomaly on its second
                     // occurrence.
                     if (djzdList.ContainsKey(item["gdmc"].ToString())) return tcmsg;
@@ -1567,8 +1567,8 @@ namespace AppUI.Report
             string hyDm = CompanyInformation.Model.Instance.djvo.hyDm.Substring(0, 2);
 
             // The hint is raised when any A107020 row "1002" figure is non-zero and the prefix is
-            // one of "01" to "05".
-            if (fx439 > 0 && (hyDm == "01" || hyDm == "02" || hyDm == "03" || hyDm == "04" || hyDm == "05"))
+            // not one of "01" to "05".
+            if (fx439 > 0 && !(hyDm == "01" || hyDm == "02" || hyDm == "03" || hyDm == "04" || hyDm == "05"))
             {
                 return "企业不属于农林牧渔业，请确认是否有从事农、林、牧、渔业项目的所得，若没有，请不要填报A107020表中“一、农、林、牧、渔业项目”内容，以减少错报风险。";
             }
