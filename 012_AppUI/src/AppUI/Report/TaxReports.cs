@@ -963,7 +963,7 @@ namespace AppUI.Report
             }
             else if (cominfor.v101 == "1")
             {
-                fpSpread1.Sheets[2].Cells[4, 2].Text = value.Replace("总机构□", "总机构√");
+                fpSpread1.Sheets[2].Cells[4, 2].Text = value.Replace("（总机构□", "（总机构√");
             }
             else if (cominfor.v101 == "2")
             {
@@ -1398,6 +1398,7 @@ namespace AppUI.Report
                             // Compute returns DBNull, whose text is empty, so the cell is blanked.
                             if (lie != 11)
                             {
+                                d = 0;
                                 for (int j = 0; j < listtaxitem.Count; j++)
                                 {
                                     if (listtaxitem[j].XMCode == sv[a])

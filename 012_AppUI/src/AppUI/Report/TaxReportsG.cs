@@ -920,7 +920,7 @@ namespace AppUI.Report
             {
                 fpSpread1.Sheets[2].Cells[2, 6].Text = "补充申报√";
             }
-            // v101 "0" and "3" both tick "否". "1" ticks "总机构□", which is also the tail of
+            // v101 "0" and "3" both tick "否". "1" ticks only the first "总机构□", not the tail of
             // "按比例缴纳总机构□". "2" ticks only the longer option.
             string a = "是（总机构□      按比例缴纳总机构□ ）  否□";
             if (cominfor.v101 == "0")
@@ -929,7 +929,7 @@ namespace AppUI.Report
             }
             else if (cominfor.v101 == "1")
             {
-                fpSpread1.Sheets[2].Cells[4, 2].Text = a.Replace("总机构□", "总机构√");
+                fpSpread1.Sheets[2].Cells[4, 2].Text = a.Replace("（总机构□", "（总机构√");
             }
             else if (cominfor.v101 == "2")
             {
@@ -1043,7 +1043,8 @@ namespace AppUI.Report
                     {
                         if (dt.Columns[dc.ColumnName].DataType == typeof(decimal) || dt.Columns[dc.ColumnName].DataType == typeof(double))
                         {
-                            var itemvalue = Convert.ToDecimal(dt.Compute("sum(" + dc.ColumnName + ")", ""));
+                            var itemsum = dt.Compute("sum(" + dc.ColumnName + ")", "");
+                            var itemvalue = itemsum == DBNull.Value ? 0m : Convert.ToDecimal(itemsum);
                             namount = namount + itemvalue;
                         }
                     }
@@ -1316,6 +1317,7 @@ namespace AppUI.Report
                             // tax item's amount.
                             if (strcell != 11)
                             {
+                                mound = 0;
                                 for (int j = 0; j < listtaxitem.Count; j++)
                                 {
                                     if (listtaxitem[j].XMCode == nameValueCollection1[i])
