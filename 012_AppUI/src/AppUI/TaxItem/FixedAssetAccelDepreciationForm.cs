@@ -183,7 +183,7 @@ namespace AppUI.TaxItem
                         {
                             new BLL.GdzcJszj().Delete(Convert.ToInt32(dgvZiChanZheJiu.CurrentRow.Cells["id"].Value));
                         }
-                        equBook.RemoveAt(dgvZiChanZheJiu.CurrentRow.Index);
+                        (index == 0 ? equBook : qt).RemoveAt(dgvZiChanZheJiu.CurrentRow.Index);
                         comboBox1.Visible = false;
                     }
                     catch
@@ -379,7 +379,7 @@ namespace AppUI.TaxItem
             if (dgvZiChanZheJiu.CurrentCell != null && dgvZiChanZheJiu.CurrentCell.OwningColumn.Name == "EquClName")
             {
                 Rectangle Reg = dgvZiChanZheJiu.GetCellDisplayRectangle(dgvZiChanZheJiu.CurrentCell.ColumnIndex, dgvZiChanZheJiu.CurrentCell.RowIndex, true);
-                comboBox1.Text = dgvZiChanZheJiu.CurrentCell.Value.ToString();
+                comboBox1.Text = Convert.ToString(dgvZiChanZheJiu.CurrentCell.Value);
                 comboBox1.Size = new Size(Reg.Size.Width, Reg.Size.Height);
                 comboBox1.Top = Reg.Top;
                 comboBox1.Left = Reg.Left;
