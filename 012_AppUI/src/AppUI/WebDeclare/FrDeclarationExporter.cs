@@ -176,7 +176,7 @@ namespace AppUI.WebDeclare
 					"33Q6", "33Q7", "33Q8", "33Q9", "33QA", "33QB", "33QC", "33QD", "33QE", "33QF", "33QG",
 					"33QH","33QJ","33QK", "33QL", "33QM", "33QN", "33QO", "33QP", "33QQ", "33QR", "33QS", "33QT", 
 					"33QU", "33QV", "33QW", "33QX", "33QY", "33QZ","33QI",
-					"33YA", "33YB", "33YC", "33YD", "33YE", "33YF"};
+					"33YA", "33YB", "33YC", "33YD", "33YE", "33YF", "23B7"};
 
                 for (int j = 0; j < ds_bbdm.Length; j++)
                 {
