@@ -577,6 +577,7 @@ namespace AppUI.WebDeclare
                         else if (Hkey != "JBR" && Hkey != "SLRQ")
                         {
                             DataRow[] FoundRows = taxYwObjTable.Select("XMCode='" + Hvalue + "'");
+                            if (FoundRows.Length == 0) continue;
                             DataRow drtaxYwObjTableRow = FoundRows[0];
                             // Cents, with halves going away from zero: 7.005 gives 7.01.
                             drDataRow[Hkey] = Math.Round(Convert.ToDecimal(drtaxYwObjTableRow["ValueItem"]), 2, MidpointRounding.AwayFromZero);                            
@@ -732,6 +733,7 @@ namespace AppUI.WebDeclare
                         else if (Hkey != "JBR" && Hkey != "SLRQ")
                         {
                             DataRow[] FoundRows = taxYwObjTable.Select("XMCode='" + Hvalue + "'");
+                            if (FoundRows.Length == 0) continue;
                             DataRow drtaxYwObjTableRow = FoundRows[0];
                             // Rounded to cents with halves going away from zero; a DBNull
                             // ValueItem throws.
@@ -889,6 +891,7 @@ namespace AppUI.WebDeclare
                         {
 
                             DataRow[] FoundRows = taxYwObjTable.Select("XMCode='" + Hvalue + "'");
+                            if (FoundRows.Length == 0) continue;
                             DataRow drtaxYwObjTableRow = FoundRows[0];
                             // Cents with halves going away from zero: 1.115 gives 1.12. A DBNull
                             // amount throws.
