@@ -28,8 +28,10 @@ namespace DALROTIA.TaxStar.CommonComponents
 		private DataTable _dtStru;
 		private int _rowNum;
 		private int currNum;
-		private bool QueryOver;
-		private bool CurrQueryOver;
+		private volatile bool QueryOver;
+		private volatile bool CurrQueryOver;
+		private volatile Exception queryError;
+		private readonly object rowsLock = new object();
 		private System.Threading.Thread thread;
 
 		public QueryClientFrameCom()
@@ -105,6 +107,7 @@ namespace DALROTIA.TaxStar.CommonComponents
 			}
 			currNum = 0;			
 			QueryOver = false;
+			queryError = null;
 			dtTemp = null;
 			_dtStru = null;
 			timer.Interval = 200;
@@ -156,23 +159,35 @@ namespace DALROTIA.TaxStar.CommonComponents
 			while(!QueryOver && ! CurrQueryOver)
 			{
 				Thread.Sleep(200);//让出CPU，但保持线程是活动状态
+				lock(rowsLock)
+				{
+					if(dtTemp != null && dtTemp.Rows.Count >= currNum + _rowNum)
+						CurrQueryOver = true;
+				}
+			}
+			if(queryError != null)
+			{
+				throw queryError;
 			}
 			DataTable dttemp = dtStru.Copy();
 
 			// With 250 rows buffered, currNum 200 and rowNum 100, only the last 50 are returned,
 			// and currNum becomes 300.
-			if(dtTemp.Rows.Count >= currNum + rowNum)
+			lock(rowsLock)
 			{
-				for(int i = currNum  ; i< currNum + rowNum; i++)
+				if(dtTemp.Rows.Count >= currNum + rowNum)
 				{
-					dttemp.Rows.Add(dtTemp.Rows[i].ItemArray);
+					for(int i = currNum  ; i< currNum + rowNum; i++)
+					{
+						dttemp.Rows.Add(dtTemp.Rows[i].ItemArray);
+					}
 				}
-			}
-			else
-			{
-				for(int i = currNum; i < dtTemp.Rows.Count ; i++)
+				else
 				{
-					dttemp.Rows.Add(dtTemp.Rows[i].ItemArray);
+					for(int i = currNum; i < dtTemp.Rows.Count ; i++)
+					{
+						dttemp.Rows.Add(dtTemp.Rows[i].ItemArray);
+					}
 				}
 			}
 			currNum = currNum + rowNum;
@@ -198,9 +213,12 @@ namespace DALROTIA.TaxStar.CommonComponents
 					{
 						if(tempTable.Rows.Count > 0)
 						{
-							for(int j = 0 ; j< tempTable.Rows.Count ; j++)
+							lock(rowsLock)
 							{
-								dtTemp.Rows.Add(tempTable.Rows[j].ItemArray);
+								for(int j = 0 ; j< tempTable.Rows.Count ; j++)
+								{
+									dtTemp.Rows.Add(tempTable.Rows[j].ItemArray);
+								}
 							}
 						}
 						QueryOver = true;
@@ -209,20 +227,28 @@ namespace DALROTIA.TaxStar.CommonComponents
 					}
 					else
 					{
-						for(int j = 0 ; j< tempTable.Rows.Count ; j++)
+						lock(rowsLock)
 						{
-							dtTemp.Rows.Add(tempTable.Rows[j].ItemArray);
+							for(int j = 0 ; j< tempTable.Rows.Count ; j++)
+							{
+								dtTemp.Rows.Add(tempTable.Rows[j].ItemArray);
+							}
 						}
 					}
 				}
 			}
 			catch(System.Exception e)
 			{
-				throw e;
+				queryError = e;
+				QueryOver = true;
 			}
 			finally
 			{				
-				com.ReleaseObject(objectKey);
+				try
+				{
+					com.ReleaseObject(objectKey);
+				}
+				catch{}
 			}
 
 		}
@@ -230,7 +256,12 @@ namespace DALROTIA.TaxStar.CommonComponents
 		{
 			// A page is ready once the buffer holds currNum+_rowNum rows or the worker has
 			// finished.
-			if(dtTemp != null && dtTemp.Rows.Count >= currNum+_rowNum)
+			bool ready;
+			lock(rowsLock)
+			{
+				ready = dtTemp != null && dtTemp.Rows.Count >= currNum+_rowNum;
+			}
+			if(ready)
 			{
 				CurrQueryOver = true;
 				timer.Stop();
