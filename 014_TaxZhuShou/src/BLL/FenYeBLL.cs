@@ -221,6 +221,7 @@ namespace TaxZhuShou.BLL
                     if (jobj["errorMessage"].Value<string>() != "SUCCESS")
                         return false;
                     System.Data.DataTable dt = jobj["result"]["list"].ToObject<System.Data.DataTable>();
+                    tuzengfagui_dic = new Dictionary<string, System.Data.DataTable>();
                     foreach (System.Data.DataRow dr0 in dt.Rows)
                     {
                         System.Data.DataTable dt_sub = dr0["subItem"] as System.Data.DataTable;
