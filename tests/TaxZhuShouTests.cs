@@ -75,7 +75,6 @@ public class TaxZhuShouTests : IDisposable
         Func<long, string> page = p => string.Join(",", bll.getItemListbyXuhao("", p, 3).Rows.Cast<System.Data.DataRow>().Select(r => r["id"]));
         Assert.Equal("107,106,105", page(1));
         Assert.Equal("104,103,102", page(2));
-        // The nested TOP of the last, short page takes the last 3 rows of the first 9: it repeats two of page 2.
-        Assert.Equal("103,102,101", page(3));
+        Assert.Equal("101", page(3));
     }
 }

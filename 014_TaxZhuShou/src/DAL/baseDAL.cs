@@ -47,6 +47,7 @@ namespace TaxZhuShou.DAL
             OleDbDataReader rder = SqlHelper.ExecuteReader(sql, paras);
             rder.Read();
             object obj = rder[0];
+            rder.Close();
 
             if (obj!=null)
                 return Convert.ToInt64(obj);
@@ -63,8 +64,9 @@ namespace TaxZhuShou.DAL
             string sql = string.Format(" select * from {0} {1} ", new T().GetType().Name, wherestr);
             List<object> paras = new List<object>();
 
+            long rest = getItemCount(wherestr) - (page - 1) * pagecount;
             string sql1 = string.Format("select * from (select top {0} * from (select top {1} * from ({2}) sss  order by {3}) order by {4}) order by {3}",
-                pagecount, (page) * pagecount, sql, order, order1);
+                (rest > 0 && rest < pagecount) ? rest : pagecount, (page) * pagecount, sql, order, order1);
 
             DataTable dt = SqlHelper.ExecuteSql(sql1, paras);
 
@@ -121,6 +123,7 @@ namespace TaxZhuShou.DAL
             OleDbDataReader rder = SqlHelper.ExecuteReader(sql, paras);
             rder.Read();
             object obj = rder[0];
+            rder.Close();
 
             if (obj != null && (!DBNull.Value.Equals(obj)))
                 return Convert.ToInt64(obj);
