@@ -51,6 +51,14 @@ namespace TaxZhuShou.UI.XiaoXi
             if (cs.Count > 0)
             {
                 panel1.Visible = true;
+                for (int j = panel1.Controls.Count - 1; j >= 0; j--)
+                {
+                    Control old = panel1.Controls[j];
+                    if (old != panel2 && old != panel9)
+                    {
+                        DisposeCard(old);
+                    }
+                }
                 // Clear also drops the header panel2 and spacer panel9, which is why both are
                 // added back after the items.
                 panel1.Controls.Clear();
@@ -71,6 +79,20 @@ namespace TaxZhuShou.UI.XiaoXi
                 // Shows the placeholder. Cards from an earlier non-empty load stay in panel1 but
                 // are hidden with it.
                 panel1.Visible = false;
+            }
+        }
+
+        internal static void DisposeCard(Control c)
+        {
+            for (int i = c.Controls.Count - 1; i >= 0; i--)
+            {
+                DisposeCard(c.Controls[i]);
+            }
+            Font font = c is Label ? c.Font : null;
+            c.Dispose();
+            if (font != null)
+            {
+                font.Dispose();
             }
         }
 
