@@ -37,7 +37,8 @@ namespace Alnodex.TelteLor.Windows
             }
             else
             {
-                this.Close();
+                System.Windows.Application.Current.Shutdown();
+                return;
             }
             obj.FormClosed += obj_FormClosed;
 
@@ -117,7 +118,11 @@ namespace Alnodex.TelteLor.Windows
             }
             catch (Exception ex)
             {
-                throw ex.InnerException;
+                if (ex.InnerException != null)
+                {
+                    throw ex.InnerException;
+                }
+                throw;
             }
         }
 
