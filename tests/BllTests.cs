@@ -9,7 +9,7 @@ using Xunit;
 // Tests here switch SqlHelper to a copy of Tax.dat: run the tests one after another.
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
-// The business classes of 002 (BLL), each test on its own copy of the Tax.dat built from data/Tax.sql.
+// The business classes (BLL), each test on its own copy of the Tax.dat built from data/Tax.sql.
 public class BllTests
 {
     [Fact]

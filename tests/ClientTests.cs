@@ -8,7 +8,7 @@ using ETaxStarClient;
 using Xunit;
 
 /// <summary>
-/// 006 ETaxStarClient: the password dialog's own OK handler, and the compressed DataSet files (.fr).
+/// ETaxStarClient: the password dialog's own OK handler, and the compressed DataSet files (.fr).
 /// </summary>
 public class ClientTests
 {

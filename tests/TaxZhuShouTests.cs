@@ -14,9 +14,9 @@ using zhushou::TaxZhuShou.Entity;
 using Tool = zhushou::TaxZhuShou.Utility.Tool;
 using SqlHelper = zhushou::TaxZhuShou.Utility.SqlHelper;
 
-// TaxZhuShou (014): its message list through the stand-in message server (stubs/ZhuShouServer/server.py,
+// TaxZhuShou: its message list through the stand-in message server (stubs/ZhuShouServer/server.py,
 // started here on a free loopback port) and the paging of its stored messages. Each test uses a fresh
-// XiaoXi database made from 014_TaxZhuShou/data/XiaoXi.sql.
+// XiaoXi database made from src/TaxZhuShou/data/XiaoXi.sql.
 public class TaxZhuShouTests : IDisposable
 {
     static readonly string Root = Path.GetDirectoryName(Path.GetDirectoryName(ThisFile()));
@@ -33,7 +33,7 @@ public class TaxZhuShouTests : IDisposable
         using (SqliteConnection c = new SqliteConnection("Data Source=" + db))
         {
             c.Open();
-            new SqliteCommand(File.ReadAllText(Path.Combine(Root, "014_TaxZhuShou/data/XiaoXi.sql")), c).ExecuteNonQuery();
+            new SqliteCommand(File.ReadAllText(Path.Combine(Root, "src/TaxZhuShou/data/XiaoXi.sql")), c).ExecuteNonQuery();
         }
         SqlHelper.ConnectionString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + db + ";";
 

@@ -1,4 +1,4 @@
-# Stand-in for the message server that TaxZhuShou (014_TaxZhuShou) reads: the JSON endpoints under
+# Stand-in for the message server that TaxZhuShou (src/TaxZhuShou) reads: the JSON endpoints under
 # /index.php/Taxapp/Teltelor/ that the code posts to (key, message lists, login that opens a message),
 # the message pages and the pictures it downloads. Serves messages made below, on 127.0.0.1 only.
 # Start: python3 stubs/ZhuShouServer/server.py [port]   (default 8765; TaxZhuShou.exe.config's
