@@ -1,5 +1,5 @@
 // Stands in for DevComponents DotNetBar (DevComponents.DotNetBar.dll): the code names its namespaces only in
-// `using` lines (Report.cs, SjscControl.2.cs, Prepayment/MainForm.cs) and uses none of its types; a namespace
+// `using` lines (Report.cs, SjscControl.ExportReport.cs, Prepayment/MainForm.cs) and uses none of its types; a namespace
 // needs one type to exist.
 namespace DevComponents.DotNetBar
 {

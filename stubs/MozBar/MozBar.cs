@@ -1,6 +1,6 @@
 // Stands in for Pabo.MozBar (MozBar.dll), a side bar of clickable items. The code declares MozPane/MozItem fields
 // (DangerTs, DangerTsG, the report screens' bases), sets MozPane.ItemColors.Background, and subscribes to
-// MozPane.ItemClick with empty handlers; `using MozBar;` (SjscControl.2.cs) needs the namespace MozBar.
+// MozPane.ItemClick with empty handlers; `using MozBar;` (SjscControl.ExportReport.cs) needs the namespace MozBar.
 // V2018.usercontrol lists its forms as the pane's Items (MainForm reads chartTypes.Items), shown top to bottom.
 using System;
 using System.Collections.ObjectModel;

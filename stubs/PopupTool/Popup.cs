@@ -1,6 +1,6 @@
 // Stands in for PopupTool.dll: new Popup(content).Show(owner, false) shows a user control (the user centre,
 // GrzxControl) as a drop-down under a button of the main window (MainForm.button_yonghuzhongxin_Click).
-// `using PopupTool;` in SjscControl.2.cs needs only the namespace.
+// `using PopupTool;` in SjscControl.ExportReport.cs needs only the namespace.
 using System.Drawing;
 using System.Windows.Forms;
 

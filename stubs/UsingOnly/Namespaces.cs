@@ -1,6 +1,6 @@
 // Stands in for assemblies the first commit's files name only in `using` lines, with none of their types used:
-// HB (GlywwlbbbReport.cs), UIForm and WebDeclareBusiness (GlywwlbbbReport.2.cs), WebServiceTest (SjscControl.4.cs),
-// AppControlLibrary, AppModel, AppBLL, AppDAL (WebDeclare/FbDataGL.cs, ReadIni.2.cs), IncomeTax.Supporting
+// HB (GlywwlbbbReport.cs), UIForm and WebDeclareBusiness (GlywwlbbbReport.SpreadToData.cs), WebServiceTest (SjscControl.RelatedPartyFiling.cs),
+// AppControlLibrary, AppModel, AppBLL, AppDAL (WebDeclare/FbDataGL.cs, ReadIni.T33Q2.cs), IncomeTax.Supporting
 // (TaxReports.cs). A namespace needs one type to exist.
 namespace HB
 {

@@ -1,6 +1,6 @@
 // Stands in for assemblies that the web declaration files name only in `using` lines, with none of their types
-// used: DALROTIATax.* and DALROTIA.MyCloudhall.JSON (GlywwlbbbReport.2.cs), DALROTIA.ETaxStarTaxGold3.Client
-// (GlywwlbbbReport.6.cs). A namespace needs one type to exist.
+// used: DALROTIATax.* and DALROTIA.MyCloudhall.JSON (GlywwlbbbReport.SpreadToData.cs), DALROTIA.ETaxStarTaxGold3.Client
+// (GlywwlbbbReport.TreeList.cs). A namespace needs one type to exist.
 namespace DALROTIATax.Glzxswgl.Form.GlywwlbbbForm
 {
     internal static class UsingOnlyWebDeclare

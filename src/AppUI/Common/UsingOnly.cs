@@ -1,6 +1,6 @@
 // Namespaces of this layer that the first commit's files name only in `using` lines, with none of their types
-// used: AppUI.Common (SjscControl.2.cs), AppUI.Flash (SjscControl.4.cs), AppUI.CustomControl and AppUI.SystemAdmin
-// (GlywwlbbbReport.2.cs), AppUI.SBJK (GlywwlbbbReport.6.cs), AppUI.Tbzx (GlywwlbbbReport.8.cs), AppUI.Auto
+// used: AppUI.Common (SjscControl.ExportReport.cs), AppUI.Flash (SjscControl.RelatedPartyFiling.cs), AppUI.CustomControl and AppUI.SystemAdmin
+// (GlywwlbbbReport.SpreadToData.cs), AppUI.SBJK (GlywwlbbbReport.TreeList.cs), AppUI.Tbzx (GlywwlbbbReport.CellClick.cs), AppUI.Auto
 // (FbDataGL.cs), AppUI.Other (BbcyUserControlLs.cs). A namespace needs one type to exist.
 namespace AppUI.Common
 {
