@@ -375,25 +375,25 @@ namespace DAL
         /// </summary>
         private object result(string[] ary, List<Entity.TaxItemhd> table)
         {
-            string num = "";
-            string num2 = "";
+            string bracket = "";
+            string expression = "";
             for (int i = 0; i < ary.Length; i++)
             {
                 for (int j = 0; j < table.Count; j++)
                 {
                     if (ary[i] == "[")
                     {
-                        num = ary[i];
+                        bracket = ary[i];
                         ary[i] = "(";
                     }
                     else if (ary[i] == "]")
                     {
-                        num = ary[i];
+                        bracket = ary[i];
                         ary[i] = ")";
                     }
                     else
                     {
-                        if (num == "[")
+                        if (bracket == "[")
                         {
                             break;
                         }
@@ -407,9 +407,9 @@ namespace DAL
                         }
                     }
                 }
-                num2 += ary[i];
+                expression += ary[i];
             }
-            return CustomEval.eval(num2);
+            return CustomEval.eval(expression);
         }
 
         /// <summary>
