@@ -178,15 +178,15 @@ namespace DAL
                 strSql.Append(" where XsFlag=2"); ;
             }
 
-            List<Entity.ClassInfo> studyList = new List<Entity.ClassInfo>();
+            List<Entity.ClassInfo> list = new List<Entity.ClassInfo>();
             using (System.Data.IDataReader dataReader = Utility.SqlHelper.ExecuteReader(strSql.ToString(), new System.Data.OleDb.OleDbParameter[0]))
             {
                 while (dataReader.Read())
                 {
-                    studyList.Add(ReaderBind(dataReader));
+                    list.Add(ReaderBind(dataReader));
                 }
             }
-            return studyList;
+            return list;
         }
         /// <summary>
         /// 对象实体绑定数据
