@@ -162,8 +162,8 @@ namespace DAL
             // If YeWuXuanTianJieGuo has no isold rows, an empty list comes back without querying
             // the codes.
             string strcount = "select count(*) from YeWuXuanTianJieGuo where isold";
-            int f = Convert.ToInt32(SqlHelper.ExecuteScalar(strcount));
-            if (f == 0)
+            int isoldCount = Convert.ToInt32(SqlHelper.ExecuteScalar(strcount));
+            if (isoldCount == 0)
             {
                 return new List<Entity.CodeClass>();
             }
@@ -248,8 +248,8 @@ namespace DAL
         /// </summary>
         public Dictionary<string, int> GetmenuInfo(string xsflag , bool bbyh) {
             string strcount = "select count(*) from YeWuXuanTianJieGuo where isold";
-            int f = Convert.ToInt32(SqlHelper.ExecuteScalar(strcount));
-            if (f == 0)
+            int isoldCount = Convert.ToInt32(SqlHelper.ExecuteScalar(strcount));
+            if (isoldCount == 0)
             {
                 return new Dictionary<string, int>();
             }
