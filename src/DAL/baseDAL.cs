@@ -528,12 +528,12 @@ namespace DAL
 
 
         //通过名称取pro value
-        public static object getpropertyvaluebyName(T item, string desc)
+        public static object getpropertyvaluebyName(T item, string propertyname)
         {
             PropertyInfo[] pis = item.GetType().GetProperties(System.Reflection.BindingFlags.Public | BindingFlags.Instance);
             foreach (PropertyInfo pt in pis)
             {
-                if (pt.Name.Trim() == desc.Trim())
+                if (pt.Name.Trim() == propertyname.Trim())
                 {
                     return pt.GetValue(item, null);
                 }
@@ -541,12 +541,12 @@ namespace DAL
             return null;
         }
         //通过名称设置pro value
-        public static bool setpropertyvaluebyName(T item, string desc, object value)
+        public static bool setpropertyvaluebyName(T item, string propertyname, object value)
         {
             PropertyInfo[] pis = item.GetType().GetProperties(System.Reflection.BindingFlags.Public | BindingFlags.Instance);
             foreach (PropertyInfo pt in pis)
             {
-                if (pt.Name.Trim() == desc.Trim())
+                if (pt.Name.Trim() == propertyname.Trim())
                 {
                     pt.SetValue(item, value, null);
                     return true;
