@@ -378,25 +378,25 @@ namespace DAL
 
         private object result(string[] ary, List<Entity.TaxItem> table)
         {
-            string flog = "";
-            string sr = "";
+            string bracket = "";
+            string expression = "";
             for (int i = 0; i < ary.Length; i++)
             {
                 for (int j = 0; j < table.Count; j++)
                 {
                     if (ary[i] == "[")//[作替换
                     {
-                        flog = ary[i];
+                        bracket = ary[i];
                         ary[i] = "(";
                         break;
                     }
                     else if (ary[i] == "]")
                     {
-                        flog = ary[i];
+                        bracket = ary[i];
                         ary[i] = ")";
                         break;
                     }
-                    else if (flog == "[")
+                    else if (bracket == "[")
                     {
                         break;
                     }
@@ -406,9 +406,9 @@ namespace DAL
                         break;
                     }
                 }
-                sr += ary[i];
+                expression += ary[i];
             }
-            return CustomEval.eval(sr);
+            return CustomEval.eval(expression);
 
         }
         /// <summary>
