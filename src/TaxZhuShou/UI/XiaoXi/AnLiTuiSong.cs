@@ -79,94 +79,94 @@ namespace TaxZhuShou.UI.XiaoXi
         /// </summary>
         private void AddItem(TuiSongXiaoXi item)
         {
-            Panel fw_1 = new Panel();
-            Panel panel3 = new Panel();
-            Label label1_0_0 = new Label();
-            Panel panel4 = new Panel();
-            Label label1_0_1 = new Label();
-            Label label2 = new Label();
-            PictureBox pictureBox1_0_0 = new PictureBox();
+            Panel card = new Panel();
+            Panel cardBody = new Panel();
+            Label titleLabel = new Label();
+            Panel footer = new Panel();
+            Label dateLabel = new Label();
+            Label levelLabel = new Label();
+            PictureBox pictureBox = new PictureBox();
 
-            fw_1.Controls.Add(panel3);
-            fw_1.Dock = DockStyle.Top;
-            fw_1.Location = new System.Drawing.Point(16, 48);
+            card.Controls.Add(cardBody);
+            card.Dock = DockStyle.Top;
+            card.Location = new System.Drawing.Point(16, 48);
             // The bottom padding leaves a gap between cards, giving the body 80 − 8 = 72 pixels of
             // height.
-            fw_1.Padding = new System.Windows.Forms.Padding(0, 0, 0, 8);
-            fw_1.Size = new System.Drawing.Size(308, 80);
-            fw_1.TabIndex = 6;
-            panel3.BackColor = Color.Transparent;
-            panel3.Controls.Add(label1_0_0);
-            panel3.Controls.Add(panel4);
+            card.Padding = new System.Windows.Forms.Padding(0, 0, 0, 8);
+            card.Size = new System.Drawing.Size(308, 80);
+            card.TabIndex = 6;
+            cardBody.BackColor = Color.Transparent;
+            cardBody.Controls.Add(titleLabel);
+            cardBody.Controls.Add(footer);
             // The picture is added last, so it docks Left first and takes the full height of the
-            // left 100 pixels. panel4 then docks along the bottom to its right, and the title
+            // left 100 pixels. footer then docks along the bottom to its right, and the title
             // fills the rest.
-            panel3.Controls.Add(pictureBox1_0_0);
-            panel3.Dock = DockStyle.Fill;
-            panel3.Location = new Point(0, 5);
-            panel3.Padding = new System.Windows.Forms.Padding(0, 6, 0, 4);
-            panel3.Size = new System.Drawing.Size(308, 70);
-            panel3.TabIndex = 2;
-            panel3.BackgroundImage = Properties.Resources.消息通知类;
-            panel3.BackgroundImageLayout = ImageLayout.Stretch;
+            cardBody.Controls.Add(pictureBox);
+            cardBody.Dock = DockStyle.Fill;
+            cardBody.Location = new Point(0, 5);
+            cardBody.Padding = new System.Windows.Forms.Padding(0, 6, 0, 4);
+            cardBody.Size = new System.Drawing.Size(308, 70);
+            cardBody.TabIndex = 2;
+            cardBody.BackgroundImage = Properties.Resources.消息通知类;
+            cardBody.BackgroundImageLayout = ImageLayout.Stretch;
             // Long titles are cut with an ellipsis instead of spilling out of the text area above
-            // panel4.
-            label1_0_0.AutoEllipsis = true;
-            label1_0_0.BackColor = Color.Transparent;
-            label1_0_0.Dock = DockStyle.Fill;
-            label1_0_0.Font = new System.Drawing.Font("Microsoft YaHei UI", 13, FontStyle.Regular, GraphicsUnit.Pixel, ((byte)(134)));
-            label1_0_0.ForeColor = System.Drawing.Color.FromArgb(80, 80, 80);
-            label1_0_0.Location = new Point(100, 6);
-            label1_0_0.Size = new System.Drawing.Size(208, 40);
-            label1_0_0.TabIndex = 2;
-            label1_0_0.TextAlign = ContentAlignment.MiddleLeft;
-            panel4.BackColor = Color.Transparent;
-            panel4.Controls.Add(label1_0_1);
-            panel4.Controls.Add(label2);
-            panel4.Dock = DockStyle.Bottom;
-            panel4.Location = new Point(100, 46);
-            panel4.Size = new System.Drawing.Size(208, 20);
-            panel4.TabIndex = 3;
-            label1_0_1.BackColor = Color.Transparent;
-            label1_0_1.Dock = DockStyle.Fill;
-            label1_0_1.Font = new System.Drawing.Font("Microsoft YaHei UI", 12, FontStyle.Regular, GraphicsUnit.Pixel, ((byte)(134)));
-            label1_0_1.ForeColor = System.Drawing.Color.FromArgb(155, 155, 155);
-            label1_0_1.Location = new Point(101, 0);
-            label1_0_1.Size = new System.Drawing.Size(107, 20);
-            label1_0_1.TabIndex = 3;
-            label1_0_1.TextAlign = ContentAlignment.MiddleRight;
-            label2.BackColor = Color.Transparent;
-            label2.Dock = DockStyle.Left;
-            label2.Font = new System.Drawing.Font("Microsoft YaHei UI", 12, FontStyle.Regular, GraphicsUnit.Pixel, ((byte)(134)));
+            // footer.
+            titleLabel.AutoEllipsis = true;
+            titleLabel.BackColor = Color.Transparent;
+            titleLabel.Dock = DockStyle.Fill;
+            titleLabel.Font = new System.Drawing.Font("Microsoft YaHei UI", 13, FontStyle.Regular, GraphicsUnit.Pixel, ((byte)(134)));
+            titleLabel.ForeColor = System.Drawing.Color.FromArgb(80, 80, 80);
+            titleLabel.Location = new Point(100, 6);
+            titleLabel.Size = new System.Drawing.Size(208, 40);
+            titleLabel.TabIndex = 2;
+            titleLabel.TextAlign = ContentAlignment.MiddleLeft;
+            footer.BackColor = Color.Transparent;
+            footer.Controls.Add(dateLabel);
+            footer.Controls.Add(levelLabel);
+            footer.Dock = DockStyle.Bottom;
+            footer.Location = new Point(100, 46);
+            footer.Size = new System.Drawing.Size(208, 20);
+            footer.TabIndex = 3;
+            dateLabel.BackColor = Color.Transparent;
+            dateLabel.Dock = DockStyle.Fill;
+            dateLabel.Font = new System.Drawing.Font("Microsoft YaHei UI", 12, FontStyle.Regular, GraphicsUnit.Pixel, ((byte)(134)));
+            dateLabel.ForeColor = System.Drawing.Color.FromArgb(155, 155, 155);
+            dateLabel.Location = new Point(101, 0);
+            dateLabel.Size = new System.Drawing.Size(107, 20);
+            dateLabel.TabIndex = 3;
+            dateLabel.TextAlign = ContentAlignment.MiddleRight;
+            levelLabel.BackColor = Color.Transparent;
+            levelLabel.Dock = DockStyle.Left;
+            levelLabel.Font = new System.Drawing.Font("Microsoft YaHei UI", 12, FontStyle.Regular, GraphicsUnit.Pixel, ((byte)(134)));
             // Level and date share one grey.
-            label2.ForeColor = label1_0_1.ForeColor;
-            label2.Location = new Point(0, 0);
-            label2.Size = new System.Drawing.Size(100, 20);
-            label2.TabIndex = 2;
-            label2.TextAlign = ContentAlignment.MiddleLeft;
-            pictureBox1_0_0.Dock = DockStyle.Left;
-            pictureBox1_0_0.Location = new Point(0, 6);
-            pictureBox1_0_0.Size = new System.Drawing.Size(100, 60);
-            pictureBox1_0_0.TabIndex = 5;
-            pictureBox1_0_0.TabStop = false;
-            pictureBox1_0_0.BackgroundImageLayout = ImageLayout.Zoom;
-            panel1.Controls.Add(fw_1);
-            label1_0_0.Text = item.m_title;
-            label1_0_1.Text = item.m_endtime.ToString("yyyy.MM.dd");
-            label2.Text = item.m_level;
+            levelLabel.ForeColor = dateLabel.ForeColor;
+            levelLabel.Location = new Point(0, 0);
+            levelLabel.Size = new System.Drawing.Size(100, 20);
+            levelLabel.TabIndex = 2;
+            levelLabel.TextAlign = ContentAlignment.MiddleLeft;
+            pictureBox.Dock = DockStyle.Left;
+            pictureBox.Location = new Point(0, 6);
+            pictureBox.Size = new System.Drawing.Size(100, 60);
+            pictureBox.TabIndex = 5;
+            pictureBox.TabStop = false;
+            pictureBox.BackgroundImageLayout = ImageLayout.Zoom;
+            panel1.Controls.Add(card);
+            titleLabel.Text = item.m_title;
+            dateLabel.Text = item.m_endtime.ToString("yyyy.MM.dd");
+            levelLabel.Text = item.m_level;
             // Here m_info is an image file path rather than text. An empty value means the card
             // has no picture.
-            pictureBox1_0_0.BackgroundImage = string.IsNullOrEmpty(item.m_info) ? null : Image.FromFile(item.m_info);
-            pictureBox1_0_0.Cursor = Cursors.Hand;
-            label1_0_0.Cursor = Cursors.Hand;
-            pictureBox1_0_0.Tag = item.m_url;
+            pictureBox.BackgroundImage = string.IsNullOrEmpty(item.m_info) ? null : Image.FromFile(item.m_info);
+            pictureBox.Cursor = Cursors.Hand;
+            titleLabel.Cursor = Cursors.Hand;
+            pictureBox.Tag = item.m_url;
             // Title and picture share the same Tag, so clicking either opens the same page.
-            label1_0_0.Tag = pictureBox1_0_0.Tag;
-            // A hidden picture releases its 100-pixel column, so the title and panel4 span the
+            titleLabel.Tag = pictureBox.Tag;
+            // A hidden picture releases its 100-pixel column, so the title and footer span the
             // full card width.
-            pictureBox1_0_0.Visible = string.IsNullOrEmpty(item.m_info) ? false : true;
-            pictureBox1_0_0.Click += new EventHandler(PictureBox_0_1_Click);
-            label1_0_0.Click += new EventHandler(PictureBox_0_1_Click);
+            pictureBox.Visible = string.IsNullOrEmpty(item.m_info) ? false : true;
+            pictureBox.Click += new EventHandler(PictureBox_0_1_Click);
+            titleLabel.Click += new EventHandler(PictureBox_0_1_Click);
         }
 
         private void PictureBox_0_1_Click(object sender, EventArgs e)

@@ -102,87 +102,87 @@ namespace TaxZhuShou.UI.XiaoXi
         /// </summary>
         private void AddItem(TuiSongXiaoXi item)
         {
-            Panel fw_1 = new Panel();
-            Panel panel3_0_0 = new Panel();
-            Label label1_0_0_0_0 = new Label();
-            Panel panel4_0_0 = new Panel();
-            Label label1_0_1_0 = new Label();
-            Label label3 = new Label();
-            Label label2 = new Label();
+            Panel card = new Panel();
+            Panel cardBody = new Panel();
+            Label titleLabel = new Label();
+            Panel footer = new Panel();
+            Label levelLabel = new Label();
+            Label infoLabel = new Label();
+            Label dateLabel = new Label();
 
-            fw_1.Controls.Add(panel3_0_0);
-            fw_1.Dock = DockStyle.Top;
-            fw_1.Location = new System.Drawing.Point(16, 48);
+            card.Controls.Add(cardBody);
+            card.Dock = DockStyle.Top;
+            card.Location = new System.Drawing.Point(16, 48);
             // The bottom padding leaves a gap between cards, so the card body gets 130 − 8 = 122
             // pixels of height.
-            fw_1.Padding = new System.Windows.Forms.Padding(0, 0, 0, 8);
-            fw_1.Size = new System.Drawing.Size(308, 130);
-            fw_1.TabIndex = 6;
-            panel3_0_0.BackColor = Color.Transparent;
-            panel3_0_0.Controls.Add(label1_0_0_0_0);
-            panel3_0_0.Controls.Add(label3);
-            // panel4 is added after label3, so it docks first at the very bottom and label3 sits
-            // just above it. The title label fills what remains; Location values are overwritten
-            // by docking.
-            panel3_0_0.Controls.Add(panel4_0_0);
-            panel3_0_0.Dock = DockStyle.Fill;
-            panel3_0_0.Location = new Point(0, 5);
-            panel3_0_0.BackgroundImage = Properties.Resources.消息通知类;
-            panel3_0_0.BackgroundImageLayout = ImageLayout.Stretch;
-            panel3_0_0.Padding = new System.Windows.Forms.Padding(0, 6, 0, 4);
-            panel3_0_0.Size = new System.Drawing.Size(308, 120);
-            panel3_0_0.TabIndex = 2;
-            label1_0_0_0_0.BackColor = Color.Transparent;
-            label1_0_0_0_0.Dock = DockStyle.Fill;
-            label1_0_0_0_0.Font = new System.Drawing.Font("Microsoft YaHei UI", 14, FontStyle.Regular, GraphicsUnit.Pixel, ((byte)(134)));
-            label1_0_0_0_0.ForeColor = System.Drawing.Color.FromArgb(80, 80, 80);
-            label1_0_0_0_0.Location = new Point(0, 6);
-            label1_0_0_0_0.Size = new System.Drawing.Size(308, 70);
-            label1_0_0_0_0.TabIndex = 2;
-            label1_0_0_0_0.TextAlign = ContentAlignment.MiddleLeft;
+            card.Padding = new System.Windows.Forms.Padding(0, 0, 0, 8);
+            card.Size = new System.Drawing.Size(308, 130);
+            card.TabIndex = 6;
+            cardBody.BackColor = Color.Transparent;
+            cardBody.Controls.Add(titleLabel);
+            cardBody.Controls.Add(infoLabel);
+            // footer is added after infoLabel, so it docks first at the very bottom and infoLabel
+            // sits just above it. The title label fills what remains; Location values are
+            // overwritten by docking.
+            cardBody.Controls.Add(footer);
+            cardBody.Dock = DockStyle.Fill;
+            cardBody.Location = new Point(0, 5);
+            cardBody.BackgroundImage = Properties.Resources.消息通知类;
+            cardBody.BackgroundImageLayout = ImageLayout.Stretch;
+            cardBody.Padding = new System.Windows.Forms.Padding(0, 6, 0, 4);
+            cardBody.Size = new System.Drawing.Size(308, 120);
+            cardBody.TabIndex = 2;
+            titleLabel.BackColor = Color.Transparent;
+            titleLabel.Dock = DockStyle.Fill;
+            titleLabel.Font = new System.Drawing.Font("Microsoft YaHei UI", 14, FontStyle.Regular, GraphicsUnit.Pixel, ((byte)(134)));
+            titleLabel.ForeColor = System.Drawing.Color.FromArgb(80, 80, 80);
+            titleLabel.Location = new Point(0, 6);
+            titleLabel.Size = new System.Drawing.Size(308, 70);
+            titleLabel.TabIndex = 2;
+            titleLabel.TextAlign = ContentAlignment.MiddleLeft;
 
-            label3.BackColor = Color.Transparent;
-            label3.Dock = DockStyle.Bottom;
-            label3.Font = new System.Drawing.Font("宋体", 12, FontStyle.Regular, GraphicsUnit.Pixel, ((byte)(134)));
-            label3.ForeColor = System.Drawing.Color.FromArgb(155, 155, 155);
-            label3.Location = new Point(0, 76);
-            label3.Size = new System.Drawing.Size(308, 20);
-            label3.TabIndex = 4;
-            label3.TextAlign = ContentAlignment.MiddleLeft;
-            panel4_0_0.BackColor = Color.Transparent;
-            panel4_0_0.Controls.Add(label1_0_1_0);
-            panel4_0_0.Controls.Add(label2);
-            panel4_0_0.Dock = DockStyle.Bottom;
-            panel4_0_0.Location = new Point(0, 96);
-            panel4_0_0.Size = new System.Drawing.Size(308, 20);
-            panel4_0_0.TabIndex = 3;
-            label1_0_1_0.BackColor = Color.Transparent;
-            label1_0_1_0.Dock = DockStyle.Fill;
-            label1_0_1_0.Font = new System.Drawing.Font("宋体", 12, FontStyle.Regular, GraphicsUnit.Pixel, ((byte)(134)));
-            label1_0_1_0.ForeColor = System.Drawing.Color.FromArgb(37, 133, 246);
-            label1_0_1_0.Location = new Point(101, 0);
-            label1_0_1_0.Size = new System.Drawing.Size(207, 20);
-            label1_0_1_0.TabIndex = 3;
-            label1_0_1_0.TextAlign = ContentAlignment.MiddleRight;
-            label2.BackColor = Color.Transparent;
-            label2.Dock = DockStyle.Left;
-            label2.Font = new System.Drawing.Font("宋体", 12, FontStyle.Regular, GraphicsUnit.Pixel, ((byte)(134)));
-            label2.ForeColor = System.Drawing.Color.FromArgb(155, 155, 155);
-            label2.Location = new Point(0, 0);
-            label2.Size = new System.Drawing.Size(101, 20);
-            label2.TabIndex = 2;
-            label2.TextAlign = ContentAlignment.MiddleLeft;
-            panel1.Controls.Add(fw_1);
-            label1_0_0_0_0.Text = item.m_title;
-            label1_0_1_0.Text = item.m_level;
+            infoLabel.BackColor = Color.Transparent;
+            infoLabel.Dock = DockStyle.Bottom;
+            infoLabel.Font = new System.Drawing.Font("宋体", 12, FontStyle.Regular, GraphicsUnit.Pixel, ((byte)(134)));
+            infoLabel.ForeColor = System.Drawing.Color.FromArgb(155, 155, 155);
+            infoLabel.Location = new Point(0, 76);
+            infoLabel.Size = new System.Drawing.Size(308, 20);
+            infoLabel.TabIndex = 4;
+            infoLabel.TextAlign = ContentAlignment.MiddleLeft;
+            footer.BackColor = Color.Transparent;
+            footer.Controls.Add(levelLabel);
+            footer.Controls.Add(dateLabel);
+            footer.Dock = DockStyle.Bottom;
+            footer.Location = new Point(0, 96);
+            footer.Size = new System.Drawing.Size(308, 20);
+            footer.TabIndex = 3;
+            levelLabel.BackColor = Color.Transparent;
+            levelLabel.Dock = DockStyle.Fill;
+            levelLabel.Font = new System.Drawing.Font("宋体", 12, FontStyle.Regular, GraphicsUnit.Pixel, ((byte)(134)));
+            levelLabel.ForeColor = System.Drawing.Color.FromArgb(37, 133, 246);
+            levelLabel.Location = new Point(101, 0);
+            levelLabel.Size = new System.Drawing.Size(207, 20);
+            levelLabel.TabIndex = 3;
+            levelLabel.TextAlign = ContentAlignment.MiddleRight;
+            dateLabel.BackColor = Color.Transparent;
+            dateLabel.Dock = DockStyle.Left;
+            dateLabel.Font = new System.Drawing.Font("宋体", 12, FontStyle.Regular, GraphicsUnit.Pixel, ((byte)(134)));
+            dateLabel.ForeColor = System.Drawing.Color.FromArgb(155, 155, 155);
+            dateLabel.Location = new Point(0, 0);
+            dateLabel.Size = new System.Drawing.Size(101, 20);
+            dateLabel.TabIndex = 2;
+            dateLabel.TextAlign = ContentAlignment.MiddleLeft;
+            panel1.Controls.Add(card);
+            titleLabel.Text = item.m_title;
+            levelLabel.Text = item.m_level;
             // Must come after the status text is set, since the colour is chosen from that text.
-            SetLabelColor(label1_0_1_0);
-            label2.Text = item.m_endtime.ToString("yyyy.MM.dd");
-            label3.Text = item.m_info;
+            SetLabelColor(levelLabel);
+            dateLabel.Text = item.m_endtime.ToString("yyyy.MM.dd");
+            infoLabel.Text = item.m_info;
             // Only the title is clickable. The page address travels in its Tag.
-            label1_0_0_0_0.Click += new EventHandler(PictureBox_0_1_Click);
-            label1_0_0_0_0.Cursor = Cursors.Hand;
-            label1_0_0_0_0.Tag = item.m_url;
+            titleLabel.Click += new EventHandler(PictureBox_0_1_Click);
+            titleLabel.Cursor = Cursors.Hand;
+            titleLabel.Tag = item.m_url;
         }
         /// <summary>
         /// Colours the status label by exact text match. Any other text keeps the blue set when the

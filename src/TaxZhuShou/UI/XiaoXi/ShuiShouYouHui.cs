@@ -77,9 +77,9 @@ namespace TaxZhuShou.UI.XiaoXi
                 // Top-docked controls stack in reverse of the order they are added. Adding cards
                 // last to first, then the spacer, then the header, puts the header on top and the
                 // cards in list order.
-                for (int num = xiaoXiList.Count - 1; num >= 0; num--)
+                for (int i = xiaoXiList.Count - 1; i >= 0; i--)
                 {
-                    AddItem(xiaoXiList[num]);
+                    AddItem(xiaoXiList[i]);
                 }
                 panel1.Controls.Add(panel9);
                 panel1.Controls.Add(panel2);
@@ -104,62 +104,62 @@ namespace TaxZhuShou.UI.XiaoXi
 
         private void AddItem(TuiSongXiaoXi item)
         {
-            Panel panel = new Panel();
+            Panel card = new Panel();
             // 95 less 5+5 outer padding leaves 85, less 6+4 inner padding leaves 75, and less the
             // 20-pixel footer leaves 55 for the title.
-            panel.Height = 95;
-            panel.Dock = DockStyle.Top;
-            panel.BackColor = Color.FromArgb(245, 246, 250);
-            panel.Padding = new Padding(0, 5, 0, 5);
-            Panel panel2 = new Panel();
-            panel2.Dock = DockStyle.Fill;
-            panel2.BackColor = Color.Transparent;
-            panel2.Padding = new Padding(0, 6, 0, 4);
-            panel2.BackgroundImage = Resources.消息通知类;
-            panel2.BackgroundImageLayout = ImageLayout.Stretch;
-            Label label = new Label();
-            label.BackColor = Color.Transparent;
-            label.Dock = DockStyle.Fill;
-            label.Font = new Font("Microsoft YaHei UI", 14f, FontStyle.Regular, GraphicsUnit.Pixel, 134);
-            label.ForeColor = Color.FromArgb(80, 80, 80);
-            label.Size = new Size(308, 55);
-            label.TabIndex = 2;
-            label.TextAlign = ContentAlignment.MiddleLeft;
-            Panel panel3 = new Panel();
-            panel3.Dock = DockStyle.Bottom;
-            panel3.Height = 20;
-            Label label2 = new Label();
-            label2.BackColor = Color.Transparent;
-            label2.Dock = DockStyle.Left;
-            label2.Font = new Font("Microsoft YaHei UI", 12f, FontStyle.Regular, GraphicsUnit.Pixel, 134);
-            label2.ForeColor = Color.FromArgb(155, 155, 155);
-            label2.Location = new Point(0, 0);
-            label2.Size = new Size(138, 20);
-            label2.TabIndex = 2;
-            label2.TextAlign = ContentAlignment.MiddleLeft;
-            Label label3 = new Label();
-            label3.BackColor = Color.Transparent;
-            label3.Dock = DockStyle.Fill;
-            label3.Font = new Font("Microsoft YaHei UI", 12f, FontStyle.Regular, GraphicsUnit.Pixel, 134);
-            label3.ForeColor = Color.FromArgb(155, 155, 155);
-            label3.Location = new Point(138, 0);
-            label3.Size = new Size(170, 20);
-            label3.TabIndex = 3;
-            label3.TextAlign = ContentAlignment.MiddleRight;
-            panel3.Controls.Add(label3);
-            panel3.Controls.Add(label2);
-            panel2.Controls.Add(panel3);
-            panel2.Controls.Add(label);
-            panel.Controls.Add(panel2);
-            panel1.Controls.Add(panel);
+            card.Height = 95;
+            card.Dock = DockStyle.Top;
+            card.BackColor = Color.FromArgb(245, 246, 250);
+            card.Padding = new Padding(0, 5, 0, 5);
+            Panel cardBody = new Panel();
+            cardBody.Dock = DockStyle.Fill;
+            cardBody.BackColor = Color.Transparent;
+            cardBody.Padding = new Padding(0, 6, 0, 4);
+            cardBody.BackgroundImage = Resources.消息通知类;
+            cardBody.BackgroundImageLayout = ImageLayout.Stretch;
+            Label titleLabel = new Label();
+            titleLabel.BackColor = Color.Transparent;
+            titleLabel.Dock = DockStyle.Fill;
+            titleLabel.Font = new Font("Microsoft YaHei UI", 14f, FontStyle.Regular, GraphicsUnit.Pixel, 134);
+            titleLabel.ForeColor = Color.FromArgb(80, 80, 80);
+            titleLabel.Size = new Size(308, 55);
+            titleLabel.TabIndex = 2;
+            titleLabel.TextAlign = ContentAlignment.MiddleLeft;
+            Panel footer = new Panel();
+            footer.Dock = DockStyle.Bottom;
+            footer.Height = 20;
+            Label categoryLabel = new Label();
+            categoryLabel.BackColor = Color.Transparent;
+            categoryLabel.Dock = DockStyle.Left;
+            categoryLabel.Font = new Font("Microsoft YaHei UI", 12f, FontStyle.Regular, GraphicsUnit.Pixel, 134);
+            categoryLabel.ForeColor = Color.FromArgb(155, 155, 155);
+            categoryLabel.Location = new Point(0, 0);
+            categoryLabel.Size = new Size(138, 20);
+            categoryLabel.TabIndex = 2;
+            categoryLabel.TextAlign = ContentAlignment.MiddleLeft;
+            Label dateLabel = new Label();
+            dateLabel.BackColor = Color.Transparent;
+            dateLabel.Dock = DockStyle.Fill;
+            dateLabel.Font = new Font("Microsoft YaHei UI", 12f, FontStyle.Regular, GraphicsUnit.Pixel, 134);
+            dateLabel.ForeColor = Color.FromArgb(155, 155, 155);
+            dateLabel.Location = new Point(138, 0);
+            dateLabel.Size = new Size(170, 20);
+            dateLabel.TabIndex = 3;
+            dateLabel.TextAlign = ContentAlignment.MiddleRight;
+            footer.Controls.Add(dateLabel);
+            footer.Controls.Add(categoryLabel);
+            cardBody.Controls.Add(footer);
+            cardBody.Controls.Add(titleLabel);
+            card.Controls.Add(cardBody);
+            panel1.Controls.Add(card);
             // Moved to the front so it docks after the footer and fills only the space above it.
-            label.BringToFront();
-            label.Text = item.m_title;
-            label2.Text = item.m_fenlei;
-            label3.Text = item.addtime.ToString("yyyy.MM.dd");
-            label.Tag = item.m_url;
-            label.Click += Lb_1_Click;
-            label.Cursor = Cursors.Hand;
+            titleLabel.BringToFront();
+            titleLabel.Text = item.m_title;
+            categoryLabel.Text = item.m_fenlei;
+            dateLabel.Text = item.addtime.ToString("yyyy.MM.dd");
+            titleLabel.Tag = item.m_url;
+            titleLabel.Click += Lb_1_Click;
+            titleLabel.Cursor = Cursors.Hand;
         }
 
         private void Lb_1_Click(object sender, EventArgs e)

@@ -70,9 +70,9 @@ namespace TaxZhuShou.UI.XiaoXi
                 panel1.Controls.Clear();
                 // Later-added Top controls dock higher. Iterating in reverse, then adding the
                 // spacer and the header, keeps the list order below the header.
-                for (int num = xiaoXiList.Count - 1; num >= 0; num--)
+                for (int i = xiaoXiList.Count - 1; i >= 0; i--)
                 {
-                    AddItem(xiaoXiList[num]);
+                    AddItem(xiaoXiList[i]);
                 }
                 panel1.Controls.Add(panel9);
                 panel1.Controls.Add(panel2);
@@ -85,63 +85,63 @@ namespace TaxZhuShou.UI.XiaoXi
 
         private void AddItem(TuiSongXiaoXi item)
         {
-            Panel panel = new Panel();
+            Panel card = new Panel();
             // Title height is 95 - 10 outer padding - 10 inner padding - 20 footer = 55.
-            panel.Height = 95;
-            panel.Dock = DockStyle.Top;
-            panel.BackColor = Color.Transparent;
-            panel.Padding = new Padding(0, 5, 0, 5);
-            Panel panel2 = new Panel();
-            panel2.Dock = DockStyle.Fill;
-            panel2.BackColor = Color.Transparent;
-            panel2.Padding = new Padding(0, 6, 0, 4);
-            panel2.BackgroundImage = Resources.消息通知类;
-            panel2.BackgroundImageLayout = ImageLayout.Stretch;
-            Label label = new Label();
-            label.BackColor = Color.Transparent;
-            label.Dock = DockStyle.Fill;
-            label.Font = new Font("Microsoft YaHei UI", 14f, FontStyle.Regular, GraphicsUnit.Pixel, 134);
-            label.ForeColor = Color.FromArgb(80, 80, 80);
-            label.Size = new Size(308, 55);
-            label.TabIndex = 2;
-            label.TextAlign = ContentAlignment.MiddleLeft;
-            Panel panel3 = new Panel();
-            panel3.Dock = DockStyle.Bottom;
-            panel3.Height = 20;
-            Label label2 = new Label();
-            label2.BackColor = Color.Transparent;
-            label2.Dock = DockStyle.Left;
-            label2.Font = new Font("Microsoft YaHei UI", 12f, FontStyle.Regular, GraphicsUnit.Pixel, 134);
-            label2.ForeColor = Color.FromArgb(155, 155, 155);
-            label2.Location = new Point(0, 0);
-            label2.Size = new Size(138, 20);
-            label2.TabIndex = 2;
-            label2.TextAlign = ContentAlignment.MiddleLeft;
-            Label label3 = new Label();
-            label3.BackColor = Color.Transparent;
-            label3.Dock = DockStyle.Fill;
-            label3.Font = new Font("Microsoft YaHei UI", 12f, FontStyle.Regular, GraphicsUnit.Pixel, 134);
-            label3.ForeColor = Color.FromArgb(155, 155, 155);
-            label3.Location = new Point(138, 0);
-            label3.Size = new Size(170, 20);
-            label3.TabIndex = 3;
-            label3.TextAlign = ContentAlignment.MiddleRight;
-            // The Fill date label goes in before the Left summary label, so it docks last and gets
+            card.Height = 95;
+            card.Dock = DockStyle.Top;
+            card.BackColor = Color.Transparent;
+            card.Padding = new Padding(0, 5, 0, 5);
+            Panel cardBody = new Panel();
+            cardBody.Dock = DockStyle.Fill;
+            cardBody.BackColor = Color.Transparent;
+            cardBody.Padding = new Padding(0, 6, 0, 4);
+            cardBody.BackgroundImage = Resources.消息通知类;
+            cardBody.BackgroundImageLayout = ImageLayout.Stretch;
+            Label titleLabel = new Label();
+            titleLabel.BackColor = Color.Transparent;
+            titleLabel.Dock = DockStyle.Fill;
+            titleLabel.Font = new Font("Microsoft YaHei UI", 14f, FontStyle.Regular, GraphicsUnit.Pixel, 134);
+            titleLabel.ForeColor = Color.FromArgb(80, 80, 80);
+            titleLabel.Size = new Size(308, 55);
+            titleLabel.TabIndex = 2;
+            titleLabel.TextAlign = ContentAlignment.MiddleLeft;
+            Panel footer = new Panel();
+            footer.Dock = DockStyle.Bottom;
+            footer.Height = 20;
+            Label summaryLabel = new Label();
+            summaryLabel.BackColor = Color.Transparent;
+            summaryLabel.Dock = DockStyle.Left;
+            summaryLabel.Font = new Font("Microsoft YaHei UI", 12f, FontStyle.Regular, GraphicsUnit.Pixel, 134);
+            summaryLabel.ForeColor = Color.FromArgb(155, 155, 155);
+            summaryLabel.Location = new Point(0, 0);
+            summaryLabel.Size = new Size(138, 20);
+            summaryLabel.TabIndex = 2;
+            summaryLabel.TextAlign = ContentAlignment.MiddleLeft;
+            Label dateLabel = new Label();
+            dateLabel.BackColor = Color.Transparent;
+            dateLabel.Dock = DockStyle.Fill;
+            dateLabel.Font = new Font("Microsoft YaHei UI", 12f, FontStyle.Regular, GraphicsUnit.Pixel, 134);
+            dateLabel.ForeColor = Color.FromArgb(155, 155, 155);
+            dateLabel.Location = new Point(138, 0);
+            dateLabel.Size = new Size(170, 20);
+            dateLabel.TabIndex = 3;
+            dateLabel.TextAlign = ContentAlignment.MiddleRight;
+            // The Fill dateLabel goes in before the Left summaryLabel, so it docks last and gets
             // the remaining 308 - 138 = 170 pixels.
-            panel3.Controls.Add(label3);
-            panel3.Controls.Add(label2);
-            panel2.Controls.Add(panel3);
-            panel2.Controls.Add(label);
-            panel.Controls.Add(panel2);
-            panel1.Controls.Add(panel);
+            footer.Controls.Add(dateLabel);
+            footer.Controls.Add(summaryLabel);
+            cardBody.Controls.Add(footer);
+            cardBody.Controls.Add(titleLabel);
+            card.Controls.Add(cardBody);
+            panel1.Controls.Add(card);
             // Without this, the Fill title docks before the footer and covers the whole card.
-            label.BringToFront();
-            label.Text = item.m_title;
-            label2.Text = item.m_info;
-            label3.Text = item.m_endtime.ToString("yyyy.MM.dd");
-            label.Tag = item.m_url;
-            label.Click += Lb_1_Click;
-            label.Cursor = Cursors.Hand;
+            titleLabel.BringToFront();
+            titleLabel.Text = item.m_title;
+            summaryLabel.Text = item.m_info;
+            dateLabel.Text = item.m_endtime.ToString("yyyy.MM.dd");
+            titleLabel.Tag = item.m_url;
+            titleLabel.Click += Lb_1_Click;
+            titleLabel.Cursor = Cursors.Hand;
         }
 
         private void Lb_1_Click(object sender, EventArgs e)
