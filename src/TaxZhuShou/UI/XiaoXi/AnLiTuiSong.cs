@@ -36,7 +36,7 @@ namespace TaxZhuShou.UI.XiaoXi
             InitializeComponent();
         }
 
-        private void FirstPage_Load(object sender, EventArgs e)
+        private void AnLiTuiSong_Load(object sender, EventArgs e)
         {
             UpdateData();
         }
@@ -165,11 +165,11 @@ namespace TaxZhuShou.UI.XiaoXi
             // A hidden picture releases its 100-pixel column, so the title and footer span the
             // full card width.
             pictureBox.Visible = string.IsNullOrEmpty(item.m_info) ? false : true;
-            pictureBox.Click += new EventHandler(PictureBox_0_1_Click);
-            titleLabel.Click += new EventHandler(PictureBox_0_1_Click);
+            pictureBox.Click += new EventHandler(Item_Click);
+            titleLabel.Click += new EventHandler(Item_Click);
         }
 
-        private void PictureBox_0_1_Click(object sender, EventArgs e)
+        private void Item_Click(object sender, EventArgs e)
         {
             Control ctr = sender as Control;
             if (ctr.Tag != null && !string.IsNullOrEmpty(ctr.Tag.ToString()))
@@ -327,7 +327,7 @@ namespace TaxZhuShou.UI.XiaoXi
             this.Controls.Add(this.panel23);
             this.Name = "AnLiTuiSong";
             this.Size = new System.Drawing.Size(340, 582);
-            this.Load += new EventHandler(this.FirstPage_Load);
+            this.Load += new EventHandler(this.AnLiTuiSong_Load);
             this.VisibleChanged += new EventHandler(this.AnLiTuiSong_VisibleChanged);
             this.panel1.ResumeLayout(false);
             this.panel2.ResumeLayout(false);

@@ -36,7 +36,7 @@ namespace TaxZhuShou.UI.XiaoXi
             InitializeComponent();
         }
 
-        private void FirstPage_Load(object sender, EventArgs e)
+        private void FaGuiTuiSong_Load(object sender, EventArgs e)
         {
             UpdateData();
         }
@@ -180,7 +180,7 @@ namespace TaxZhuShou.UI.XiaoXi
             dateLabel.Text = item.m_endtime.ToString("yyyy.MM.dd");
             infoLabel.Text = item.m_info;
             // Only the title is clickable. The page address travels in its Tag.
-            titleLabel.Click += new EventHandler(PictureBox_0_1_Click);
+            titleLabel.Click += new EventHandler(Item_Click);
             titleLabel.Cursor = Cursors.Hand;
             titleLabel.Tag = item.m_url;
         }
@@ -208,7 +208,7 @@ namespace TaxZhuShou.UI.XiaoXi
         /// <summary>
         /// Opens the page stored in the clicked control's Tag. A missing or empty Tag does nothing.
         /// </summary>
-        private void PictureBox_0_1_Click(object sender, EventArgs e)
+        private void Item_Click(object sender, EventArgs e)
         {
             Control ctr = sender as Control;
             if (ctr.Tag != null && !string.IsNullOrEmpty(ctr.Tag.ToString()))
@@ -361,7 +361,7 @@ namespace TaxZhuShou.UI.XiaoXi
             this.Controls.Add(this.panel23);
             this.Name = "FaGuiTuiSong";
             this.Size = new System.Drawing.Size(340, 582);
-            this.Load += new EventHandler(this.FirstPage_Load);
+            this.Load += new EventHandler(this.FaGuiTuiSong_Load);
             this.VisibleChanged += new EventHandler(this.FaGuiTuiSong_VisibleChanged);
             this.panel1.ResumeLayout(false);
             this.panel2.ResumeLayout(false);

@@ -42,7 +42,7 @@ namespace TaxZhuShou.UI.XiaoXi
             InitializeComponent();
         }
 
-        private void FirstPage_Load(object sender, EventArgs e)
+        private void ShuiShouYouHui_Load(object sender, EventArgs e)
         {
             UpdateData();
         }
@@ -158,11 +158,11 @@ namespace TaxZhuShou.UI.XiaoXi
             categoryLabel.Text = item.m_fenlei;
             dateLabel.Text = item.addtime.ToString("yyyy.MM.dd");
             titleLabel.Tag = item.m_url;
-            titleLabel.Click += Lb_1_Click;
+            titleLabel.Click += Item_Click;
             titleLabel.Cursor = Cursors.Hand;
         }
 
-        private void Lb_1_Click(object sender, EventArgs e)
+        private void Item_Click(object sender, EventArgs e)
         {
             Control control = sender as Control;
             // A click does nothing when the item has no URL.
@@ -172,7 +172,7 @@ namespace TaxZhuShou.UI.XiaoXi
             }
         }
 
-        private void ZhengCeJieDuTuiSong_VisibleChanged(object sender, EventArgs e)
+        private void ShuiShouYouHui_VisibleChanged(object sender, EventArgs e)
         {
             UpdateData();
         }
@@ -324,8 +324,8 @@ namespace TaxZhuShou.UI.XiaoXi
             Controls.Add(panel28);
             Name = "ShuiShouYouHui";
             Size = new System.Drawing.Size(340, 582);
-            Load += new System.EventHandler(FirstPage_Load);
-            VisibleChanged += new System.EventHandler(ZhengCeJieDuTuiSong_VisibleChanged);
+            Load += new System.EventHandler(ShuiShouYouHui_Load);
+            VisibleChanged += new System.EventHandler(ShuiShouYouHui_VisibleChanged);
             panel1.ResumeLayout(false);
             panel2.ResumeLayout(false);
             panel28.ResumeLayout(false);

@@ -42,7 +42,7 @@ namespace TaxZhuShou.UI.XiaoXi
             InitializeComponent();
         }
 
-        private void FirstPage_Load(object sender, EventArgs e)
+        private void ZhengCeJieDuTuiSong_Load(object sender, EventArgs e)
         {
             UpdateData();
         }
@@ -140,11 +140,11 @@ namespace TaxZhuShou.UI.XiaoXi
             summaryLabel.Text = item.m_info;
             dateLabel.Text = item.m_endtime.ToString("yyyy.MM.dd");
             titleLabel.Tag = item.m_url;
-            titleLabel.Click += Lb_1_Click;
+            titleLabel.Click += Item_Click;
             titleLabel.Cursor = Cursors.Hand;
         }
 
-        private void Lb_1_Click(object sender, EventArgs e)
+        private void Item_Click(object sender, EventArgs e)
         {
             Control control = sender as Control;
             // Clicks on items with an empty or missing URL are ignored.
@@ -309,7 +309,7 @@ namespace TaxZhuShou.UI.XiaoXi
             Controls.Add(panel28);
             Name = "ZhengCeJieDuTuiSong";
             Size = new System.Drawing.Size(340, 582);
-            Load += new System.EventHandler(FirstPage_Load);
+            Load += new System.EventHandler(ZhengCeJieDuTuiSong_Load);
             VisibleChanged += new System.EventHandler(ZhengCeJieDuTuiSong_VisibleChanged);
             panel1.ResumeLayout(false);
             panel2.ResumeLayout(false);
