@@ -12,11 +12,11 @@ namespace DALROTIA.TaxStar.Control.UIControls
 			// half the limit fits even at two bytes per character.
 			if(svalue.Length>imax/2 && GetStringLength(svalue)>imax)
 			{
-				byte[ ] array2;   
+				byte[ ] bytes;   
 				// Cutting at imax bytes can split a double-byte character, and the decoded end
 				// then differs from the input.
-				array2=System.Text.Encoding.Default.GetBytes(svalue);   
-				((IUITextBox)sender).Value=System.Text.Encoding.Default.GetString(array2,0,imax);
+				bytes=System.Text.Encoding.Default.GetBytes(svalue);   
+				((IUITextBox)sender).Value=System.Text.Encoding.Default.GetString(bytes,0,imax);
 				((System.Windows.Forms.TextBox)sender).Select(imax,0);
 			}
 		}

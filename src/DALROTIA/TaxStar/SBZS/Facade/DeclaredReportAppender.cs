@@ -85,18 +85,18 @@ namespace DALROTIA.TaxStar.SBZS.Facade
                 }
                 else
                 {
-                    double taxliability = _taxFilingItem.taxItem.JSYJ;
+                    double taxAssessmentBasis = _taxFilingItem.taxItem.JSYJ;
                     // A zero KSSL keeps JSYJ whole and avoids dividing by zero. For example, JSYJ
                     // 1200 with KSSL 12 checks a base of 100.
                     if (_taxFilingItem.taxItem.KSSL == 0)
                     {
-                        taxliability = _taxFilingItem.taxItem.JSYJ;
+                        taxAssessmentBasis = _taxFilingItem.taxItem.JSYJ;
                     }
                     else
                     {
-                        taxliability = _taxFilingItem.taxItem.JSYJ / _taxFilingItem.taxItem.KSSL;
+                        taxAssessmentBasis = _taxFilingItem.taxItem.JSYJ / _taxFilingItem.taxItem.KSSL;
                     }
-                    facade.CheckTaxItemRate(_taxFilingItem.taxItem.ZSXM_DM, _taxFilingItem.taxItem.ZSPM_DM, taxliability, _taxFilingItem.taxItem.SL, _taxFilingItem.TaxPaymentAllowDate);
+                    facade.CheckTaxItemRate(_taxFilingItem.taxItem.ZSXM_DM, _taxFilingItem.taxItem.ZSPM_DM, taxAssessmentBasis, _taxFilingItem.taxItem.SL, _taxFilingItem.TaxPaymentAllowDate);
                 }
             }
         }

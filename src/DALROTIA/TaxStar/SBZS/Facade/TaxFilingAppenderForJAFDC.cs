@@ -11,7 +11,7 @@ namespace DALROTIA.TaxStar.SBZS.Facade
     /// </summary>
     class TaxFilingAppenderForJAFDC : DeclaredReportAppender
     {
-        public const string Error_TaxItem_Rate = "项目编号 {0} 错误";
+        public const string Error_Xmbh = "项目编号 {0} 错误";
         private string _tempTaxFilingInfoItemAppendInfo;
         private List<string> _xmbhList = new List<string>();
         internal DataTable Xmxx
@@ -86,7 +86,7 @@ namespace DALROTIA.TaxStar.SBZS.Facade
             // of Contains.
             if (!_xmbhList.Contains(_tempTaxFilingInfoItemAppendInfo))
             {
-                throw new ApplicationException(string.Format(Error_TaxItem_Rate, _tempTaxFilingInfoItemAppendInfo));
+                throw new ApplicationException(string.Format(Error_Xmbh, _tempTaxFilingInfoItemAppendInfo));
             }
         }
 
