@@ -119,9 +119,9 @@ namespace DALROTIA.Common.OfficeHelper
 
 				wordApp.Visible = true;
 
-				object o = (object)asPrintFileName;
+				object o = asPrintFileName;
 				object n = System.Reflection.Missing.Value;
-				object yes = (object)true;
+				object yes = true;
 				wordApp.Documents.Open(ref o,ref n,ref n,ref n,ref n,ref n,ref n, ref n,ref n,ref n,ref n,ref n);
 				wordApp.ActiveWindow.View.TableGridlines = false;
 			}

@@ -345,7 +345,7 @@ namespace DALROTIA.TaxStar.Control.UIControls {
 							if(dv[i][this.ValueMember].Equals(value))
 							{
 								comboBox.SelectedIndex = i;
-								comboBox.Text = dv[i][(string)this.displayMember].ToString();
+								comboBox.Text = dv[i][this.displayMember].ToString();
 								break;
 							}
 						}
@@ -453,10 +453,10 @@ namespace DALROTIA.TaxStar.Control.UIControls {
                     bool find = false;
                     for (int i = 0; i < _dataViewOfDataSource.Count; i++)
                     {
-                        if (_dataViewOfDataSource[i][(string)this.valueMember].ToString() == txtValue.Text)
+                        if (_dataViewOfDataSource[i][this.valueMember].ToString() == txtValue.Text)
                         {
                             this.comboBox.SelectedValue = txtValue.Text;
-                            this.comboBox.Text = _dataViewOfDataSource[i][(string)this.displayMember].ToString();
+                            this.comboBox.Text = _dataViewOfDataSource[i][this.displayMember].ToString();
                             find = true;
                             break;
                         }
