@@ -32,13 +32,13 @@ namespace ETaxStarClient
 				}
 				else
 				{
-					RegistryKey local, local2;
-					local = Registry.Users;
-					local.CreateSubKey(".DEFAULT\\Software\\Log");
-					local2 = local.OpenSubKey(".DEFAULT\\Software\\Log", true);
+					RegistryKey usersKey, logKey;
+					usersKey = Registry.Users;
+					usersKey.CreateSubKey(".DEFAULT\\Software\\Log");
+					logKey = usersKey.OpenSubKey(".DEFAULT\\Software\\Log", true);
 					Assembly currentAssembly = Assembly.GetEntryAssembly();
 					string strAssemblyLocation = currentAssembly.Location;
-					local2.SetValue("xxcj", strAssemblyLocation);
+					logKey.SetValue("xxcj", strAssemblyLocation);
 					if (new frmLogin().ShowDialog() != DialogResult.OK)
 					{
 						Application.Exit();

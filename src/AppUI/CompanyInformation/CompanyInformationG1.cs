@@ -568,13 +568,13 @@ namespace AppUI.CompanyInformation
                             PropertyInfo pi1 = entity.GetType().GetProperty(ct.Tag.ToString(), BindingFlags.Public | BindingFlags.Instance);
                             if (!string.IsNullOrEmpty(ct.Text))
                             {
-                                object obj2 = new object();
+                                object propertyValue = new object();
                                 if (ct is SEComboBox)
                                 {
                                     string comp = "v201#v101#";
                                     if (ct.Tag == "v405")
                                     {
-                                        obj2 = Convert.ChangeType(((SEComboBox)ct).SelectedValue, pi1.PropertyType);
+                                        propertyValue = Convert.ChangeType(((SEComboBox)ct).SelectedValue, pi1.PropertyType);
                                     }
                                     else if (comp.Contains(ct.Tag + "#"))
                                     {
@@ -582,11 +582,11 @@ namespace AppUI.CompanyInformation
                                         // "Code" column, which matches the GetIndex lookup used
                                         // when loading.
                                         string stb = ((DataRowView)((SEComboBox)ct).SelectedItem)["Code"].ToString();
-                                        obj2 = Convert.ChangeType(stb, pi1.PropertyType);
+                                        propertyValue = Convert.ChangeType(stb, pi1.PropertyType);
                                     }
                                     else
                                     {
-                                        obj2 = Convert.ChangeType(((SEComboBox)ct).SelectedIndex, pi1.PropertyType);
+                                        propertyValue = Convert.ChangeType(((SEComboBox)ct).SelectedIndex, pi1.PropertyType);
                                     }
 
                                 }
@@ -595,14 +595,14 @@ namespace AppUI.CompanyInformation
                                     // Dates are stored as yyyy-MM-dd strings converted to the
                                     // property type. A DateTime property then depends on the
                                     // current locale being able to parse that form.
-                                    obj2 = Convert.ChangeType(((DateTimePicker)(ct)).Value.ToString("yyyy-MM-dd"), pi1.PropertyType);
+                                    propertyValue = Convert.ChangeType(((DateTimePicker)(ct)).Value.ToString("yyyy-MM-dd"), pi1.PropertyType);
                                 }
                                 else
                                 {
-                                    obj2 = Convert.ChangeType(ct.Text, pi1.PropertyType);
+                                    propertyValue = Convert.ChangeType(ct.Text, pi1.PropertyType);
                                 }
 
-                                pi1.SetValue(entity, obj2, null);
+                                pi1.SetValue(entity, propertyValue, null);
 
                             }
                         }
@@ -629,7 +629,7 @@ namespace AppUI.CompanyInformation
                         PropertyInfo pi1 = entity.GetType().GetProperty(nam.ToString(), BindingFlags.Public | BindingFlags.Instance);
                         if (!string.IsNullOrEmpty(fpSpread1.Sheets[0].Cells[i, j].Text))
                         {
-                            object obj2 = new object();
+                            object propertyValue = new object();
                             if (pi1.PropertyType == typeof(decimal))
                             {
                                 decimal cssj = 0M;
@@ -640,18 +640,18 @@ namespace AppUI.CompanyInformation
                                 {
                                     decimal.TryParse(fpSpread1.Sheets[0].Cells[i, j].Text.Replace("%", ""), out cssj);
 
-                                    obj2 = Convert.ChangeType(cssj / 100, pi1.PropertyType);
+                                    propertyValue = Convert.ChangeType(cssj / 100, pi1.PropertyType);
                                 }
                                 else
                                 {
-                                    obj2 = Convert.ChangeType(fpSpread1.Sheets[0].Cells[i, j].Text, pi1.PropertyType);
+                                    propertyValue = Convert.ChangeType(fpSpread1.Sheets[0].Cells[i, j].Text, pi1.PropertyType);
                                 }
                             }
                             else
                             {
-                                obj2 = Convert.ChangeType(fpSpread1.Sheets[0].Cells[i, j].Text, pi1.PropertyType);
+                                propertyValue = Convert.ChangeType(fpSpread1.Sheets[0].Cells[i, j].Text, pi1.PropertyType);
                             }
-                            pi1.SetValue(entity, obj2, null);
+                            pi1.SetValue(entity, propertyValue, null);
 
                         }
 

@@ -699,8 +699,8 @@ namespace AppUI.Prepay
             decimal decWryj = Convert.ToDecimal(new BLL.TaxItem().GetValueItem("10010"));
             //收入规模
             string hygm = fxyj.GetGm(com.v104,com.v105, decWryj, strHyCode);
-            bool flag1 = fxyj.Zb001(dsbzzb, strHyCode, hygm);
-            if (flag1)
+            bool lowTaxBurden = fxyj.Zb001(dsbzzb, strHyCode, hygm);
+            if (lowTaxBurden)
             {
                 fpSpread1.Sheets[fxd].Rows[ks].Visible = true;
                 fpSpread1.Sheets[fxd].Cells[ks, 1].Value = "税负率偏低预警";
@@ -730,7 +730,7 @@ namespace AppUI.Prepay
         //判断表间预警是否成立
         bool ISyj(DataRow dr)
         {
-            bool flag = false;
+            bool holds = false;
             string col1 = string.Empty;
             string col2 = col1;
             string Gx = col1;
@@ -762,25 +762,25 @@ namespace AppUI.Prepay
                 {
                     if (dec1 < dec2)
                     {
-                        flag = true;
+                        holds = true;
                     }
                 }
                 else if (strsgx[i] == ">")
                 {
                     if (dec1 > dec2)
                     {
-                        flag = true;
+                        holds = true;
                     }
                 }
                 else if (strsgx[i] == "=")
                 {
                     if (dec1 == dec2)
                     {
-                        flag = true;
+                        holds = true;
                     }
                 }
             }
-            return flag;
+            return holds;
         }
         void SetColor()
         {
@@ -812,8 +812,8 @@ namespace AppUI.Prepay
                     }
                 }
             }
-            int num = 1;
-            // Hides every row whose column 2 text is exactly "0.00". num grows for every visible
+            int rowNumber = 1;
+            // Hides every row whose column 2 text is exactly "0.00". rowNumber grows for every visible
             // row, but it is written only where column 1 has text. For example, visible rows
             // labelled, blank, labelled are numbered 1 and 3.
             for (int i = 2; i < fpSpread1.Sheets[yhxm].RowCount; i++)
@@ -828,9 +828,9 @@ namespace AppUI.Prepay
 
                     if (!string.IsNullOrEmpty(fpSpread1.Sheets[yhxm].Cells[i,1].Text))
                     {
-                        fpSpread1.Sheets[yhxm].Cells[i, 0].Text = num.ToString();
+                        fpSpread1.Sheets[yhxm].Cells[i, 0].Text = rowNumber.ToString();
                     }
-                    num++;
+                    rowNumber++;
                 }
             }
         }

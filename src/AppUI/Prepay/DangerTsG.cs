@@ -553,8 +553,8 @@ namespace AppUI.Prepay
             fpSpread1.Sheets[fxd].Rows[24].Visible = false;
 
             // Rows from the warning table are written from row 23 down, one row per raised
-            // warning. Rows after that are added below them in call order, so i1 must only grow.
-            int i1 = 23;
+            // warning. Rows after that are added below them in call order, so warningRow must only grow.
+            int warningRow = 23;
             DataTable dt = (new BLL.CompanyInformation()).GetYJ();
             foreach (DataRow dr in dt.Rows)
             {
@@ -570,10 +570,10 @@ namespace AppUI.Prepay
                 }
                 if (istsyj)
                 {
-                    fpSpread1.Sheets[fxd].Rows[i1].Visible = true;
-                    fpSpread1.Sheets[fxd].Cells[i1, 1].Value = dr["TSXM"].ToString();
-                    fpSpread1.Sheets[fxd].Cells[i1, 2].Value = dr["TS"].ToString();
-                    i1++;
+                    fpSpread1.Sheets[fxd].Rows[warningRow].Visible = true;
+                    fpSpread1.Sheets[fxd].Cells[warningRow, 1].Value = dr["TSXM"].ToString();
+                    fpSpread1.Sheets[fxd].Cells[warningRow, 2].Value = dr["TS"].ToString();
+                    warningRow++;
                 }
             }
 
@@ -583,18 +583,18 @@ namespace AppUI.Prepay
             bool mzzzyj1 = bll.Zb31();
             if (mzzzyj1)
             {
-                fpSpread1.Sheets[fxd].Rows[i1].Visible = true;
-                fpSpread1.Sheets[fxd].Cells[i1, 1].Value = "非房地产开发经营企业填写"; 
-                fpSpread1.Sheets[fxd].Cells[i1, 2].Value = "非房地产开发经营企业不可以填报表A105010中第21至29行"; 
-                i1++;
+                fpSpread1.Sheets[fxd].Rows[warningRow].Visible = true;
+                fpSpread1.Sheets[fxd].Cells[warningRow, 1].Value = "非房地产开发经营企业填写"; 
+                fpSpread1.Sheets[fxd].Cells[warningRow, 2].Value = "非房地产开发经营企业不可以填报表A105010中第21至29行"; 
+                warningRow++;
             }
             bool mzzzyj2 = bll.Zb32();
             if (mzzzyj2)
             {
-                fpSpread1.Sheets[fxd].Rows[i1].Visible = true;
-                fpSpread1.Sheets[fxd].Cells[i1, 1].Value = "非专用设备制造业企业填写"; 
-                fpSpread1.Sheets[fxd].Cells[i1, 2].Value = "非专用设备制造业不可以填报表A105081中第3行"; 
-                i1++;
+                fpSpread1.Sheets[fxd].Rows[warningRow].Visible = true;
+                fpSpread1.Sheets[fxd].Cells[warningRow, 1].Value = "非专用设备制造业企业填写"; 
+                fpSpread1.Sheets[fxd].Cells[warningRow, 2].Value = "非专用设备制造业不可以填报表A105081中第3行"; 
+                warningRow++;
             }
             #endregion
             #region 税负率偏低预警
@@ -627,10 +627,10 @@ namespace AppUI.Prepay
             bool bzz_yj = bll.Zb001(ds1, hyclass, qygmclass);
             if (bzz_yj)
             {
-                fpSpread1.Sheets[fxd].Rows[i1].Visible = true;
-                fpSpread1.Sheets[fxd].Cells[i1, 1].Value = "税负率偏低预警";
-                fpSpread1.Sheets[fxd].Cells[i1, 2].Value = "可能存在少计收入，多列成本费用、营业外支出等问题。";
-                i1++;
+                fpSpread1.Sheets[fxd].Rows[warningRow].Visible = true;
+                fpSpread1.Sheets[fxd].Cells[warningRow, 1].Value = "税负率偏低预警";
+                fpSpread1.Sheets[fxd].Cells[warningRow, 2].Value = "可能存在少计收入，多列成本费用、营业外支出等问题。";
+                warningRow++;
             }
             #endregion                       
 

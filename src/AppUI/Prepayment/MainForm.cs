@@ -452,8 +452,8 @@ namespace AppUI.Prepayment
             #region 数据验证
             if (dataCollection != null && dataCollection.dgvTaxItem.CurrentCell != null)
             {
-                bool flag = CollectCheck();
-                if (flag == false)
+                bool valid = CollectCheck();
+                if (valid == false)
                 {
                     MessageBox.Show("先修改数据采集中错误！");
                     return;
@@ -461,8 +461,8 @@ namespace AppUI.Prepayment
             }
             if (dataCollectionHd != null && dataCollectionHd.dgvTaxItem.CurrentCell != null)
             {
-                bool flag = CollectCheckHD();
-                if (flag == false)
+                bool valid = CollectCheckHD();
+                if (valid == false)
                 {
                     MessageBox.Show("先修改数据采集中错误！");
                     return;
@@ -549,8 +549,8 @@ namespace AppUI.Prepayment
             if (btnsender.Text.Contains("数据采集"))
             {
                 Entity.CompanyInformation comp = new BLL.CompanyInformation().GetModel();
-                bool flag = comp.hdfs == "2" || comp.hdfs == "3";
-                if (!flag)
+                bool isHd = comp.hdfs == "2" || comp.hdfs == "3";
+                if (!isHd)
                 {
                     if (dataCollection == null)
                     {
@@ -588,8 +588,8 @@ namespace AppUI.Prepayment
                 tzb.updateTieXieXinXi("报表查验", true);
 
                 Entity.CompanyInformation comp = new BLL.CompanyInformation().GetModel();
-                bool flag = comp.hdfs == "2" || comp.hdfs == "3";
-                if (!flag)
+                bool isHd = comp.hdfs == "2" || comp.hdfs == "3";
+                if (!isHd)
                 {
                     if (baoBiaoChaYan != null)
                     {
@@ -853,26 +853,26 @@ namespace AppUI.Prepayment
         private bool CollectCheck()
         {
             decimal cellValue = new decimal();
-            bool flag = decimal.TryParse(dataCollection.dgvTaxItem.CurrentCell.EditedFormattedValue.ToString(), out cellValue);
+            bool valid = decimal.TryParse(dataCollection.dgvTaxItem.CurrentCell.EditedFormattedValue.ToString(), out cellValue);
             if (cellValue > 99999999999.99m)
-                flag = false;
+                valid = false;
             if (dataCollection.dgvTaxItem.Columns[dataCollection.dgvTaxItem.CurrentCell.ColumnIndex].Name != "Zhi")
             {
-                flag = true;
+                valid = true;
             }
-            return flag;
+            return valid;
         }
         private bool CollectCheckHD()
         {
             decimal cellValue = new decimal();
-            bool flag = decimal.TryParse(dataCollectionHd.dgvTaxItem.CurrentCell.EditedFormattedValue.ToString(), out cellValue);
+            bool valid = decimal.TryParse(dataCollectionHd.dgvTaxItem.CurrentCell.EditedFormattedValue.ToString(), out cellValue);
             if (cellValue > 99999999999.99m)
-                flag = false;
+                valid = false;
             if (dataCollectionHd.dgvTaxItem.Columns[dataCollectionHd.dgvTaxItem.CurrentCell.ColumnIndex].Name != "Zhi")
             {
-                flag = true;
+                valid = true;
             }
-            return flag;
+            return valid;
         }
         #endregion
         #region 点击导航条的删除选项
@@ -886,8 +886,8 @@ namespace AppUI.Prepayment
                 #region 数据验证
                 if (dataCollection != null && dataCollection.dgvTaxItem.CurrentCell != null)
                 {
-                    bool flag = CollectCheck();
-                    if (flag == false)
+                    bool valid = CollectCheck();
+                    if (valid == false)
                     {
                         MessageBox.Show("先修改数据采集中错误！");
                         return;
@@ -895,8 +895,8 @@ namespace AppUI.Prepayment
                 }
                 if (dataCollectionHd != null && dataCollectionHd.dgvTaxItem.CurrentCell != null)
                 {
-                    bool flag = CollectCheckHD();
-                    if (flag == false)
+                    bool valid = CollectCheckHD();
+                    if (valid == false)
                     {
                         MessageBox.Show("先修改数据采集中错误！");
                         return;

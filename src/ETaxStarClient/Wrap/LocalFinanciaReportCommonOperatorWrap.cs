@@ -532,14 +532,14 @@ namespace ETaxStarClient.Wrap
             RegistryKey subKey = RegisterKey.OpenSubKey("SOFTWARE\\Log");
             if (subKey != null)
             {
-                string[] str1 = subKey.GetValueNames();
-                foreach (string str2 in str1)
+                string[] valueNames = subKey.GetValueNames();
+                foreach (string valueName in valueNames)
                 {
-                    if (str2 == "xxcj")
+                    if (valueName == "xxcj")
                     {
-                        string str3 = subKey.GetValue(str2).ToString();
-                        str3 = str3.Substring(0, str3.LastIndexOf("\\"));
-                        return str3;
+                        string location = subKey.GetValue(valueName).ToString();
+                        location = location.Substring(0, location.LastIndexOf("\\"));
+                        return location;
                     }
                 }
             }
