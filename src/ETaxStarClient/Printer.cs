@@ -35,7 +35,7 @@ namespace ETaxStarClient
 			{
 				throw new ApplicationException("配置信息错误");
             }
-			string filePath ;
+			string html ;
 			StreamReader sr = null;
 			StreamWriter sw = null;
 			string tempFile = System.IO.Path.GetTempPath()
@@ -44,7 +44,7 @@ namespace ETaxStarClient
 			{
 				sr = new StreamReader("config\\" + uform_no + ".Word.html", System.Text.Encoding.Default);
 				sw = new StreamWriter(tempFile, false, System.Text.Encoding.Default);
-				filePath = sr.ReadToEnd();
+				html = sr.ReadToEnd();
 				for (int i = 0; i < tb_map.Rows.Count; i++)
                 {
                     object oColumnValue = ds.Tables[tb_map.Rows[i]["TNAME"].ToString()].Rows[0][tb_map.Rows[i]["COLUMNNAME"].ToString()];
@@ -55,9 +55,9 @@ namespace ETaxStarClient
 
 					if (oColumnValue.ToString() != "" && oColumnValue is string)
                         oColumnValue = oColumnValue.ToString();
-                    filePath = filePath.Replace(tb_map.Rows[i]["SJXMC"].ToString(), oColumnValue.ToString());
+                    html = html.Replace(tb_map.Rows[i]["SJXMC"].ToString(), oColumnValue.ToString());
                 }
-				sw.Write(filePath);
+				sw.Write(html);
 				sw.Flush();
 			}
 			catch (Exception)

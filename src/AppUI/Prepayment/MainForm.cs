@@ -112,9 +112,9 @@ namespace AppUI.Prepayment
             {
                 jsClass js = new jsClass();
 
-                decimal ZhiCacl = Convert.ToDecimal(new BLL.TaxItem().GetValueItem("10230"));
-                decimal ZhiBeign = Convert.ToDecimal(js.result("10230"));
-                if (ZhiCacl != ZhiBeign)
+                decimal storedValue = Convert.ToDecimal(new BLL.TaxItem().GetValueItem("10230"));
+                decimal calculatedValue = Convert.ToDecimal(js.result("10230"));
+                if (storedValue != calculatedValue)
                 {
                     AppUI.CompanyInformation.Model.Instance.v10230isbh = true;
                 }
@@ -158,7 +158,7 @@ namespace AppUI.Prepayment
                             dataCollection = new V2018.usercontrol();
                             dataCollection.code = "1002";
                             dataCollection.Dock = DockStyle.Top;
-                            andContentControl(dataCollection);
+                            AddContentControl(dataCollection);
                             ClickMenuItem("数据采集");
                         }
                         else
@@ -238,14 +238,14 @@ namespace AppUI.Prepayment
             }
         }
         #endregion
-        internal void ClickMenuItem(string v)
+        internal void ClickMenuItem(string menuText)
         {
-            if (v.Contains("专题台账")) v = "专题台账                    >";
+            if (menuText.Contains("专题台账")) menuText = "专题台账                    >";
             foreach (Control item in panel_menu.Controls)
             {
                 foreach (Control con in item.Controls)
                 {
-                    if (con.Text.Trim() == v)
+                    if (con.Text.Trim() == menuText)
                     {
                         if (con == item.Controls[item.Controls.Count - 1])
                         {
@@ -1304,7 +1304,7 @@ namespace AppUI.Prepayment
 
         }
 
-        public void andContentControl(Control con)
+        public void AddContentControl(Control con)
         {
             con.Visible = false;
             panel_content.Controls.Add(con);

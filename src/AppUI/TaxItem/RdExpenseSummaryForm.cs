@@ -185,7 +185,7 @@ namespace AppUI.TaxItem
             base.Name = "Yfxmkjjqkgjb";
             this.Text = "视同销售和房地产开发企业特定业务纳税调整明细表";
             base.WindowState = FormWindowState.Maximized;
-            base.Load += new EventHandler(this.StxsFdcNstzmxb_Load);
+            base.Load += new EventHandler(this.RdExpenseSummaryForm_Load);
             this.splitContainerB.Panel1.ResumeLayout(false);
             this.splitContainerB.Panel2.ResumeLayout(false);
             ((ISupportInitialize)this.splitContainerB).EndInit();
@@ -198,7 +198,7 @@ namespace AppUI.TaxItem
             base.ResumeLayout(false);
         }
 
-        private void StxsFdcNstzmxb_Load(object sender, EventArgs e)
+        private void RdExpenseSummaryForm_Load(object sender, EventArgs e)
         {
             this.loadpath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, @"HISDATA\Gjb.fr");
             if (File.Exists(this.loadpath))

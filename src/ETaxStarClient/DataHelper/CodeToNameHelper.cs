@@ -23,7 +23,7 @@ namespace ETaxStarClient.DataHelper
             {
                 foreach (DataTable dt in ds.Tables)
                 {
-					NewMethod(dt);
+					FillNames(dt);
                 }
                 return ds;
             }
@@ -38,7 +38,7 @@ namespace ETaxStarClient.DataHelper
 		/// first matching code-table row. Where there is no match, the cell keeps its current
 		/// value.
 		/// </summary>
-		private void NewMethod(DataTable dt)
+		private void FillNames(DataTable dt)
 		{
 			DataView dv = _config.GetDataView(dt.TableName);
 		    if (dv.Count > 0)
