@@ -142,20 +142,20 @@ namespace ETaxStarClient
             try
             {
 
-                string serial_number = ((XTXAppCOMLib.IXTXApp)app).GetAllDeviceSN();
+                string serial_number = app.GetAllDeviceSN();
                 // An empty serial string means no key was found. The method then skips signing and
                 // returns the empty list.
                 if (serial_number != "")
                 {      //获取安全UCM串口号成功，用户插入UKEY
 
-                    randomString = ((XTXAppCOMLib.IXTXApp)app).SOF_GenRandom((int)24);
+                    randomString = app.SOF_GenRandom(24);
                     // Only the first serial in the ';'-separated list is used, both for signing
                     // and for exporting the certificate.
-                    signature = ((XTXAppCOMLib.IXTXApp)app).SOF_SignData(serial_number.Split(';')[0], randomString);
+                    signature = app.SOF_SignData(serial_number.Split(';')[0], randomString);
 
                     if (signature.Trim() != "")
                     {          //证书签名成功，模拟登陆成功
-                        cert = ((XTXAppCOMLib.IXTXApp)app).SOF_ExportUserCert(serial_number.Split(';')[0]);
+                        cert = app.SOF_ExportUserCert(serial_number.Split(';')[0]);
 
                         returnList.Add(cert);
                         returnList.Add(randomString);

@@ -453,7 +453,7 @@ namespace ETaxStarClient
 			}
 			try
 			{
-				string zldm = (string)cobAdd.SelectedValue;
+				string zldm = cobAdd.SelectedValue;
                 // A new report gets a fresh GUID and passes false, while btnModify_Click passes
                 // true and reuses the file's GUID.
                 new UserControlHelper().ShowReport(zldm, this.reportCodeConfiguration.GetReportHelper().GetData(zldm, cobAdd.SelectedText, reportConfiguration.computerCode, this.reportConfiguration.taxpayerName,this.reportConfiguration.organizationProperty, this.ReportConfiguration.taxIdentifyCode), cobAdd.SelectedText, FileHelper.GetNewGuidString(), ReportConfiguration.taxPaymentFoundationMode, false);

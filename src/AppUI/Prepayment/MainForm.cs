@@ -1159,7 +1159,7 @@ namespace AppUI.Prepayment
             IntPtr ip = FindWindow(null, "协同税云助手");
             if (ip != IntPtr.Zero)
             {
-                ShowWindow(ip, (int)5);
+                ShowWindow(ip, 5);
             }
             else
             {
