@@ -54,8 +54,7 @@ namespace ETaxStarClient
                     // Loads the named assembly and creates the type with case-insensitive lookup.
                     // Any failure shows the full exception and then throws "缺少文件".
                     Assembly ass = AppDomain.CurrentDomain.Load(dv[0]["UIASSNAME"].ToString());
-                    object o = ass.CreateInstance(dv[0]["UIID"].ToString(), true);
-                    return (DefaultReportUI)o;
+                    return (DefaultReportUI)ass.CreateInstance(dv[0]["UIID"].ToString(), true);
                 }
                 catch (Exception ex)
                 {

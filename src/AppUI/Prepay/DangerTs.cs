@@ -757,7 +757,6 @@ namespace AppUI.Prepay
                 // opposite direction.
                 dec1 = Convert.ToDecimal(new BLL.TaxItem().GetGsvalue(listtaxitem,strs1[i].Replace("13101","13010")));
                 dec2 = Convert.ToDecimal(new BLL.TaxItem().GetGsvalue(listtaxitem, strs2[i].Replace("13101", "13010")));
-                string str = strsgx[i];
                 if (strsgx[i] == "<")
                 {
                     if (dec1 < dec2)
@@ -807,7 +806,6 @@ namespace AppUI.Prepay
                     list = listtaxitem.FindAll(model => { return model.XMCode == fpSpread1.Sheets[yhxm].Cells[i, 2].Note.Replace("13010", "13101").Replace("10530","10531").Replace("10540","10541"); });
                     if (list.Count > 0)
                     {
-                        string a = fpSpread1.Sheets[yhxm].Cells[i, 2].Note;
                         fpSpread1.Sheets[yhxm].Cells[i, 2].Value = list[0].ValueItem.Value.ToString("0.00");
                     }
                 }

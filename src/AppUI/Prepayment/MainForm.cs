@@ -742,10 +742,9 @@ namespace AppUI.Prepayment
                                 {
                                     if (item["messageResult"] != null)
                                     {
-                                        string key2 = key;
                                         string iv1 = "PLACEHDR";
                                         string input = item["messageResult"] == null ? "" : item["messageResult"].ToString();
-                                        string userid = Tool.EncryptDes(input, Encoding.ASCII.GetBytes(key2), Encoding.ASCII.GetBytes(iv1));
+                                        string userid = Tool.EncryptDes(input, Encoding.ASCII.GetBytes(key), Encoding.ASCII.GetBytes(iv1));
                                         CompanyInformation.Model.Instance.userid = userid;
                                     }
                                 }
