@@ -182,8 +182,8 @@ namespace ETaxStarClient
 
         private void textBox2_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
-            // 13 is the Enter key, so pressing Enter acts like clicking OK.
-            if (e.KeyValue == 13)
+            // Pressing Enter acts like clicking OK.
+            if (e.KeyCode == Keys.Enter)
             {
                 btnOK_Click(sender, new EventArgs());
             }
