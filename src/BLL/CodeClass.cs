@@ -75,8 +75,8 @@ namespace BLL
             // Counts children of 1002 or 1003 with xsflag 0 that have a tax item whose gjgx is
             // still null.
             string safeSql = " select count(1)  FROM CodeClass a,taxitem b  where (Parent='1002' or Parent='1003')   and  a.xsflag=0 and a.Code=b.SmClassCode and gjgx is null";
-            object obj2 = Utility.SqlHelper.ExecuteScalar(safeSql, new OleDbParameter[0]);
-            int num = (obj2 == DBNull.Value || obj2 == null) ? 0 : Convert.ToInt32(obj2);
+            object count = Utility.SqlHelper.ExecuteScalar(safeSql, new OleDbParameter[0]);
+            int num = (count == DBNull.Value || count == null) ? 0 : Convert.ToInt32(count);
             return num;
         }
 

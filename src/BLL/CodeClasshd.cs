@@ -25,11 +25,11 @@ namespace BLL
             // Company hdfs "2" selects category set "0"; any other value selects "1".
             List<Entity.CodeClasshd> list = codeClass.GetListArrByLevel("0", (model != null && model.hdfs.ToString() == "2") ? "0" : "1");
             Entity.CompanyInformation information = new CompanyInformation().GetModel();
-            foreach (Entity.CodeClasshd hd3 in list)
+            foreach (Entity.CodeClasshd item in list)
             {
                 TreeNode node = new TreeNode();
-                node.Text = hd3.Name;
-                node.Tag = hd3.Code;
+                node.Text = item.Name;
+                node.Tag = item.Code;
                 treeView.Nodes.Add(node);
             }
         }

@@ -30,8 +30,8 @@ namespace BLL
             tree.Nodes.Clear();
             // cint sorts selectindex as a number, so 10 comes after 9.
             string safeSql = "select * from ComboxData   where tag='" + Escape(tag) + "' order by cint(selectindex) asc ";
-            DataTable defaultValue = Utility.SqlHelper.Query(safeSql).Tables[0];
-            foreach (DataRow dr in defaultValue.Rows)
+            DataTable dt = Utility.SqlHelper.Query(safeSql).Tables[0];
+            foreach (DataRow dr in dt.Rows)
             {
                 TreeNode node = new TreeNode();
                 node.Text = dr["Name"].ToString();
@@ -70,13 +70,13 @@ namespace BLL
                 new OleDbParameter("@tag", (object)tag ?? ""),
                 new OleDbParameter("@code", (object)code ?? "")
             };
-            object obj2 = Utility.SqlHelper.ExecuteScalar(safeSql, parameters);
-            int num = 0;
-            if (obj2 != DBNull.Value && obj2 != null)
+            object value = Utility.SqlHelper.ExecuteScalar(safeSql, parameters);
+            int index = 0;
+            if (value != DBNull.Value && value != null)
             {
-                num = Convert.ToInt32(obj2);
+                index = Convert.ToInt32(value);
             }
-            return num;
+            return index;
         }
 
         public List<Entity.ComboxData> GetListArray(string where)

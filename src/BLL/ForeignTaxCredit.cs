@@ -368,26 +368,26 @@ namespace BLL
                     // remainder, and every later row gets 0. Example: amounts 100, 50, 80 with sv
                     // = -120 give a sum of 230, capped to 120. The first row keeps 100, leaving
                     // 20. The second row gets 20, and the third gets 0.
-                    bool flag = true;
-                    decimal num = sum;
+                    bool poolLeft = true;
+                    decimal remaining = sum;
                     for (int m = 0; m < j; m++)
                     {
 
-                        if (flag)
+                        if (poolLeft)
                         {
                             // When the remainder exactly equals a row's amount, the else branch
                             // runs. That row keeps the same value, and every row after it is set
                             // to 0.
-                            if (num > Convert.ToDecimal(list[m].Kmbjnks))
+                            if (remaining > Convert.ToDecimal(list[m].Kmbjnks))
                             {
-                                num -= Convert.ToDecimal(list[m].Kmbjnks);
+                                remaining -= Convert.ToDecimal(list[m].Kmbjnks);
 
                             }
                             else
                             {
-                                list[m].Kmbjnks = num;
+                                list[m].Kmbjnks = remaining;
 
-                                flag = false;
+                                poolLeft = false;
                             }
                         }
                         else
@@ -517,23 +517,23 @@ namespace BLL
 
                 }
 
-                bool flag = true;
-                decimal num = sum;
+                bool poolLeft = true;
+                decimal remaining = sum;
                 for (int m = 0; m < j; m++)
                 {
 
-                    if (flag)
+                    if (poolLeft)
                     {
-                        if (num > lst[m])
+                        if (remaining > lst[m])
                         {
-                            num -= lst[m];
+                            remaining -= lst[m];
 
                         }
                         else
                         {
-                            lst[m] = num;
+                            lst[m] = remaining;
 
-                            flag = false;
+                            poolLeft = false;
                         }
                     }
                     else
@@ -731,7 +731,7 @@ namespace BLL
             DAL.ColumnRuleDal Ods = new DAL.ColumnRuleDal();
             string wheresb = "ssb='JWSDFDLDK'";
             List<Entity.ColumnRule> lstOds = Ods.GetListArray(wheresb);//获得对应表格，字段集合
-            List<string> squeal = new List<string>();// 返回对应的修改sql语句
+            List<string> updateSqls = new List<string>();// 返回对应的修改sql语句
             using (OleDbConnection conn = new OleDbConnection(Utility.SqlHelper.ConnectionString))
             {
                 conn.Open();
@@ -753,7 +753,7 @@ namespace BLL
                         if (objhc != (object)DBNull.Value && objhc != null)
                         {
                             string strSql = dal.CreateUpdateSql(model, objhc);//5.1项目和赋值
-                            squeal.Add(strSql);
+                            updateSqls.Add(strSql);
                         }
                         else
                         {
@@ -761,7 +761,7 @@ namespace BLL
                             // than left at its old value.
                             objhc = "0";
                             string strSql = dal.CreateUpdateSql(model, objhc);//5.1项目和赋值
-                            squeal.Add(strSql);
+                            updateSqls.Add(strSql);
                         }
                     }
                     else if (model.flag == "zjdm_close")
@@ -771,13 +771,13 @@ namespace BLL
                         if (objhc != (object)DBNull.Value && objhc != null)
                         {
                             string strSql = dal.CreateUpdateSql(model, objhc);//5.1项目和赋值
-                            squeal.Add(strSql);
+                            updateSqls.Add(strSql);
                         }
                         else
                         {
                             objhc = "0";
                             string strSql = dal.CreateUpdateSql(model, objhc);//5.1项目和赋值
-                            squeal.Add(strSql);
+                            updateSqls.Add(strSql);
                         }
 
                     }
@@ -790,13 +790,13 @@ namespace BLL
                         if (objhc != (object)DBNull.Value && objhc != null)
                         {
                             string strSql = dal.CreateUpdateSql(model, objhc);//5.1项目和赋值
-                            squeal.Add(strSql);
+                            updateSqls.Add(strSql);
                         }
                         else
                         {
                             objhc = "0";
                             string strSql = dal.CreateUpdateSql(model, objhc);//5.1项目和赋值
-                            squeal.Add(strSql);
+                            updateSqls.Add(strSql);
                         }
 
                     }
@@ -805,9 +805,9 @@ namespace BLL
                 try
                 {
 
-                    foreach (string model in squeal)
+                    foreach (string sql in updateSqls)
                     {
-                        cmd.CommandText = model;
+                        cmd.CommandText = sql;
                         cmd.ExecuteNonQuery();
                     }
                     trans.Commit();
@@ -838,7 +838,7 @@ namespace BLL
             DAL.ColumnRuleDal Ods = new DAL.ColumnRuleDal();
             string wheresb = "ssb='JWSDFDLDK'";
             List<Entity.ColumnRule> lstOds = Ods.GetListArray(wheresb);//获得对应表格，字段集合
-            List<string> squeal = new List<string>();// 返回对应的修改sql语句
+            List<string> updateSqls = new List<string>();// 返回对应的修改sql语句
             using (OleDbConnection conn = new OleDbConnection(Utility.SqlHelper.ConnectionString))
             {
                 conn.Open();
@@ -858,13 +858,13 @@ namespace BLL
                         if (objhc != (object)DBNull.Value && objhc != null)
                         {
                             string strSql = dal.CreateUpdateSql(model, objhc);//5.1项目和赋值
-                            squeal.Add(strSql);
+                            updateSqls.Add(strSql);
                         }
                         else
                         {
                             objhc = "0";
                             string strSql = dal.CreateUpdateSql(model, objhc);//5.1项目和赋值
-                            squeal.Add(strSql);
+                            updateSqls.Add(strSql);
                         }
                     }
                     else if (model.flag == "zjdm")
@@ -874,13 +874,13 @@ namespace BLL
                         if (objhc != (object)DBNull.Value && objhc != null)
                         {
                             string strSql = dal.CreateUpdateSql(model, objhc);//5.1项目和赋值
-                            squeal.Add(strSql);
+                            updateSqls.Add(strSql);
                         }
                         else
                         {
                             objhc = "0";
                             string strSql = dal.CreateUpdateSql(model, objhc);//5.1项目和赋值
-                            squeal.Add(strSql);
+                            updateSqls.Add(strSql);
                         }
 
                     }
@@ -891,13 +891,13 @@ namespace BLL
                         if (objhc != (object)DBNull.Value && objhc != null)
                         {
                             string strSql = dal.CreateUpdateSql(model, objhc);//5.1项目和赋值
-                            squeal.Add(strSql);
+                            updateSqls.Add(strSql);
                         }
                         else
                         {
                             objhc = "0";
                             string strSql = dal.CreateUpdateSql(model, objhc);//5.1项目和赋值
-                            squeal.Add(strSql);
+                            updateSqls.Add(strSql);
                         }
 
                     }
@@ -906,9 +906,9 @@ namespace BLL
                 try
                 {
 
-                    foreach (string model in squeal)
+                    foreach (string sql in updateSqls)
                     {
-                        cmd.CommandText = model;
+                        cmd.CommandText = sql;
                         cmd.ExecuteNonQuery();
                     }
                     trans.Commit();

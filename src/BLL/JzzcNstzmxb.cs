@@ -83,9 +83,9 @@ namespace BLL
         /// </summary>
         public void TaxItemUpdate()
         {
-            ColumnRuleDal bll = new ColumnRuleDal();
+            ColumnRuleDal ruleDal = new ColumnRuleDal();
             string strWhere = "ssb='JzzcNstzmxb'";
-            List<ColumnRule> ysgxblist = bll.GetListArray(strWhere);           
+            List<ColumnRule> ysgxblist = ruleDal.GetListArray(strWhere);           
 
             //1.打开连接
             new TaxItem().OpenConnection();

@@ -32,9 +32,9 @@ namespace BLL
        /// </summary>
         public void TaxItemUpdate()
         {
-            ColumnRuleDal bll = new ColumnRuleDal();
+            ColumnRuleDal ruleDal = new ColumnRuleDal();
             string strWhere = "ssb='KuiSunHBFL'";
-            List<ColumnRule> ysgxblist = bll.GetListArray(strWhere);
+            List<ColumnRule> ysgxblist = ruleDal.GetListArray(strWhere);
             // Sums are computed in memory over the whole KuiSunHBFL table with DataTable.Compute,
             // not with SQL queries.
             DataTable dt = new KuiSunHBFL().GetList("").Tables[0];

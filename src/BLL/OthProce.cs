@@ -164,9 +164,9 @@ namespace BLL
         /// </summary>
         public void TaxItemUpdate()
         {
-            ColumnRuleDal bll = new ColumnRuleDal();
+            ColumnRuleDal ruleDal = new ColumnRuleDal();
             string strWhere = "ssb='OthProce'";
-            List<ColumnRule> ysgxblist = bll.GetListArray(strWhere);
+            List<ColumnRule> ysgxblist = ruleDal.GetListArray(strWhere);
 
             List<string> list = new List<string>();
             foreach (ColumnRule ent in ysgxblist)

@@ -264,34 +264,34 @@ namespace BLL
         {
             // One entity instance is reused for every row. All fields are overwritten before each
             // Update, so no values carry over from the previous row.
-            Entity.OverseasCredit ll = new Entity.OverseasCredit();
+            Entity.OverseasCredit record = new Entity.OverseasCredit();
             OverseasCreditService bll = new OverseasCreditService();
 
 
-            foreach (DataRow ddd in dt.Rows)
+            foreach (DataRow row in dt.Rows)
             {
 
                 // Every column must be present and convertible. A DBNull value makes Convert throw
                 // and stops the save partway through, leaving the earlier rows already updated.
-                ll.ID = Convert.ToInt32(ddd["ID"]);
-                ll.Dmfs = Convert.ToString(ddd["Dmfs"]);
-                ll.Contury = Convert.ToString(ddd["Contury"]);
-                ll.Jwsd = Convert.ToDecimal(ddd["Jwsd"]);
-                ll.Jwyjndsdsse = Convert.ToDecimal(ddd["Jwyjndsdsse"]);
-                ll.Jwsdhswhssd = Convert.ToDecimal(ddd["Jwsdhswhssd"]);
-                ll.Mbyqndks = Convert.ToDecimal(ddd["Mbyqndks"]);
-                ll.Mssd = Convert.ToDecimal(ddd["Mssd"]);
-                ll.Mbkqjwsd = Convert.ToDecimal(ddd["Mbkqjwsd"]);
-                ll.Kmbjnks = Convert.ToDecimal(ddd["Kmbjnks"]);
-                ll.Jwynssde = Convert.ToDecimal(ddd["Jwynssde"]);
-                ll.Zgfdsl = Convert.ToDecimal(ddd["Zgfdsl"]);
-                ll.Jwsdynse = Convert.ToDecimal(ddd["Jwsdynse"]);
+                record.ID = Convert.ToInt32(row["ID"]);
+                record.Dmfs = Convert.ToString(row["Dmfs"]);
+                record.Contury = Convert.ToString(row["Contury"]);
+                record.Jwsd = Convert.ToDecimal(row["Jwsd"]);
+                record.Jwyjndsdsse = Convert.ToDecimal(row["Jwyjndsdsse"]);
+                record.Jwsdhswhssd = Convert.ToDecimal(row["Jwsdhswhssd"]);
+                record.Mbyqndks = Convert.ToDecimal(row["Mbyqndks"]);
+                record.Mssd = Convert.ToDecimal(row["Mssd"]);
+                record.Mbkqjwsd = Convert.ToDecimal(row["Mbkqjwsd"]);
+                record.Kmbjnks = Convert.ToDecimal(row["Kmbjnks"]);
+                record.Jwynssde = Convert.ToDecimal(row["Jwynssde"]);
+                record.Zgfdsl = Convert.ToDecimal(row["Zgfdsl"]);
+                record.Jwsdynse = Convert.ToDecimal(row["Jwsdynse"]);
                 // Dldkl is stored as a double on the entity, while the other amounts are decimals.
-                ll.Dldkl = Convert.ToDouble(ddd["Dldkl"]);
-                ll.Dldke = Convert.ToDecimal(ddd["Dldke"]);
-                ll.ND = Convert.ToString(ddd["ND"]);
-                ll.ZXMCode = Convert.ToString(ddd["ZXMCode"]);
-                bll.Update(ll);
+                record.Dldkl = Convert.ToDouble(row["Dldkl"]);
+                record.Dldke = Convert.ToDecimal(row["Dldke"]);
+                record.ND = Convert.ToString(row["ND"]);
+                record.ZXMCode = Convert.ToString(row["ZXMCode"]);
+                bll.Update(record);
 
 
                 //write all the table data to the repository.想所有维护的datatable写入到数据库
@@ -323,11 +323,11 @@ namespace BLL
             DAL.ColumnRuleDal ys = new DAL.ColumnRuleDal();
             string wherestr = "ssb='JWSDDLDK'";
             TaxItem taxitem = new TaxItem();
-            List<Entity.ColumnRule> ill = ys.GetListArray(wherestr);
+            List<Entity.ColumnRule> rules = ys.GetListArray(wherestr);
             taxitem.OpenConnection();
-            foreach (var ie in ill)
+            foreach (var rule in rules)
             {
-                string sql = taxitem.CreateUpdateSql(0, ie.zbxmh);
+                string sql = taxitem.CreateUpdateSql(0, rule.zbxmh);
                 taxitem.ExecuteNonQueryOpenOnce(sql);
             }
             taxitem.CloseConnection();
@@ -345,7 +345,7 @@ namespace BLL
             DAL.ColumnRuleDal ys = new DAL.ColumnRuleDal();
             string wherestr = "ssb='JWSDDLDK'";
 
-            List<Entity.ColumnRule> ill = ys.GetListArray(wherestr);
+            List<Entity.ColumnRule> rules = ys.GetListArray(wherestr);
 
             List<string> exec = new List<string>();
             using (OleDbConnection sqlcon = new OleDbConnection(Utility.SqlHelper.ConnectionString))
@@ -355,66 +355,66 @@ namespace BLL
                 OleDbCommand cmCommand = sqlcon.CreateCommand();
                 cmCommand.Transaction = transaction;
                 cmCommand.Connection = sqlcon;
-                foreach (var ie in ill)
+                foreach (var rule in rules)
                 {
-                    if (ie.flag == "dmtotal_close_dldk")
+                    if (rule.flag == "dmtotal_close_dldk")
                     {
                         // The column and table names come straight from the rule row and are
                         // concatenated into the SQL text.
-                        cmCommand.CommandText = "select  sum(" + ie.zdmc + ") from " + ie.ssb + " ";
+                        cmCommand.CommandText = "select  sum(" + rule.zdmc + ") from " + rule.ssb + " ";
                         object sumvalue = cmCommand.ExecuteScalar();
                         // SUM over no matching rows returns DBNull, which is written as "0" so
                         // that the line item is reset rather than left stale.
                         if (sumvalue != DBNull.Value && sumvalue != null)
                         {
-                            string sql = dal.CreateUpdateSql(ie, sumvalue);
+                            string sql = dal.CreateUpdateSql(rule, sumvalue);
                             exec.Add(sql);
                         }
                         else
                         {
                             sumvalue = "0";
 
-                            string sql = dal.CreateUpdateSql(ie, sumvalue);
+                            string sql = dal.CreateUpdateSql(rule, sumvalue);
                             exec.Add(sql);
 
                         }
                     }
-                    else if (ie.flag == "jjdm_close_dldk")
+                    else if (rule.flag == "jjdm_close_dldk")
                     {
                         // Only rows whose Dmfs equals '间接抵免' are summed. The literal must match
                         // the stored value exactly.
-                        cmCommand.CommandText = "select  sum(" + ie.zdmc + " )from " + ie.ssb + " where Dmfs='间接抵免' ";
+                        cmCommand.CommandText = "select  sum(" + rule.zdmc + " )from " + rule.ssb + " where Dmfs='间接抵免' ";
                         object sumvalue = cmCommand.ExecuteScalar();
                         if (sumvalue != DBNull.Value && sumvalue != null)
                         {
-                            string sql = dal.CreateUpdateSql(ie, sumvalue);
+                            string sql = dal.CreateUpdateSql(rule, sumvalue);
                             exec.Add(sql);
                         }
                         else
                         {
                             sumvalue = "0";
 
-                            string sql = dal.CreateUpdateSql(ie, sumvalue);
+                            string sql = dal.CreateUpdateSql(rule, sumvalue);
                             exec.Add(sql);
 
                         }
 
                     }
-                    else if (ie.flag == "zjdm_close_dldk")
+                    else if (rule.flag == "zjdm_close_dldk")
                     {
                         // Only rows whose Dmfs equals '直接抵免' are summed.
-                        cmCommand.CommandText = "select  sum(" + ie.zdmc + " )from " + ie.ssb + " where Dmfs='直接抵免' ";
+                        cmCommand.CommandText = "select  sum(" + rule.zdmc + " )from " + rule.ssb + " where Dmfs='直接抵免' ";
                         object sumvalue = cmCommand.ExecuteScalar();
                         if (sumvalue != DBNull.Value && sumvalue != null)
                         {
-                            string sql = dal.CreateUpdateSql(ie, sumvalue);
+                            string sql = dal.CreateUpdateSql(rule, sumvalue);
                             exec.Add(sql);
                         }
                         else
                         {
                             sumvalue = "0";
 
-                            string sql = dal.CreateUpdateSql(ie, sumvalue);
+                            string sql = dal.CreateUpdateSql(rule, sumvalue);
                             exec.Add(sql);
 
                         }
@@ -430,9 +430,9 @@ namespace BLL
                 // line items change or none do.
                 try
                 {
-                    foreach (var ie in exec)
+                    foreach (var updateSql in exec)
                     {
-                        cmCommand.CommandText = ie;
+                        cmCommand.CommandText = updateSql;
                         cmCommand.ExecuteNonQuery();
                     }
 
@@ -460,7 +460,7 @@ namespace BLL
             DAL.ColumnRuleDal ys = new DAL.ColumnRuleDal();
             string wherestr = "ssb='JWSDDLDK'";
 
-            List<Entity.ColumnRule> ill = ys.GetListArray(wherestr);
+            List<Entity.ColumnRule> rules = ys.GetListArray(wherestr);
 
             List<string> exec = new List<string>();
             using (OleDbConnection sqlcon = new OleDbConnection(Utility.SqlHelper.ConnectionString))
@@ -470,60 +470,60 @@ namespace BLL
                 OleDbCommand cmCommand = sqlcon.CreateCommand();
                 cmCommand.Transaction = transaction;
                 cmCommand.Connection = sqlcon;
-                foreach (var ie in ill)
+                foreach (var rule in rules)
                 {
-                    if (ie.flag == "dmtotal_dldk")
+                    if (rule.flag == "dmtotal_dldk")
                     {
                         // As in TaxItemUpdate, an empty sum is written as "0".
-                        cmCommand.CommandText = "select  sum(" + ie.zdmc + ") from " + ie.ssb + " ";
+                        cmCommand.CommandText = "select  sum(" + rule.zdmc + ") from " + rule.ssb + " ";
                         object sumvalue = cmCommand.ExecuteScalar();
                         if (sumvalue != DBNull.Value && sumvalue != null)
                         {
-                            string sql = dal.CreateUpdateSql(ie, sumvalue);
+                            string sql = dal.CreateUpdateSql(rule, sumvalue);
                             exec.Add(sql);
                         }
                         else
                         {
                             sumvalue = "0";
 
-                            string sql = dal.CreateUpdateSql(ie, sumvalue);
+                            string sql = dal.CreateUpdateSql(rule, sumvalue);
                             exec.Add(sql);
 
                         }
                     }
-                    else if (ie.flag == "jjdm_dldk")
+                    else if (rule.flag == "jjdm_dldk")
                     {
-                        cmCommand.CommandText = "select  sum(" + ie.zdmc + " )from " + ie.ssb + " where Dmfs='间接抵免' ";
+                        cmCommand.CommandText = "select  sum(" + rule.zdmc + " )from " + rule.ssb + " where Dmfs='间接抵免' ";
                         object sumvalue = cmCommand.ExecuteScalar();
                         if (sumvalue != DBNull.Value && sumvalue != null)
                         {
-                            string sql = dal.CreateUpdateSql(ie, sumvalue);
+                            string sql = dal.CreateUpdateSql(rule, sumvalue);
                             exec.Add(sql);
                         }
                         else
                         {
                             sumvalue = "0";
 
-                            string sql = dal.CreateUpdateSql(ie, sumvalue);
+                            string sql = dal.CreateUpdateSql(rule, sumvalue);
                             exec.Add(sql);
 
                         }
 
                     }
-                    else if (ie.flag == "zjdm_dldk")
+                    else if (rule.flag == "zjdm_dldk")
                     {
-                        cmCommand.CommandText = "select  sum(" + ie.zdmc + " )from " + ie.ssb + " where Dmfs='直接抵免' ";
+                        cmCommand.CommandText = "select  sum(" + rule.zdmc + " )from " + rule.ssb + " where Dmfs='直接抵免' ";
                         object sumvalue = cmCommand.ExecuteScalar();
                         if (sumvalue != DBNull.Value && sumvalue != null)
                         {
-                            string sql = dal.CreateUpdateSql(ie, sumvalue);
+                            string sql = dal.CreateUpdateSql(rule, sumvalue);
                             exec.Add(sql);
                         }
                         else
                         {
                             sumvalue = "0";
 
-                            string sql = dal.CreateUpdateSql(ie, sumvalue);
+                            string sql = dal.CreateUpdateSql(rule, sumvalue);
                             exec.Add(sql);
 
                         }
@@ -539,9 +539,9 @@ namespace BLL
                 // committed.
                 try
                 {
-                    foreach (var ie in exec)
+                    foreach (var updateSql in exec)
                     {
-                        cmCommand.CommandText = ie;
+                        cmCommand.CommandText = updateSql;
                         cmCommand.ExecuteNonQuery();
                     }
 

@@ -236,12 +236,12 @@ namespace BLL
                                         Convert.ToDecimal(dt.Rows[m]["jg10"].ToString()) -
                                         Convert.ToDecimal(dt.Rows[m]["Bnse11"].ToString());
             }
-            var model = DataTableToList(dt);
+            var models = DataTableToList(dt);
             new TaxItem().OpenConnection();
 
-            foreach (Entity.Sedmyhmxb imodel in model)
+            foreach (Entity.Sedmyhmxb model in models)
             {
-                Update(imodel);
+                Update(model);
             }
             new TaxItem().CloseConnection();
         }

@@ -92,8 +92,8 @@ namespace BLL
             CompanyInformation company = new CompanyInformation();
             // The assessment type is mapped to a company type before the query. The DAL is never
             // handed the raw assmtype.
-            string fu = company.GetComType(assmtype);
-            return dal.GetListBySmClassCode(ClassCode, fu);
+            string comType = company.GetComType(assmtype);
+            return dal.GetListBySmClassCode(ClassCode, comType);
         }
         public List<Entity.TaxItem> GetListByXmName(string xmname, string assmtype)
         {
@@ -294,7 +294,7 @@ namespace BLL
 
 
 
-                    string test = string.Empty;
+                    string expression = string.Empty;
                     string str = item.Gjgx == null ? string.Empty : item.Gjgx.Trim();
                     // "9999" marks a line whose formula is never evaluated.
                     if (str != "9999")
@@ -307,7 +307,7 @@ namespace BLL
                             string[] strCollection = Regex.Split(str, @"(?<=\d|[()])(?=\D|[()])|(?<=\D|[()])(?=\d|[()])");
                             for (int i = 0; i < strCollection.Length; i++)
                             {
-                                bool flag = false;
+                                bool found = false;
                                 foreach (Entity.TaxItem value in res)
                                 {
                                     // References are resolved against res in list order. A line
@@ -316,14 +316,14 @@ namespace BLL
                                     if (strCollection[i].Trim() == value.XMCode.Trim())
                                     {
                                         strCollection[i] = value.ValueItem.ToString();
-                                        flag = true;
+                                        found = true;
                                         break;
                                     }
                                 }
                                 // A five-character token not found in res is treated as a line
                                 // code and read from the database. A literal 5-digit number such
                                 // as 12345 is also looked up this way.
-                                if (!flag && strCollection[i].Length == 5)
+                                if (!found && strCollection[i].Length == 5)
                                 {
 
                                     strCollection[i] = new BLL.TaxItem().GetValueItemOneOnce(strCollection[i].Trim());
@@ -333,26 +333,26 @@ namespace BLL
                                 {
                                     strCollection[i] = "0";
                                 }
-                                test += strCollection[i];
+                                expression += strCollection[i];
                             }
-                            test = test.Replace("[", "(");
-                            test = test.Replace("]", ")");
+                            expression = expression.Replace("[", "(");
+                            expression = expression.Replace("]", ")");
                             // Spaces are inserted so that "--" and "+-" are not read by JScript as
                             // the decrement operator or a combined sign.
-                            test = test.Replace("--", "- -");
-                            test = test.Replace("+-", "+ -");
-                            test = test.Replace("++", "+");
+                            expression = expression.Replace("--", "- -");
+                            expression = expression.Replace("+-", "+ -");
+                            expression = expression.Replace("++", "+");
 
 
                             // A divisor rendered as "0.0000" is caught here; other spellings of
                             // zero give 0 through EvalValue.
-                            if (test.Contains("/0.0000"))
+                            if (expression.Contains("/0.0000"))
                             {
                                 item.ValueItem = 0;
                             }
                             else
                             {
-                                item.ValueItem = EvalValue(test);
+                                item.ValueItem = EvalValue(expression);
                             }
 
                             Save(item);
@@ -404,7 +404,7 @@ namespace BLL
                         }
                         else
                         {
-                            string test = string.Empty;
+                            string expression = string.Empty;
                             string str = res1.Gjgx == null ? string.Empty : res1.Gjgx.Trim();
                             if (str != "9999")
                             {
@@ -413,17 +413,17 @@ namespace BLL
                                     string[] strCollection = Regex.Split(str, @"(?<=\d|[()])(?=\D|[()])|(?<=\D|[()])(?=\d|[()])");
                                     for (int i = 0; i < strCollection.Length; i++)
                                     {
-                                        bool flag = false;
+                                        bool found = false;
                                         foreach (Entity.TaxItem value in res)
                                         {
                                             if (strCollection[i].Trim() == value.XMCode.Trim())
                                             {
                                                 strCollection[i] = value.ValueItem.ToString();
-                                                flag = true;
+                                                found = true;
                                                 break;
                                             }
                                         }
-                                        if (!flag && strCollection[i].Length == 5)
+                                        if (!found && strCollection[i].Length == 5)
                                         {
 
                                             strCollection[i] = new BLL.TaxItem().GetValueItemOneOnce(strCollection[i].Trim());
@@ -432,22 +432,22 @@ namespace BLL
                                         {
                                             strCollection[i] = "0";
                                         }
-                                        test += strCollection[i];
+                                        expression += strCollection[i];
                                     }
-                                    test = test.Replace("[", "(");
-                                    test = test.Replace("]", ")");
-                                    test = test.Replace("--", "- -");
-                                    test = test.Replace("+-", "+ -");
-                                    test = test.Replace("++", "+");
+                                    expression = expression.Replace("[", "(");
+                                    expression = expression.Replace("]", ")");
+                                    expression = expression.Replace("--", "- -");
+                                    expression = expression.Replace("+-", "+ -");
+                                    expression = expression.Replace("++", "+");
 
 
-                                    if (test.Contains("/0.0000"))
+                                    if (expression.Contains("/0.0000"))
                                     {
                                         res1.ValueItem = 0;
                                     }
                                     else
                                     {
-                                        res1.ValueItem = EvalValue(test);
+                                        res1.ValueItem = EvalValue(expression);
                                     }
 
                                     Save(res1);
@@ -489,33 +489,33 @@ namespace BLL
         public decimal GetGsvalue(List<Entity.TaxItem> res, string str)
         {
             decimal result = 0;
-            string test = string.Empty;
+            string expression = string.Empty;
             string[] strCollection = Regex.Split(str, @"(?<=\d|[()])(?=\D|[()])|(?<=\D|[()])(?=\d|[()])");
             for (int i = 0; i < strCollection.Length; i++)
             {
-                bool flag = false;
+                bool found = false;
                 foreach (Entity.TaxItem value in res)
                 {
                     if (strCollection[i].Trim() == value.XMCode.Trim())
                     {
                         strCollection[i] = value.ValueItem.ToString();
-                        flag = true;
+                        found = true;
                         break;
                     }
                 }
-                if (!flag && strCollection[i].Length == 5)
+                if (!found && strCollection[i].Length == 5)
                 {
 
                     strCollection[i] = new BLL.TaxItem().GetValueItemOneOnce(strCollection[i].Trim());
                 }
-                test += strCollection[i];
+                expression += strCollection[i];
             }
-            test = test.Replace("[", "(");
-            test = test.Replace("]", ")");
-            test = test.Replace("--", "- -");
-            test = test.Replace("+-", "+ -");
-            test = test.Replace("++", "+");
-            result = EvalValue(test);
+            expression = expression.Replace("[", "(");
+            expression = expression.Replace("]", ")");
+            expression = expression.Replace("--", "- -");
+            expression = expression.Replace("+-", "+ -");
+            expression = expression.Replace("++", "+");
+            result = EvalValue(expression);
             return result;
         }
 

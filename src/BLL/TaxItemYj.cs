@@ -55,8 +55,8 @@ namespace BLL
             // becomes an empty string, which matches no stored period and so leaves every item
             // unchanged.
             string where = "ssqq='" + (ssqq ?? "").Replace("'", "''") + "' and ssqz='" + (ssqz ?? "").Replace("'", "''") + "'";
-            DataTable wmxx = new IncomeTaxReturnA200000Service().GetList(where).Tables[0];
-            DataTable forGrid = new IncomeTaxReturnA201010Service().GetList(where).Tables[0];          
+            DataTable dtA200000 = new IncomeTaxReturnA200000Service().GetList(where).Tables[0];
+            DataTable dtA201010 = new IncomeTaxReturnA201010Service().GetList(where).Tables[0];          
             // Only row 0 of each table is read, so one return row per period is assumed; when a
             // table has no row the item keeps its previous value.
             foreach (Entity.TaxItemYj item in taxItem1)
@@ -68,13 +68,13 @@ namespace BLL
                 string Colname = item.ColumNname.Trim();
                 if (tbName == "qysdsyjdyjsbbA200000")
                 {
-                    if (wmxx.Rows.Count > 0)
-                        item.ValueItem = wmxx.Rows[0][Colname].ToString() == "" ? 0 : Convert.ToDecimal(wmxx.Rows[0][Colname].ToString());
+                    if (dtA200000.Rows.Count > 0)
+                        item.ValueItem = dtA200000.Rows[0][Colname].ToString() == "" ? 0 : Convert.ToDecimal(dtA200000.Rows[0][Colname].ToString());
                 }
                 else if (tbName == "qysdsyjdyjsbbA201010")
                 {
-                    if (forGrid.Rows.Count > 0)
-                        item.ValueItem = forGrid.Rows[0][Colname].ToString() == "" ? 0 : Convert.ToDecimal(forGrid.Rows[0][Colname].ToString().Trim());
+                    if (dtA201010.Rows.Count > 0)
+                        item.ValueItem = dtA201010.Rows[0][Colname].ToString() == "" ? 0 : Convert.ToDecimal(dtA201010.Rows[0][Colname].ToString().Trim());
                 }
             }
 

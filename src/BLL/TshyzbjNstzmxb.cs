@@ -87,11 +87,11 @@ namespace BLL
            foreach (ColumnRule mxb in list)
            {
                string sqls = "select " + mxb.zdmc + " from " + mxb.ssb + " where ClassCode='" + mxb.flag + "'";
-               object zzje = SqlHelper.ExecuteScalar(sqls);
+               object cellValue = SqlHelper.ExecuteScalar(sqls);
                // Null or DBNull cells leave the return item unchanged.
-               if (zzje != System.DBNull.Value && zzje != null)
+               if (cellValue != System.DBNull.Value && cellValue != null)
                {
-                   decimal xmje = Convert.ToDecimal(zzje);
+                   decimal xmje = Convert.ToDecimal(cellValue);
                    // "*" marks a rule with no target line in the main return.
                    if (mxb.zbxmh != "*")
                    {

@@ -102,11 +102,11 @@ namespace BLL
                 if (! czSds.Contains( mxb.zdmc + "#"))
                 {
                     string sqls = "select " + mxb.zdmc + " from " + mxb.ssb + " where ClassCode='" + mxb.flag + "'";
-                    object zzje = SqlHelper.ExecuteScalar(sqls);
+                    object cellValue = SqlHelper.ExecuteScalar(sqls);
                     // A null or DBNull cell leaves the target item unchanged.
-                    if (zzje != System.DBNull.Value && zzje != null)
+                    if (cellValue != System.DBNull.Value && cellValue != null)
                     {
-                        decimal xmje = Convert.ToDecimal(zzje);
+                        decimal xmje = Convert.ToDecimal(cellValue);
                         // "*" marks a rule that has no target line in the main return.
                         if (mxb.zbxmh != "*")
                         {

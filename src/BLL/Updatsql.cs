@@ -17,7 +17,7 @@ namespace BLL
         {
             List<string> sqlstr = new List<string>();
             //遍历目录下的所有sql文件
-            List<string> queng = new List<string>();
+            List<string> sqlFiles = new List<string>();
             try
             {
                 string[] files = Directory.GetFiles(dir);
@@ -30,14 +30,14 @@ namespace BLL
                         if (file != "sql.txt")
                         {
                             ReadFromTxtFile1(file, sqlstr);
-                            queng.Add(file);
+                            sqlFiles.Add(file);
                         }
                     }
                     else if (".zip".IndexOf(file.Substring(file.LastIndexOf(".") + 1)) > -1)
                     {
                         //解压
-                        string wqerq = string.Empty;
-                        Tool.UnZipFile(file, dir, "", out wqerq);
+                        string err = string.Empty;
+                        Tool.UnZipFile(file, dir, "", out err);
                         //删掉压缩包
                         File.Delete(file);
                         string tarBaseDir = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, @"IncomeTax.exe");
@@ -45,7 +45,7 @@ namespace BLL
                     }
                 }
                 SqlHelper.ExecuteSqlTran(sqlstr);
-                foreach (string file in queng)
+                foreach (string file in sqlFiles)
                 {
                     if (File.Exists(file))
                     {

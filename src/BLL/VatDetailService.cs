@@ -59,7 +59,7 @@ namespace BLL
         {
             Entity.QyczNstzmxb model = new Entity.QyczNstzmxb();
             List<Entity.QyczNstzmxb> lst = new List<Entity.QyczNstzmxb>();
-            QyczNstzmxb dal = new QyczNstzmxb();
+            QyczNstzmxb bll = new QyczNstzmxb();
             foreach (DataRow dr in dt.Rows)
             {
                 model.ID = Convert.ToInt32(dr["ID"]);
@@ -70,7 +70,7 @@ namespace BLL
                 model.tsSsje = Convert.ToDecimal(dr["tsSsje"].ToString());
                 model.tsNstzje = Convert.ToDecimal(dr["tsNstzje"].ToString());
                 model.nstzje = Convert.ToDecimal(dr["nstzje"].ToString());
-                dal.Update(model);
+                bll.Update(model);
             }
         }
 

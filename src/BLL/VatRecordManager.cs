@@ -60,36 +60,36 @@ namespace BLL
         }
         public void TaxItemUpdate()
         {
-            DAL.ColumnRuleDal taxitem = new DAL.ColumnRuleDal();
+            DAL.ColumnRuleDal ruleDal = new DAL.ColumnRuleDal();
             string query = " ssb='Waqzfszqrsr'";
-            List<Entity.ColumnRule> list = taxitem.GetListArray(query);
+            List<Entity.ColumnRule> list = ruleDal.GetListArray(query);
             new TaxItem().OpenConnection();
             foreach (Entity.ColumnRule item in list)
             {
                 if (item.flag != "1005")
                 {
-                    string squer = "select " + item.zdmc + " from " + item.ssb + " where ClassCode=?";
-                    object obj = SqlHelper.ExecuteScalar(squer, new OleDbParameter[] { new OleDbParameter("@ClassCode", item.flag) });
+                    string sql = "select " + item.zdmc + " from " + item.ssb + " where ClassCode=?";
+                    object obj = SqlHelper.ExecuteScalar(sql, new OleDbParameter[] { new OleDbParameter("@ClassCode", item.flag) });
                     if (obj != null && obj != DBNull.Value)
                     {
-                        decimal valu = Convert.ToDecimal(obj);
+                        decimal value = Convert.ToDecimal(obj);
                         if (item.zbxmh != "*")
                         {
                             string xm = item.zbxmh;
                             if (item.zbxmh == "0")
                             {
-                                if (valu > 0)
+                                if (value > 0)
                                 {
                                     xm = "13280";
                                 }
                                 else
                                 {
                                     xm = "13270";
-                                    valu = -valu;
+                                    value = -value;
                                 }
                             }
 
-                            new TaxItem().Update(xm, valu.ToString());
+                            new TaxItem().Update(xm, value.ToString());
                         }
                     }
                 }

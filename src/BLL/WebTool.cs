@@ -72,8 +72,8 @@ namespace BLL
                 {
                     tableName = "Taxitemhd";
                 }
-                string squer = "select sum(valueitem) from " + tableName + "  where xmcode not in('12410','14090','32510','32390','32270','32150','32030','31910','31560','01757','10370') ";
-                object obj = SqlHelper.ExecuteScalar(squer);
+                string sql = "select sum(valueitem) from " + tableName + "  where xmcode not in('12410','14090','32510','32390','32270','32150','32030','31910','31560','01757','10370') ";
+                object obj = SqlHelper.ExecuteScalar(sql);
                 sum = (obj == null || obj == DBNull.Value) ? 0 : Convert.ToDecimal(obj);
             }
 
@@ -134,10 +134,10 @@ namespace BLL
                 }
                 else
                 {
-                    string squer = "select count(*) from codeclass  where xsflag=0";
-                    object obj = SqlHelper.ExecuteScalar(squer);
-                    decimal sun = obj == null ? 0 : Convert.ToDecimal(obj);
-                    if (sun > 0)
+                    string sql = "select count(*) from codeclass  where xsflag=0";
+                    object obj = SqlHelper.ExecuteScalar(sql);
+                    decimal count = obj == null ? 0 : Convert.ToDecimal(obj);
+                    if (count > 0)
                     {
                         DataRow[] rows = ds.Tables[0].Select("name=1");
                         rows[0]["State"] = "2";

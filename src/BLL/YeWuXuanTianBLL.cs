@@ -316,33 +316,33 @@ namespace BLL
             CompanyInformation companybll = new CompanyInformation();
             Entity.CompanyInformation comp = companybll.GetModel();
             baseBLL<Entity.Ndnssbb> bll = new baseBLL<Entity.Ndnssbb>();
-            List<string> listnot = new List<string>();
+            List<string> forcedForms = new List<string>();
 
             #region A105010处理：如果与分支机构分摊税款，默认为反选状态  20150205 地区=7(即udf>=70),A105010=1
             if (comp.v103.StartsWith("70"))
             {
-                listnot.Add("A105010");
+                forcedForms.Add("A105010");
             }
             #endregion
             #region A107041处理：如果填了表第25行减征地方税但为空，设为反选状态。纳税人类型为：跨省市总分机构企业跨省市的分支机构，则默认为选定状态。
             if (!string.IsNullOrEmpty(comp.v30132) || !string.IsNullOrEmpty(comp.v30135))
             {
-                listnot.Add("A107041");
+                forcedForms.Add("A107041");
             }
             #endregion
             #region A107042处理：地方税优惠，城市维护建设税和教育费附加两项，如果填了附表第28行为空，就设为反选状态 2015-1-23
             if (!string.IsNullOrEmpty(comp.v30223) || !string.IsNullOrEmpty(comp.v30155))
             {
-                listnot.Add("A107042");
+                forcedForms.Add("A107042");
             }
             #endregion
             #region A108000 A108010 A108020 A108030 处理：海上石油，纳税人类型为境外注册中资控股居民企业，则设置为选定状态
             if (comp.v108 == "1" || comp.OffshoreIncomeType > 0)
             {
-                listnot.Add("A108000");
-                listnot.Add("A108010");
-                listnot.Add("A108020");
-                listnot.Add("A108030");
+                forcedForms.Add("A108000");
+                forcedForms.Add("A108010");
+                forcedForms.Add("A108020");
+                forcedForms.Add("A108030");
             }
             #endregion
             // Only forms whose type column is above -1 are listed, so -1 hides a form for that
@@ -350,11 +350,11 @@ namespace BLL
             List<Entity.Ndnssbb> list = bll.getItemList(string.Format(" where [{0}]>-1 order by bdbh asc", SafeColumnName(leixing)));
             foreach (Entity.Ndnssbb model in list)
             {
-                for (int i = 0; i < listnot.Count; i++)
+                for (int i = 0; i < forcedForms.Count; i++)
                 {
                     // Forms forced on by company information show as enabled in every state field
                     // v1 to v5, whatever the type column says.
-                    if (model.bdbh == listnot[i])
+                    if (model.bdbh == forcedForms[i])
                     {
                         model.tb = 1;
                         model.v1 = 1;
@@ -498,13 +498,13 @@ namespace BLL
                     System.Data.DataTable dt = SqlHelper.Query(sql).Tables[0];
                     foreach (System.Data.DataColumn col in dt.Columns)
                     {
-                        decimal v2;
-                        v2 = default(decimal);
+                        decimal amount;
+                        amount = default(decimal);
 
                         // An empty sum comes back as DBNull, which fails to parse and adds 0;
                         // absolute values stop positive and negative amounts cancelling.
-                        decimal.TryParse(dt.Rows[0][col.ColumnName].ToString(), out v2);
-                        value = value + Math.Abs(v2);
+                        decimal.TryParse(dt.Rows[0][col.ColumnName].ToString(), out amount);
+                        value = value + Math.Abs(amount);
 
                     }
                 }
@@ -518,11 +518,11 @@ namespace BLL
                     System.Data.DataTable dt = SqlHelper.Query(sql).Tables[0];
                     foreach (System.Data.DataColumn col in dt.Columns)
                     {
-                        decimal v2;
-                        v2 = default(decimal);
+                        decimal amount;
+                        amount = default(decimal);
 
-                        decimal.TryParse(dt.Rows[0][col.ColumnName].ToString(), out v2);
-                        value = value + Math.Abs(v2);
+                        decimal.TryParse(dt.Rows[0][col.ColumnName].ToString(), out amount);
+                        value = value + Math.Abs(amount);
 
                     }
                 }
@@ -535,11 +535,11 @@ namespace BLL
                     System.Data.DataTable dt = SqlHelper.Query(sql).Tables[0];
                     foreach (System.Data.DataColumn col in dt.Columns)
                     {
-                        decimal v2;
-                        v2 = default(decimal);
+                        decimal amount;
+                        amount = default(decimal);
 
-                        decimal.TryParse(dt.Rows[0][col.ColumnName].ToString(), out v2);
-                        value = value + Math.Abs(v2);
+                        decimal.TryParse(dt.Rows[0][col.ColumnName].ToString(), out amount);
+                        value = value + Math.Abs(amount);
 
                     }
                 }
@@ -552,11 +552,11 @@ namespace BLL
                     System.Data.DataTable dt = SqlHelper.Query(sql).Tables[0];
                     foreach (System.Data.DataColumn col in dt.Columns)
                     {
-                        decimal v2;
-                        v2 = default(decimal);
+                        decimal amount;
+                        amount = default(decimal);
 
-                        decimal.TryParse(dt.Rows[0][col.ColumnName].ToString(), out v2);
-                        value = value + Math.Abs(v2);
+                        decimal.TryParse(dt.Rows[0][col.ColumnName].ToString(), out amount);
+                        value = value + Math.Abs(amount);
 
                     }
                 }
@@ -569,11 +569,11 @@ namespace BLL
                     System.Data.DataTable dt = SqlHelper.Query(sql).Tables[0];
                     foreach (System.Data.DataColumn col in dt.Columns)
                     {
-                        decimal v2;
-                        v2 = default(decimal);
+                        decimal amount;
+                        amount = default(decimal);
 
-                        decimal.TryParse(dt.Rows[0][col.ColumnName].ToString(), out v2);
-                        value = value + Math.Abs(v2);
+                        decimal.TryParse(dt.Rows[0][col.ColumnName].ToString(), out amount);
+                        value = value + Math.Abs(amount);
 
                     }
                 }
@@ -586,11 +586,11 @@ namespace BLL
                     System.Data.DataTable dt = SqlHelper.Query(sql).Tables[0];
                     foreach (System.Data.DataColumn col in dt.Columns)
                     {
-                        decimal v2;
-                        v2 = default(decimal);
+                        decimal amount;
+                        amount = default(decimal);
 
-                        decimal.TryParse(dt.Rows[0][col.ColumnName].ToString(), out v2);
-                        value = value + Math.Abs(v2);
+                        decimal.TryParse(dt.Rows[0][col.ColumnName].ToString(), out amount);
+                        value = value + Math.Abs(amount);
 
                     }
                     // Totals up to 0.5 are treated as zero, so a rounding residue does not block a
@@ -610,11 +610,11 @@ namespace BLL
                     System.Data.DataTable dt = SqlHelper.Query(sql).Tables[0];
                     foreach (System.Data.DataColumn col in dt.Columns)
                     {
-                        decimal v2;
-                        v2 = default(decimal);
+                        decimal amount;
+                        amount = default(decimal);
 
-                        decimal.TryParse(dt.Rows[0][col.ColumnName].ToString(), out v2);
-                        value = value + Math.Abs(v2);
+                        decimal.TryParse(dt.Rows[0][col.ColumnName].ToString(), out amount);
+                        value = value + Math.Abs(amount);
 
                     }
                 }
@@ -627,11 +627,11 @@ namespace BLL
                     System.Data.DataTable dt = SqlHelper.Query(sql).Tables[0];
                     foreach (System.Data.DataColumn col in dt.Columns)
                     {
-                        decimal v2;
-                        v2 = default(decimal);
+                        decimal amount;
+                        amount = default(decimal);
 
-                        decimal.TryParse(dt.Rows[0][col.ColumnName].ToString(), out v2);
-                        value = value + Math.Abs(v2);
+                        decimal.TryParse(dt.Rows[0][col.ColumnName].ToString(), out amount);
+                        value = value + Math.Abs(amount);
 
                     }
                 }
@@ -644,11 +644,11 @@ namespace BLL
                     System.Data.DataTable dt = SqlHelper.Query(sql).Tables[0];
                     foreach (System.Data.DataColumn col in dt.Columns)
                     {
-                        decimal v2;
-                        v2 = default(decimal);
+                        decimal amount;
+                        amount = default(decimal);
 
-                        decimal.TryParse(dt.Rows[0][col.ColumnName].ToString(), out v2);
-                        value = value + Math.Abs(v2);
+                        decimal.TryParse(dt.Rows[0][col.ColumnName].ToString(), out amount);
+                        value = value + Math.Abs(amount);
 
                     }
                 }
@@ -661,11 +661,11 @@ namespace BLL
                     System.Data.DataTable dt = SqlHelper.Query(sql).Tables[0];
                     foreach (System.Data.DataColumn col in dt.Columns)
                     {
-                        decimal v2;
-                        v2 = default(decimal);
+                        decimal amount;
+                        amount = default(decimal);
 
-                        decimal.TryParse(dt.Rows[0][col.ColumnName].ToString(), out v2);
-                        value = value + Math.Abs(v2);
+                        decimal.TryParse(dt.Rows[0][col.ColumnName].ToString(), out amount);
+                        value = value + Math.Abs(amount);
                     }
                 }
                 #endregion
