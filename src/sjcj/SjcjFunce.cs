@@ -135,7 +135,7 @@ namespace sjcj
         /// choice or by "借方)"/"贷方)" from the direction choice. Example: code 1001, then NLFS, then
         /// 借 gives "(1001借方)", shown as "(name)(NLFS)(J)".
         /// </summary>
-        private void comboBox4_SelectedIndexChanged(object sender, EventArgs e)
+        private void comkm_SelectionChangeCommitted(object sender, EventArgs e)
         {
             richTextBox1.Text += "(" + comkm.GetItemText(comkm.SelectedItem) + ")";
             gscontent += "(" + comkm.SelectedValue;
@@ -147,7 +147,7 @@ namespace sjcj
         /// This only acts under NLFS. Under YE the bracket was already closed by the type choice.
         /// The event fires whenever the user picks an entry.
         /// </summary>
-        private void comFX_SelectedIndexChanged(object sender, EventArgs e)
+        private void comFX_SelectionChangeCommitted(object sender, EventArgs e)
         {
             if (comqslx.Text == "全年累计发生额(NLFS)" && comFX.GetItemText(comFX.SelectedItem) == "借(J)")
             {
@@ -197,7 +197,7 @@ namespace sjcj
         /// NLFS only marks the display and leaves the bracket open for the direction choice to
         /// close.
         /// </summary>
-        private void comqslx_SelectedIndexChanged(object sender, EventArgs e)
+        private void comqslx_SelectionChangeCommitted(object sender, EventArgs e)
         {
             if (comqslx.GetItemText(comqslx.SelectedItem) == "年末余额(YE)")
             {
@@ -511,7 +511,7 @@ namespace sjcj
             this.comkm.Name = "comkm";
             this.comkm.Size = new System.Drawing.Size(142, 20);
             this.comkm.TabIndex = 18;
-            this.comkm.SelectionChangeCommitted += new System.EventHandler(this.comboBox4_SelectedIndexChanged);
+            this.comkm.SelectionChangeCommitted += new System.EventHandler(this.comkm_SelectionChangeCommitted);
             // 
             // label3
             // 
@@ -542,7 +542,7 @@ namespace sjcj
             this.comFX.Size = new System.Drawing.Size(58, 20);
             this.comFX.TabIndex = 16;
             this.comFX.Text = "借(J)";
-            this.comFX.SelectionChangeCommitted += new System.EventHandler(this.comFX_SelectedIndexChanged);
+            this.comFX.SelectionChangeCommitted += new System.EventHandler(this.comFX_SelectionChangeCommitted);
             // 
             // comqslx
             // 
@@ -554,7 +554,7 @@ namespace sjcj
             this.comqslx.Name = "comqslx";
             this.comqslx.Size = new System.Drawing.Size(124, 20);
             this.comqslx.TabIndex = 16;
-            this.comqslx.SelectionChangeCommitted += new System.EventHandler(this.comqslx_SelectedIndexChanged);
+            this.comqslx.SelectionChangeCommitted += new System.EventHandler(this.comqslx_SelectionChangeCommitted);
             // 
             // butclear
             // 
