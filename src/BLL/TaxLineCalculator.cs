@@ -115,7 +115,7 @@ namespace BLL
         /// C8-无偿划拨存量资产（不含车辆）  （19207+19217+19227）*25%/10010
         /// </summary>
         /// <returns></returns>
-        public decimal GetQuarterlyAmount()
+        public decimal GetFreeTransferAssetAmount()
         {
             decimal zb1 = 0;
 
@@ -165,7 +165,7 @@ namespace BLL
         /// D8-外购计价存量资产（不含车辆）
         /// </summary>
         /// <returns></returns>
-        public decimal GetUnassignedAmount()
+        public decimal GetPurchasedAssetAmount()
         {
             decimal zb2 = 0;
             // Loads the whole tax line list on every call; the same list is loaded again for each
