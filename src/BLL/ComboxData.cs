@@ -67,8 +67,8 @@ namespace BLL
             // string.
             OleDbParameter[] parameters = new OleDbParameter[]
             {
-                new OleDbParameter("@tag", (object)tag ?? ""),
-                new OleDbParameter("@code", (object)code ?? "")
+                new OleDbParameter("@tag", tag ?? ""),
+                new OleDbParameter("@code", code ?? "")
             };
             object value = Utility.SqlHelper.ExecuteScalar(safeSql, parameters);
             int index = 0;

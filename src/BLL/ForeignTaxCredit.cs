@@ -750,7 +750,7 @@ namespace BLL
                         // below.
                         cmd.CommandText = "select  sum(" + model.zdmc + ") from " + model.ssb+" where Dmfs='间接抵免' ";
                         object objhc = cmd.ExecuteScalar();
-                        if (objhc != (object)DBNull.Value && objhc != null)
+                        if (objhc != DBNull.Value && objhc != null)
                         {
                             string strSql = dal.CreateUpdateSql(model, objhc);//5.1项目和赋值
                             updateSqls.Add(strSql);
@@ -768,7 +768,7 @@ namespace BLL
                     {
                         cmd.CommandText = "select  sum(" + model.zdmc + " )from " + model.ssb + " where Dmfs='直接抵免' ";
                         object objhc = cmd.ExecuteScalar();
-                        if (objhc != (object)DBNull.Value && objhc != null)
+                        if (objhc != DBNull.Value && objhc != null)
                         {
                             string strSql = dal.CreateUpdateSql(model, objhc);//5.1项目和赋值
                             updateSqls.Add(strSql);
@@ -787,7 +787,7 @@ namespace BLL
                         // query has no Dmfs filter and sums across every row.
                         cmd.CommandText = "select  sum(" + model.zdmc + " )from " + model.ssb??"";
                         object objhc = cmd.ExecuteScalar();
-                        if (objhc != (object)DBNull.Value && objhc != null)
+                        if (objhc != DBNull.Value && objhc != null)
                         {
                             string strSql = dal.CreateUpdateSql(model, objhc);//5.1项目和赋值
                             updateSqls.Add(strSql);
@@ -855,7 +855,7 @@ namespace BLL
                     {
                         cmd.CommandText = "select  sum(" + model.zdmc + ") from " +model.ssb+" where Dmfs='间接抵免' ";
                         object objhc = cmd.ExecuteScalar();
-                        if (objhc != (object)DBNull.Value && objhc != null)
+                        if (objhc != DBNull.Value && objhc != null)
                         {
                             string strSql = dal.CreateUpdateSql(model, objhc);//5.1项目和赋值
                             updateSqls.Add(strSql);
@@ -871,7 +871,7 @@ namespace BLL
                     {
                         cmd.CommandText = "select  sum(" + model.zdmc + " )from " + model.ssb + " where Dmfs='直接抵免' ";
                         object objhc = cmd.ExecuteScalar();
-                        if (objhc != (object)DBNull.Value && objhc != null)
+                        if (objhc != DBNull.Value && objhc != null)
                         {
                             string strSql = dal.CreateUpdateSql(model, objhc);//5.1项目和赋值
                             updateSqls.Add(strSql);
@@ -888,7 +888,7 @@ namespace BLL
                     {
                         cmd.CommandText = "select  sum(" + model.zdmc + " )from " + model.ssb + "  ";
                         object objhc = cmd.ExecuteScalar();
-                        if (objhc != (object)DBNull.Value && objhc != null)
+                        if (objhc != DBNull.Value && objhc != null)
                         {
                             string strSql = dal.CreateUpdateSql(model, objhc);//5.1项目和赋值
                             updateSqls.Add(strSql);

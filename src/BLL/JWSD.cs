@@ -111,7 +111,7 @@ namespace BLL
                 if (v != DBNull.Value && v != null)
                 {
                     decimal jwsdNum = Convert.ToDecimal(v);
-                    string resultSql = tiObj.CreateUpdateSql(Convert.ToDecimal(jwsdNum), model1.zbxmh);
+                    string resultSql = tiObj.CreateUpdateSql(jwsdNum, model1.zbxmh);
                     tiObj.ExecuteNonQueryOpenOnce(resultSql);
                 }
                 else

@@ -119,7 +119,7 @@ namespace BLL
 				for (int n = 0; n < rowsCount; n++)
 				{
 					model = dal.DataRowToModel(dt.Rows[n]);
-					if ((object)model != null)
+					if (model != null)
 					{
 						modelList.Add(model);
 					}

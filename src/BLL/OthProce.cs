@@ -45,16 +45,16 @@ namespace BLL
                     // Numeric cells are converted to int, so fractional values are truncated and
                     // null cells leave the entity default.
                     if (p != null && p != DBNull.Value)
-                        item.ProAccVal = (int)(Convert.ToInt32(p));
+                        item.ProAccVal = Convert.ToInt32(p);
                     p = dr["ProTaxVal"];
                     if (p != null && p != DBNull.Value)
-                        item.ProTaxVal = (int)(Convert.ToInt32(p));
+                        item.ProTaxVal = Convert.ToInt32(p);
                     p = dr["ProAdd"];
                     if (p != null && p != DBNull.Value)
-                        item.ProAdd = (int)(Convert.ToInt32(p));
+                        item.ProAdd = Convert.ToInt32(p);
                     p = dr["ProDec"];
                     if (p != null && p != DBNull.Value)
-                        item.ProDec = (int)(Convert.ToInt32(p));
+                        item.ProDec = Convert.ToInt32(p);
                     if (item.id != -1)
                         dal.Update(item);
                 }
@@ -92,16 +92,16 @@ namespace BLL
                         item.ProClass = rv["ProClass"].ToString();
                         p = rv["ProAccVal"];
                         if (p != null && p != DBNull.Value)
-                            item.ProAccVal = (int)(Convert.ToInt32(p));
+                            item.ProAccVal = Convert.ToInt32(p);
                         p = rv["ProTaxVal"];
                         if (p != null && p != DBNull.Value)
-                            item.ProTaxVal = (int)(Convert.ToInt32(p));
+                            item.ProTaxVal = Convert.ToInt32(p);
                         p = rv["ProAdd"];
                         if (p != null && p != DBNull.Value)
-                            item.ProAdd = (int)(Convert.ToInt32(p));
+                            item.ProAdd = Convert.ToInt32(p);
                         p = rv["ProDec"];
                         if (p != null && p != DBNull.Value)
-                            item.ProDec = (int)(Convert.ToInt32(p));
+                            item.ProDec = Convert.ToInt32(p);
                         // Rows whose class and name are both blank are not inserted.
                         if (item.ProClass.Trim() != "" || item.ProName.Trim() != "")
                         {
