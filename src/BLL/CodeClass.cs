@@ -76,8 +76,7 @@ namespace BLL
             // still null.
             string safeSql = " select count(1)  FROM CodeClass a,taxitem b  where (Parent='1002' or Parent='1003')   and  a.xsflag=0 and a.Code=b.SmClassCode and gjgx is null";
             object count = Utility.SqlHelper.ExecuteScalar(safeSql, new OleDbParameter[0]);
-            int num = (count == DBNull.Value || count == null) ? 0 : Convert.ToInt32(count);
-            return num;
+            return (count == DBNull.Value || count == null) ? 0 : Convert.ToInt32(count);
         }
 
         public List<Entity.CodeClass> GetListArrByParent(string parent, string xsflag, bool bbyh)

@@ -52,8 +52,7 @@ namespace BLL
                 safeSql = safeSql + " and code='" + Escape(code) + "' ";
             }
             safeSql = safeSql + " order by cint(selectindex) asc  ";
-            DataTable defaultValue = Utility.SqlHelper.Query(safeSql).Tables[0];
-            return defaultValue;
+            return Utility.SqlHelper.Query(safeSql).Tables[0];
         }
 
         /// <summary>

@@ -88,8 +88,7 @@ namespace BLL
 
         public DataSet GetListAndGjdm(string strWhere)
         {
-            DataSet ds = dal.GetListAndGjdm(strWhere);
-            return ds;
+            return dal.GetListAndGjdm(strWhere);
         }
 
         /// <summary>

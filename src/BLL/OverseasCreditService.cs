@@ -137,8 +137,7 @@ namespace BLL
                 new TaxItem().OpenConnection();
                 foreach (var a in arraylist)
                 {
-                    OverseasCreditService abb = new OverseasCreditService();
-                    abb.Update(a);
+                    new OverseasCreditService().Update(a);
                 }
                 new TaxItem().CloseConnection();
             }

@@ -124,7 +124,6 @@ namespace BLL
                 // all rows. Four-character flags produce no update.
                 if (model.flag.Length == 3)
                 {
-                    string getSqlTr = string.Empty;
                     object obj = dtDataTable.Compute(" sum(" + model.zdmc + ")", "EquClCode='" + model.flag + "' ");
                     // A zero sum adds no statement, because the item was already cleared above.
                     if (obj != DBNull.Value && obj != null && Convert.ToDecimal(obj) != 0)
@@ -135,7 +134,6 @@ namespace BLL
                 }
                 else if (model.flag == "%")
                 {
-                    string getSqlTr = string.Empty;
                     object obj = dtDataTable.Compute("sum(" + model.zdmc + ")", "");
                     if (obj != DBNull.Value && obj != null && Convert.ToDecimal(obj) != 0)
                     {

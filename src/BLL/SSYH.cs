@@ -18,8 +18,7 @@ namespace BLL
         /// <returns></returns>
         public DataSet GetDataSet(string ssxm, string xmcode)
         {
-            DataSet dsyh = dal.GetDataSet(ssxm, xmcode);
-            return dsyh;
+            return dal.GetDataSet(ssxm, xmcode);
         }
     }
 }

@@ -488,7 +488,6 @@ namespace BLL
         /// </summary>
         public decimal GetGsvalue(List<Entity.TaxItem> res, string str)
         {
-            decimal result = 0;
             string expression = string.Empty;
             string[] strCollection = Regex.Split(str, @"(?<=\d|[()])(?=\D|[()])|(?<=\D|[()])(?=\d|[()])");
             for (int i = 0; i < strCollection.Length; i++)
@@ -515,8 +514,7 @@ namespace BLL
             expression = expression.Replace("--", "- -");
             expression = expression.Replace("+-", "+ -");
             expression = expression.Replace("++", "+");
-            result = EvalValue(expression);
-            return result;
+            return EvalValue(expression);
         }
 
         /// <summary>

@@ -134,21 +134,21 @@ namespace BLL
                     if (dr != null && dr.Length > 0)
                     {
                         decimal a = 0;
-                        bool b = decimal.TryParse(dr[0]["SsjeQz"].ToString(), out a);
+                        decimal.TryParse(dr[0]["SsjeQz"].ToString(), out a);
                         zb1 += a;
                     }
                     dr = dt.Select("xmcode='19217'");//值
                     if (dr != null && dr.Length > 0)
                     {
                         decimal a = 0;
-                        bool b = decimal.TryParse(dr[0]["SsjeQz"].ToString(), out a);
+                        decimal.TryParse(dr[0]["SsjeQz"].ToString(), out a);
                         zb1 += a;
                     }
                     dr = dt.Select("xmcode='19227'");//值
                     if (dr != null && dr.Length > 0)
                     {
                         decimal a = 0;
-                        bool b = decimal.TryParse(dr[0]["SsjeQz"].ToString(), out a);
+                        decimal.TryParse(dr[0]["SsjeQz"].ToString(), out a);
                         zb1 += a;
                     }
                 }
@@ -177,14 +177,14 @@ namespace BLL
                 if (dr1 != null && dr1.Length > 0)
                 {
                     decimal a = 0;
-                    bool b = decimal.TryParse(dr1[0]["ValueItem"].ToString(), out a);
+                    decimal.TryParse(dr1[0]["ValueItem"].ToString(), out a);
                     zb2 += a;
                 }
                 dr1 = dt.Select("xmcode=''");//值
                 if (dr1 != null && dr1.Length > 0)
                 {
                     decimal a = 0;
-                    bool b = decimal.TryParse(dr1[0]["ValueItem"].ToString(), out a);
+                    decimal.TryParse(dr1[0]["ValueItem"].ToString(), out a);
                     zb2 += a;
                 }
 
@@ -210,7 +210,7 @@ namespace BLL
                 if (dr1 != null && dr1.Length > 0)
                 {
                     decimal a = 0;
-                    bool b = decimal.TryParse(dr1[0]["ValueItem"].ToString(), out a);
+                    decimal.TryParse(dr1[0]["ValueItem"].ToString(), out a);
                     zb3 = a;
                 }
             }
@@ -236,7 +236,7 @@ namespace BLL
                     if (dr != null && dr.Length > 0)
                     {
                         decimal a = 0;
-                        bool b = decimal.TryParse(dr[0]["jmsde"].ToString(), out a);
+                        decimal.TryParse(dr[0]["jmsde"].ToString(), out a);
                         zb27 = a;
                     }
                 }
@@ -260,7 +260,7 @@ namespace BLL
                 if (dr1 != null && dr1.Length > 0)
                 {
                     decimal a = 0;
-                    bool b = decimal.TryParse(dr1[0]["ValueItem"].ToString(), out a);
+                    decimal.TryParse(dr1[0]["ValueItem"].ToString(), out a);
                     zb36 = a;
                 }
             }

@@ -95,8 +95,7 @@ namespace BLL
                    // "*" marks a rule with no target line in the main return.
                    if (mxb.zbxmh != "*")
                    {
-                       string zbxmh = mxb.zbxmh;
-                       new TaxItem().Update(zbxmh, xmje.ToString());
+                       new TaxItem().Update(mxb.zbxmh, xmje.ToString());
                    }
                }
            }

@@ -110,8 +110,7 @@ namespace BLL
                         // "*" marks a rule that has no target line in the main return.
                         if (mxb.zbxmh != "*")
                         {
-                            string zbxmh = mxb.zbxmh;
-                            new TaxItem().Update(zbxmh, xmje.ToString());
+                            new TaxItem().Update(mxb.zbxmh, xmje.ToString());
                         }
                     }
                 }

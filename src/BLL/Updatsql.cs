@@ -24,7 +24,6 @@ namespace BLL
 
                 foreach (string file in files)
                 {
-                    string quert = file.Substring(file.LastIndexOf(".") + 1);
                     if (".sql".IndexOf(file.Substring(file.LastIndexOf(".") + 1)) > -1)
                     {
                         if (file != "sql.txt")
@@ -40,7 +39,6 @@ namespace BLL
                         Tool.UnZipFile(file, dir, "", out err);
                         //删掉压缩包
                         File.Delete(file);
-                        string tarBaseDir = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, @"IncomeTax.exe");
                         Environment.Exit(0);
                     }
                 }

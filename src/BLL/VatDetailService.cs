@@ -98,8 +98,7 @@ namespace BLL
                     // A rule whose zbxmh is "*" is read but not copied to any line item.
                     if (model.zbxmh != "*")
                     {
-                        string zbxmh = model.zbxmh;
-                        new TaxItem().Update(zbxmh, result.ToString());
+                        new TaxItem().Update(model.zbxmh, result.ToString());
                     }
 
                 }

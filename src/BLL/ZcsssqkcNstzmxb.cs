@@ -72,8 +72,7 @@ namespace BLL
                     //要么是单个计算项目填报 或者区域内汇总
                     if (item.zbxmh != "*")
                     {
-                        string xmcode = item.zbxmh;
-                        new TaxItem().Update(xmcode, res.ToString());
+                        new TaxItem().Update(item.zbxmh, res.ToString());
                     }
                 }
             }
@@ -83,8 +82,7 @@ namespace BLL
         {
             // The query selects two columns, but ExecuteScalar takes the first, valueItem. No
             // match yields null, which Convert turns into 0.
-            decimal result = Convert.ToDecimal(SqlHelper.ExecuteScalarOpenOnce("select valueItem,orderCode from taxItem where ordercode ='" + (code ?? string.Empty).Replace("'", "''") + "'"));
-            return result;
+            return Convert.ToDecimal(SqlHelper.ExecuteScalarOpenOnce("select valueItem,orderCode from taxItem where ordercode ='" + (code ?? string.Empty).Replace("'", "''") + "'"));
         }
 
         #endregion  BasicMethod

@@ -94,8 +94,7 @@ namespace BLL
                     //要么是单个计算项目填报 或者区域内汇总
                     if (item.zbxmh != "*")
                     {
-                        string xmcode = item.zbxmh;
-                        new TaxItem().Update(xmcode, res.ToString());
+                        new TaxItem().Update(item.zbxmh, res.ToString());
                     }
                 }
             }

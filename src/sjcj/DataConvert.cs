@@ -51,8 +51,7 @@ namespace sjcj
         public static DataTable GetAllXm()
         {
             string sql = "SELECT xmcode+'--'+trim(xmname) AS xm,xmcode FROM taxitem WHERE (((taxitem.Xsflag)='0') AND ((taxitem.FormCode) Is Null)) and taxitem.gjgx is null;";
-            DataTable table = Utility.SqlHelper.Query(sql).Tables[0];
-            return table;
+            return Utility.SqlHelper.Query(sql).Tables[0];
         }
 
         /// <summary>
@@ -96,8 +95,7 @@ namespace sjcj
         public static DataTable GetDataFun()
         {
             string sql = "select id,gsname,gscontent,gsdisplay from Wjset";
-            DataTable table = Utility.SqlHelper.Query(sql).Tables[0];
-            return table;
+            return Utility.SqlHelper.Query(sql).Tables[0];
         }
 
 
@@ -279,7 +277,7 @@ namespace sjcj
                         "select zz.KM_CODEID as KMBH,sum(jfye) as NCJFYE,sum(dfye) as NCDFYE,ZZ.FZHSXM_CODEID as KMLX into kmye   from zz,km where zz.km_codeid=km.km_codeid and kjqid=0 and zz.fzhswlh_codeid='*' and sjbz='1' group by name,zz.km_codeid,zz.FZHSXM_CODEID");
                 
                 }
-                int count = AccessHelper.ExecuteNonQuery(uploadDB, sql2);
+                AccessHelper.ExecuteNonQuery(uploadDB, sql2);
             }
             catch (Exception ex)
             {
@@ -870,7 +868,6 @@ namespace sjcj
                 new OleDbParameter("@pzzh", "%" + pzzh + "%"),
                 new OleDbParameter("@zhaiyao", "%" + zhaiyao + "%"),
                 new OleDbParameter("@kmmc", "%" + kmmc + "%") }).Tables[0];
-            int count = tbl.Rows.Count;
             return tbl;
         }
 
