@@ -31,14 +31,14 @@ namespace sjcj
             if (o != null && o != DBNull.Value)
             {
                 mb_id = o.ToString();
-                set1();
-                set2("kmye");//科目余额表
-                set2("pzk");//凭证库
+                ImportKmk();
+                ImportTable("kmye");//科目余额表
+                ImportTable("pzk");//凭证库
                 if (mb_id == "995D6618-40B8-4B57-B1CF-63FD61380FED")//用友U3
                 {
-                    set2("zfpzk");
+                    ImportTable("zfpzk");
                 }
-                set4();        //数据梳理  
+                TidyData();        //数据梳理  
             }
         }
 
@@ -111,7 +111,7 @@ namespace sjcj
             foreach (DataRow mapRow in sourceTableNames.Rows)
             {
                 tName = mapRow["xmtblen"].ToString();
-                set2(tName);
+                ImportTable(tName);
             }
 
         }
@@ -119,7 +119,7 @@ namespace sjcj
         /// <summary>
         /// 科目表
         /// </summary>
-        public void set1()
+        public void ImportKmk()
         {
             string sql = " SELECT *  FROM 	FieldMatch WHERE Mb_id= '" + mb_id + "' and xmtblen   IN ('kmk') ";
 
@@ -143,7 +143,7 @@ namespace sjcj
         /// <summary>
         /// 科目余额表
         /// </summary>
-        public void set2(string tableName)
+        public void ImportTable(string tableName)
         {
             string sql = " SELECT *  FROM 	FieldMatch WHERE Mb_id='" + mb_id + "' and xmtblen   IN ('" + tableName + "') ";
 
@@ -288,7 +288,7 @@ namespace sjcj
         /// <summary>
         /// 数据梳理    
         /// </summary>
-        public void set4()
+        public void TidyData()
         {
             Condtion.FixTable(uploadDB, convertDB, mb_id);
 
@@ -561,7 +561,7 @@ namespace sjcj
             return newtb;
         }
 
-        private void set5(Form1 form)
+        private void FillLedger(Form1 form)
         {
             string sql = "select   DatePart('m',pzrq) as yf , kmbh,sum(CDbl(jfje)) as jf,sum(CDbl(dfje)) as df from pzk  where kmbh is not null  group by kmbh, DatePart('m',pzrq) order by kmbh";
             DataTable tbls = AccessHelper.ExecuteDataSet(uploadDB.ConnectionString, sql).Tables[0];

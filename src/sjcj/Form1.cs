@@ -3,7 +3,7 @@ using System.Windows.Forms;
 namespace sjcj
 {
     /// <summary>
-    /// 总账查询窗体(DataConvert.set5 把期初余额和每月合计放进 dataGridView1)
+    /// 总账查询窗体(DataConvert.FillLedger 把期初余额和每月合计放进 dataGridView1)
     /// </summary>
     public class Form1 : Form
     {
