@@ -464,7 +464,7 @@ namespace BLL
                 smclass = "";
                 string key = list[i].bdbh;
                 //查询第一层
-                decimal value = ReadINI1(key);
+                decimal value = SumIniItemAmounts(key);
                 // The main forms for the current company type are first marked as filled; the
                 // non-first-level query below may clear them.
                 if (type == "1")
@@ -728,7 +728,7 @@ namespace BLL
         /// </summary>
         /// <param name="bdbh"></param>
         /// <returns></returns>
-        private decimal ReadINI1(string bdbh)
+        private decimal SumIniItemAmounts(string bdbh)
         {
             decimal value;
             value = default(decimal);
