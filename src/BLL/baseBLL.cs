@@ -166,14 +166,14 @@ namespace BLL
              return baseDAL<T>.setpropertyvaluebydesc(item, desc,value);
          }
 
-         public static object getpropertyvaluebyName(T item, string desc)
+         public static object getpropertyvaluebyName(T item, string propertyname)
          {
-             return baseDAL<T>.getpropertyvaluebyName(item, desc);
+             return baseDAL<T>.getpropertyvaluebyName(item, propertyname);
          }
 
-         public static bool setpropertyvaluebyName(T item, string desc, object value)
+         public static bool setpropertyvaluebyName(T item, string propertyname, object value)
          {
-             return baseDAL<T>.setpropertyvaluebyName(item, desc, value);
+             return baseDAL<T>.setpropertyvaluebyName(item, propertyname, value);
          }
     }
 }
