@@ -42,8 +42,8 @@ namespace BLL
                     if (p != null && p != DBNull.Value)
                         item.id = (int)p;
                     p = dr["ProAccVal"];
-                    // Numeric cells are converted to int, so fractional values are truncated and
-                    // null cells leave the entity default.
+                    // Numeric cells are converted to int, so fractional values are rounded to the
+                    // nearest whole number (halves to even), and null cells leave the entity default.
                     if (p != null && p != DBNull.Value)
                         item.ProAccVal = Convert.ToInt32(p);
                     p = dr["ProTaxVal"];
