@@ -93,7 +93,7 @@ namespace BLL
         /// <summary>
         /// Sets the filled flag for all status rows of one item type in a single transaction.
         /// </summary>
-        public void updateTieXieXinXi(string item, bool tianxieg)
+        public void updateTianXieXinXi(string item, bool tianxieg)
         {
             string safeItem = (item ?? "").Replace("'", "''");
             List<string> list = new List<string>();
@@ -113,7 +113,7 @@ namespace BLL
         /// hdfs "1" adds the regular data-collection sections, "2" and "3" add the scope "0"/"1"
         /// check, and any other value updates only the company-setup sections.
         /// </summary>
-        public void updateTieXieXinXi(bool gudong)
+        public void updateTianXieXinXi(bool gudong)
         {
             Dictionary<string, bool> sheshuixinxi = GetSheShuiXinXiStatus(gudong);
             List<KeyValuePair<string, bool>> listshujucaiji = new List<KeyValuePair<string, bool>>();

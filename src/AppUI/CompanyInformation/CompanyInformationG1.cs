@@ -326,7 +326,7 @@ namespace AppUI.CompanyInformation
                 bllcom.Update(com);
                 // 首页的填写状态、主窗口的欢迎语和登记序号随保存的企业信息更新
                 Model.Instance.djxh = com.v401;
-                new BLL.TianXieZhuangTaiBLL().updateTieXieXinXi(V2018.QyzygddwtzqkUserControl.HasShareholders());
+                new BLL.TianXieZhuangTaiBLL().updateTianXieXinXi(V2018.QyzygddwtzqkUserControl.HasShareholders());
                 Prepayment.MainForm main = TopLevelControl as Prepayment.MainForm;
                 if (main != null)
                 {

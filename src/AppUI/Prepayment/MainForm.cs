@@ -585,7 +585,7 @@ namespace AppUI.Prepayment
             if (btnsender.Text.Contains("报表查验"))
             {
                 TianXieZhuangTaiBLL tzb = new TianXieZhuangTaiBLL();
-                tzb.updateTieXieXinXi("报表查验", true);
+                tzb.updateTianXieXinXi("报表查验", true);
 
                 Entity.CompanyInformation comp = new BLL.CompanyInformation().GetModel();
                 bool isHd = comp.hdfs == "2" || comp.hdfs == "3";

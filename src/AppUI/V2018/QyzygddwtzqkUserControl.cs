@@ -193,7 +193,7 @@ namespace AppUI.V2018
                 tzbl += row["tzbl"] == DBNull.Value ? 0 : Convert.ToDecimal(row["tzbl"]);
             }
             Compresser.CompressDataSetToFile(FileName, "Qyzygd", ds);
-            new BLL.TianXieZhuangTaiBLL().updateTieXieXinXi(ds.Tables[0].Rows.Count > 0);
+            new BLL.TianXieZhuangTaiBLL().updateTianXieXinXi(ds.Tables[0].Rows.Count > 0);
             if (tzbl > 1)
             {
                 MessageBox.Show("企业主要股东投资比例大于1，请检查", "协同软件", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);

@@ -93,7 +93,7 @@ namespace AppUI.V2018
             com.v208 = seComboBox4.SelectedIndex < 0 ? null : seComboBox4.SelectedIndex.ToString();
             com.v209 = seComboBox5.SelectedIndex < 0 ? null : seComboBox5.SelectedIndex.ToString();
             bllcom.Update(com);
-            new BLL.TianXieZhuangTaiBLL().updateTieXieXinXi(QyzygddwtzqkUserControl.HasShareholders());
+            new BLL.TianXieZhuangTaiBLL().updateTianXieXinXi(QyzygddwtzqkUserControl.HasShareholders());
             MessageBox.Show("保存成功！", "华岳软件");
         }
 

@@ -102,7 +102,7 @@ namespace AppUI.V2018
                 BLL.baseBLL<Entity.Ndnssbb>.setpropertyvaluebyName((Entity.Ndnssbb)row.Tag, leixing, Convert.ToBoolean(row.Cells[0].Value) ? 1 : 0);
             }
             bll.UpdateBBList(bblist, leixing);
-            new BLL.TianXieZhuangTaiBLL().updateTieXieXinXi(QyzygddwtzqkUserControl.HasShareholders());
+            new BLL.TianXieZhuangTaiBLL().updateTianXieXinXi(QyzygddwtzqkUserControl.HasShareholders());
             LoadBBList(leixing, false);
             if (sender != null) MessageBox.Show("保存成功！", "华岳软件");
         }

@@ -160,7 +160,7 @@ namespace AppUI.V2018
             new BLL.TaxItem().Update(model.XMCode, model.ValueItem.ToString());
             Recalc();
             // 首页的填写状态（数据采集各类是否已填）随之更新
-            new BLL.TianXieZhuangTaiBLL().updateTieXieXinXi(QyzygddwtzqkUserControl.HasShareholders());
+            new BLL.TianXieZhuangTaiBLL().updateTianXieXinXi(QyzygddwtzqkUserControl.HasShareholders());
             for (int i = 0; i < listTaxItem.Count; i++)
             {
                 dgvTaxItem.Rows[i].Cells["Zhi"].Value = listTaxItem[i].ValueItem ?? 0;

@@ -89,7 +89,7 @@ namespace AppUI.V2018
             new BLL.TaxItemhd().Update(model.XMCode, text == "" ? 0 : Convert.ToDecimal(text));
             new BLL.jsClasshd().Beginhd(new ProgressBar());
             // 首页的填写状态（数据采集各类是否已填）随之更新
-            new BLL.TianXieZhuangTaiBLL().updateTieXieXinXi(QyzygddwtzqkUserControl.HasShareholders());
+            new BLL.TianXieZhuangTaiBLL().updateTianXieXinXi(QyzygddwtzqkUserControl.HasShareholders());
             int row = e.RowIndex;
             BeginInvoke((MethodInvoker)(() =>
             {
