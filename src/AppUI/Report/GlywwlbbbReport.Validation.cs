@@ -23,7 +23,7 @@ namespace AppUI.Report
       /// but places the cursor through ActiveSheet, so the two are assumed to be the same sheet.
       /// </summary>
       public bool ValidateRequiredFields(){
-        bool flag =true;
+        bool isValid =true;
 
             switch (sheetname)
             {
@@ -44,16 +44,16 @@ namespace AppUI.Report
                                     if (fpSpread1.Sheets[activeindex].Cells[i, j].Value == null  ||
                                         string.IsNullOrEmpty(fpSpread1.Sheets[activeindex].Cells[i, j].Value.ToString()))
                                     {
-                                        // Every failure follows the same pattern: set the flag to
+                                        // Every failure follows the same pattern: set isValid to
                                         // false, show the message, move the cursor to the cell,
                                         // and return. Later checks never run, so only one problem
                                         // is reported per save.
-                                        flag = false;
+                                        isValid = false;
                                         MessageBox.Show("保存失败必填项为空");
                                         // SetActiveCell is called with true so that the grid
                                         // scrolls the failing cell into view.
                                         fpSpread1.ActiveSheet.SetActiveCell(i, j, true);
-                                        return flag;
+                                        return isValid;
                                     }
 
                                 }
@@ -81,10 +81,10 @@ namespace AppUI.Report
                                     if (fpSpread1.Sheets[activeindex].Cells[i, j].Value == null  ||
                                         string.IsNullOrEmpty(fpSpread1.Sheets[activeindex].Cells[i, j].Value.ToString()))
                                     {
-                                        flag = false;
+                                        isValid = false;
                                         MessageBox.Show("保存失败必填项为空");
                                         fpSpread1.ActiveSheet.SetActiveCell(i, j, true);
-                                        return flag;
+                                        return isValid;
                                     }
 
                                 }
@@ -104,18 +104,18 @@ namespace AppUI.Report
                         //判断如果是上市公司的情况，则判断是股票代码和上市交易所不能为空
                         if (fpSpread1.Sheets[activeindex].Cells[14, 8].Value == null || string.IsNullOrEmpty(fpSpread1.Sheets[activeindex].Cells[14, 8].Value.ToString().Trim()))
                         {
-                            flag = false;
+                            isValid = false;
                             MessageBox.Show("当选择上市公司时，上市股票代码不能为空");
                             fpSpread1.ActiveSheet.SetActiveCell(14, 8, true);
-                            return flag;
+                            return isValid;
                         }
                         if (fpSpread1.Sheets[activeindex].Cells[14, 13].Value == null || string.IsNullOrEmpty(fpSpread1.Sheets[activeindex].Cells[14, 13].Value.ToString().Trim()))
                         {
                             
-                            flag = false;
+                            isValid = false;
                             MessageBox.Show("当选择上市公司时，上市交易所不能为空");
                             fpSpread1.ActiveSheet.SetActiveCell(14, 13, true);
-                            return flag;
+                            return isValid;
                         }
 
                     }
@@ -142,10 +142,10 @@ namespace AppUI.Report
                                         if (fpSpread1.Sheets[activeindex].Cells[i, j].Value == null  ||
                                             string.IsNullOrEmpty(fpSpread1.Sheets[activeindex].Cells[i, j].Value.ToString()))
                                         {
-                                            flag = false;
+                                            isValid = false;
                                             MessageBox.Show("保存失败必填项为空");
                                             fpSpread1.ActiveSheet.SetActiveCell(i, j, true);
-                                            return flag;
+                                            return isValid;
                                         }
                                     }
         
@@ -163,10 +163,10 @@ namespace AppUI.Report
                                         if (fpSpread1.Sheets[activeindex].Cells[i, j].Value != null  &&
                                             !string.IsNullOrEmpty(fpSpread1.Sheets[activeindex].Cells[i, j].Value.ToString()))
                                         {
-                                            flag = false;
+                                            isValid = false;
                                             MessageBox.Show("保存失败必填项为空");
                                             fpSpread1.ActiveSheet.SetActiveCell(i, 1, true);
-                                            return flag;
+                                            return isValid;
                                         }
                                     }
 
@@ -187,10 +187,10 @@ namespace AppUI.Report
                                         if (fpSpread1.Sheets[activeindex].Cells[i, j].Value == null  ||
                                             string.IsNullOrEmpty(fpSpread1.Sheets[activeindex].Cells[i, j].Value.ToString()))
                                         {
-                                            flag = false;
+                                            isValid = false;
                                             MessageBox.Show("保存失败必填项为空");
                                             fpSpread1.ActiveSheet.SetActiveCell(i, j, true);
-                                            return flag;
+                                            return isValid;
                                         }
                                     }
         
@@ -205,10 +205,10 @@ namespace AppUI.Report
                                         if (fpSpread1.Sheets[activeindex].Cells[i, j].Value != null  &&
                                             !string.IsNullOrEmpty(fpSpread1.Sheets[activeindex].Cells[i, j].Value.ToString()))
                                         {
-                                            flag = false;
+                                            isValid = false;
                                             MessageBox.Show("保存失败必填项为空");
                                             fpSpread1.ActiveSheet.SetActiveCell(i, 1, true);
-                                            return flag;
+                                            return isValid;
                                         }
                                     }
 
@@ -229,10 +229,10 @@ namespace AppUI.Report
                                             string.IsNullOrEmpty(fpSpread1.Sheets[activeindex].Cells[i, j].Value.ToString()))
                                         {
 
-                                            flag = false;
+                                            isValid = false;
                                             MessageBox.Show("保存失败必填项为空");
                                             fpSpread1.ActiveSheet.SetActiveCell(i, j, true);
-                                            return flag;
+                                            return isValid;
                                         }
                                     }
         
@@ -248,10 +248,10 @@ namespace AppUI.Report
                                             !string.IsNullOrEmpty(fpSpread1.Sheets[activeindex].Cells[i, j].Value.ToString()))
                                         {
 
-                                            flag = false;
+                                            isValid = false;
                                             MessageBox.Show("保存失败必填项为空");
                                             fpSpread1.ActiveSheet.SetActiveCell(i, 1, true);
-                                            return flag;
+                                            return isValid;
                                         }
                                     }
 
@@ -279,8 +279,8 @@ namespace AppUI.Report
                             if (all > 1)
                             {
                                 MessageBox.Show("股东持股比例合计大于1");
-                                flag = false;
-                                return flag;
+                                isValid = false;
+                                return isValid;
                             }
                         }    
                     }
@@ -308,10 +308,10 @@ namespace AppUI.Report
                                         if (fpSpread1.Sheets[activeindex].Cells[i, j].Value == null  ||
                                             string.IsNullOrEmpty(fpSpread1.Sheets[activeindex].Cells[i, j].Value.ToString()))
                                         {
-                                            flag = false;
+                                            isValid = false;
                                             MessageBox.Show("保存失败必填项为空");
                                             fpSpread1.ActiveSheet.SetActiveCell(i, j, true);
-                                            return flag;
+                                            return isValid;
                                         }
                                     }
         
@@ -326,10 +326,10 @@ namespace AppUI.Report
                                         if (fpSpread1.Sheets[activeindex].Cells[i, j].Value != null  &&
                                             !string.IsNullOrEmpty(fpSpread1.Sheets[activeindex].Cells[i, j].Value.ToString()))
                                         {
-                                            flag = false;
+                                            isValid = false;
                                             MessageBox.Show("保存失败必填项为空");
                                             fpSpread1.ActiveSheet.SetActiveCell(i, 1, true);
-                                            return flag;
+                                            return isValid;
                                         }
                                     }
 
@@ -346,16 +346,16 @@ namespace AppUI.Report
                             {
                                 MessageBox.Show("第3列选填“中国”或者第2列选填为“自然人”的，第4列和第5列为必填项");
                                 fpSpread1.ActiveSheet.SetActiveCell(i, 4, true);
-                                flag = false;
-                                return flag;
+                                isValid = false;
+                                return isValid;
                             }
                             if (fpSpread1.Sheets[activeindex].Cells[i, 5].Value == null ||
                                 string.IsNullOrEmpty(fpSpread1.Sheets[activeindex].Cells[i, 5].Value.ToString()))
                             {
                                 MessageBox.Show("第3列选填“中国”或者第2列选填为“自然人”的，第4列和第5列为必填项");
                                 fpSpread1.ActiveSheet.SetActiveCell(i, 5, true);
-                                flag = false;
-                                return flag;
+                                isValid = false;
+                                return isValid;
                             }
                         }
                         //第2列选填“企业法人”或者“其他机构组织”的，第4列只能选填“税务登记证”、“营业执照”或者“组织机构代码证”
@@ -373,8 +373,8 @@ namespace AppUI.Report
                             {
                                 MessageBox.Show("第2列选填“企业法人”或者“其他机构组织”的，第4列只能选填“税务登记证”、“营业执照”或者“组织机构代码证”");
                                 fpSpread1.ActiveSheet.SetActiveCell(i, 4, true);
-                                flag = false;
-                                return flag;
+                                isValid = false;
+                                return isValid;
                             }
                             // If the document type is empty, the document number in column 5 must
                             // also be empty, so a number is never saved without its type.
@@ -388,8 +388,8 @@ namespace AppUI.Report
                                 {
                                     MessageBox.Show("证件类型为空则对应的纳税人识别号或身份证件编号必须为空");
                                     fpSpread1.ActiveSheet.SetActiveCell(i, 5, true);
-                                    flag = false;
-                                    return flag;
+                                    isValid = false;
+                                    return isValid;
                                 }
 
                             }
@@ -412,8 +412,8 @@ namespace AppUI.Report
                             {
                                 MessageBox.Show("第2列选填“自然人”的，第4列只能选填“身份证””或者“护照”");
                                 fpSpread1.ActiveSheet.SetActiveCell(i, 4, true);
-                                flag = false;
-                                return flag;
+                                isValid = false;
+                                return isValid;
                             }
                         }
                     }
@@ -445,20 +445,20 @@ namespace AppUI.Report
                             if (fpSpread1.Sheets[activeindex].Cells[i, 4].Tag == null ||
                                 string.IsNullOrEmpty(fpSpread1.Sheets[activeindex].Cells[i, 4].Tag.ToString()))
                             {
-                                flag = false;
+                                isValid = false;
                                 MessageBox.Show("请填写完整后在进行保存！");
                                 fpSpread1.ActiveSheet.SetActiveCell(i, 4, true);
-                                return flag;
+                                return isValid;
                             }
                             // The amount counts as missing when it is null or its text is exactly
                             // "0". Because it is a text comparison, "0.00" would count as filled.
                             if (fpSpread1.Sheets[activeindex].Cells[i, 5].Value == null ||
                                 fpSpread1.Sheets[activeindex].Cells[i, 5].Value.ToString()=="0" )
                             {
-                                flag = false;
+                                isValid = false;
                                 MessageBox.Show("请填写完整后在进行保存！");
                                 fpSpread1.ActiveSheet.SetActiveCell(i, 5, true);
-                                return flag;
+                                return isValid;
                             }
                         }
 
@@ -474,10 +474,10 @@ namespace AppUI.Report
                             if (fpSpread1.Sheets[activeindex].Cells[i, 3].Value == null ||
                                 string.IsNullOrEmpty(fpSpread1.Sheets[activeindex].Cells[i, 3].Value.ToString()))
                             {
-                                flag = false;
+                                isValid = false;
                                 MessageBox.Show("请填写关联交易名称！");
                                 fpSpread1.ActiveSheet.SetActiveCell(i, 3, true);
-                                return flag;
+                                return isValid;
                             }
                         }
 
@@ -503,10 +503,10 @@ namespace AppUI.Report
                                         if (fpSpread1.Sheets[activeindex].Cells[i, j].Value == null  ||
                                             fpSpread1.Sheets[activeindex].Cells[i, j].Value.ToString() == "0")
                                         {
-                                            flag = false;
+                                            isValid = false;
                                             MessageBox.Show("保存失败必填项为空");
                                             fpSpread1.ActiveSheet.SetActiveCell(i, j, true);
-                                            return flag;
+                                            return isValid;
                                         }
                                       
                                     }
@@ -520,10 +520,10 @@ namespace AppUI.Report
                                                 fpSpread1.Sheets[activeindex].Cells[i, 8].Value == null ||
                                                 fpSpread1.Sheets[activeindex].Cells[i, 8].Value.ToString() == "0"))
                                         {
-                                            flag = false;
+                                            isValid = false;
                                             MessageBox.Show("第6列和第7列不能同时为空");
                                             fpSpread1.ActiveSheet.SetActiveCell(i, j, true);
-                                            return flag;
+                                            return isValid;
                                         }
                                        
                                     }
@@ -533,10 +533,10 @@ namespace AppUI.Report
                                         if (fpSpread1.Sheets[activeindex].Cells[i, 4].Value == null  ||
                                             string.IsNullOrEmpty(fpSpread1.Sheets[activeindex].Cells[i, 4].Value.ToString()))
                                         {
-                                            flag = false;
+                                            isValid = false;
                                             MessageBox.Show("关键的必填项为空");
                                             fpSpread1.ActiveSheet.SetActiveCell(i, 4, true);
-                                            return flag;
+                                            return isValid;
                                         }
 
                                     }
@@ -555,10 +555,10 @@ namespace AppUI.Report
                                         if (fpSpread1.Sheets[activeindex].Cells[i, j].Value != null  &&
                                             fpSpread1.Sheets[activeindex].Cells[i, j].Value.ToString() != "0")
                                         {
-                                            flag = false;
+                                            isValid = false;
                                             MessageBox.Show("保存失败必填项为空");
                                            fpSpread1.ActiveSheet.SetActiveCell(i, 3, true);
-                                            return flag;
+                                            return isValid;
                                         }
                                       
                                     }
@@ -567,10 +567,10 @@ namespace AppUI.Report
                                         if (fpSpread1.Sheets[activeindex].Cells[i, 4].Value != null  &&
                                             !string.IsNullOrEmpty(fpSpread1.Sheets[activeindex].Cells[i, 4].Value.ToString()))
                                         {
-                                            flag = false;
+                                            isValid = false;
                                             MessageBox.Show("关键的必填项为空");
                                             fpSpread1.ActiveSheet.SetActiveCell(i, 3, true);
-                                            return flag;
+                                            return isValid;
                                         }
 
                                     }
@@ -588,8 +588,8 @@ namespace AppUI.Report
                     {
                         MessageBox.Show("G109000表中100权益性投资，数据不能为0");
                         fpSpread1.ActiveSheet.SetActiveCell(6, 2, true);
-                        flag = false;
-                        return flag;
+                        isValid = false;
+                        return isValid;
                     }
                     // Investment detail rows begin at row 26 and are marked by the note "G109000"
                     // in column 0.
@@ -613,10 +613,10 @@ namespace AppUI.Report
                                             string.IsNullOrEmpty(
                                                 fpSpread1.Sheets[activeindex].Cells[i, j].Tag.ToString()))
                                         {
-                                            flag = false;
+                                            isValid = false;
                                             MessageBox.Show("保存失败必填项为空");
                                             fpSpread1.ActiveSheet.SetActiveCell(i, j, true);
-                                            return flag;
+                                            return isValid;
                                         }
 
                                     }
@@ -627,10 +627,10 @@ namespace AppUI.Report
                                 if (fpSpread1.Sheets[activeindex].Cells[i, 6].Value == null  ||
                                     fpSpread1.Sheets[activeindex].Cells[i, 6].Value.ToString() == "0")
                                 {
-                                    flag = false;
+                                    isValid = false;
                                     MessageBox.Show("关键的必填项为空");
                                     fpSpread1.ActiveSheet.SetActiveCell(i, 6, true);
-                                    return flag;
+                                    return isValid;
                                 }
 
                                 
@@ -648,10 +648,10 @@ namespace AppUI.Report
                                             !string.IsNullOrEmpty(
                                                 fpSpread1.Sheets[activeindex].Cells[i, j].Tag.ToString()))
                                         {
-                                            flag = false;
+                                            isValid = false;
                                             MessageBox.Show("保存失败必填项为空");
                                             fpSpread1.ActiveSheet.SetActiveCell(i, 1, true);
-                                            return flag;
+                                            return isValid;
                                         }
                                     }
                                 }
@@ -659,10 +659,10 @@ namespace AppUI.Report
                                 if (fpSpread1.Sheets[activeindex].Cells[i, 6].Value != null  &&
                                     fpSpread1.Sheets[activeindex].Cells[i, 6].Value.ToString() != "0")
                                 {
-                                    flag = false;
+                                    isValid = false;
                                     MessageBox.Show("关键的必填项为空");
                                     fpSpread1.ActiveSheet.SetActiveCell(i, 1, true);
-                                    return flag;
+                                    return isValid;
                                 }
                                
                             }
@@ -678,8 +678,8 @@ namespace AppUI.Report
                       {
                           MessageBox.Show("成本分摊协议不能为空");
                           fpSpread1.ActiveSheet.SetActiveCell(5, 1, true);
-                          flag = false;
-                          return flag;
+                          isValid = false;
+                          return isValid;
                       }
                       //G110000成本分摊协议中的参与方信息不能为空
                       if (fpSpread1.Sheets[activeindex].Cells[10, 1].Value == null ||
@@ -687,8 +687,8 @@ namespace AppUI.Report
                       {
                           MessageBox.Show("参与方信息不能为空");
                           fpSpread1.ActiveSheet.SetActiveCell(10, 1, true);
-                          flag = false;
-                          return flag;
+                          isValid = false;
+                          return isValid;
                       }
 
                       //资产和劳务列不能为空
@@ -705,10 +705,10 @@ namespace AppUI.Report
                                   if (fpSpread1.Sheets[activeindex].Cells[5, i].Value == null ||
                                       string.IsNullOrEmpty(fpSpread1.Sheets[activeindex].Cells[5, i].Value.ToString()))
                                   {
-                                      flag = false;
+                                      isValid = false;
                                       MessageBox.Show("保存失败必填项为空");
                                       fpSpread1.ActiveSheet.SetActiveCell(5, i, true);
-                                      return flag;
+                                      return isValid;
                                   }
                               }
                           }
@@ -731,10 +731,10 @@ namespace AppUI.Report
                                         if (fpSpread1.Sheets[activeindex].Cells[i, j].Value == null  ||
                                             string.IsNullOrEmpty(fpSpread1.Sheets[activeindex].Cells[i, j].Value.ToString()))
                                         {
-                                            flag = false;
+                                            isValid = false;
                                             MessageBox.Show("保存失败必填项为空");
                                             fpSpread1.ActiveSheet.SetActiveCell(i, j, true);
-                                            return flag;
+                                            return isValid;
                                         }
                                 }
                             }
@@ -745,10 +745,10 @@ namespace AppUI.Report
                                         if (fpSpread1.Sheets[activeindex].Cells[i, j].Value != null  &&
                                             !string.IsNullOrEmpty(fpSpread1.Sheets[activeindex].Cells[i, j].Value.ToString()))
                                         {
-                                            flag = false;
+                                            isValid = false;
                                             MessageBox.Show("保存失败必填项为空");
                                             fpSpread1.ActiveSheet.SetActiveCell(i, 1, true);
-                                            return flag;
+                                            return isValid;
                                         }
                                 }
                             }
@@ -770,8 +770,8 @@ namespace AppUI.Report
                        {
                            MessageBox.Show("第一列必须大于等于第二列");
                            fpSpread1.ActiveSheet.SetActiveCell(i, 2, true);
-                           flag = false;
-                           return flag;
+                           isValid = false;
+                           return isValid;
                        }
                     }
 
@@ -781,8 +781,8 @@ namespace AppUI.Report
                    {
                         MessageBox.Show("未进行数据填写无法保存");
                         fpSpread1.ActiveSheet.SetActiveCell(6, 2, true);
-                        flag = false;
-                        return flag;
+                        isValid = false;
+                        return isValid;
                     }
                     break;
                 case "G112000":
@@ -799,10 +799,10 @@ namespace AppUI.Report
                                 var value = fpSpread1.Sheets[activeindex].Cells[i, j].Value;
                                 if (value == null || string.IsNullOrEmpty(value.ToString()))
                                 {
-                                    flag = false;
+                                    isValid = false;
                                     MessageBox.Show("必填项数据不能为空");
                                     fpSpread1.ActiveSheet.SetActiveCell(i, j, true);
-                                    return flag;
+                                    return isValid;
                                 }
                             }
 
@@ -817,10 +817,10 @@ namespace AppUI.Report
                                         string.IsNullOrEmpty(fpSpread1.Sheets[activeindex].Cells[i, 10].Value.ToString()
                                             ))
                                     {
-                                        flag = false;
+                                        isValid = false;
                                         MessageBox.Show("必填项数据不能为空");
                                         fpSpread1.ActiveSheet.SetActiveCell(i, 10, true);
-                                        return flag;
+                                        return isValid;
                                     }
                                 }
 
@@ -833,18 +833,18 @@ namespace AppUI.Report
                                 if (fpSpread1.Sheets[activeindex].Cells[i, 10].Value == null  ||
                                     string.IsNullOrEmpty(fpSpread1.Sheets[activeindex].Cells[i, 10].Value.ToString()))
                                 {
-                                    flag = false;
+                                    isValid = false;
                                     MessageBox.Show("必填项数据不能为空");
                                     fpSpread1.ActiveSheet.SetActiveCell(i, 10, true);
-                                    return flag;
+                                    return isValid;
                                 }
                                 if (fpSpread1.Sheets[activeindex].Cells[i, 14].Value == null  ||
                                     string.IsNullOrEmpty(fpSpread1.Sheets[activeindex].Cells[i, 14].Value.ToString()))
                                 {
-                                    flag = false;
+                                    isValid = false;
                                     MessageBox.Show("必填项数据不能为空");
                                     fpSpread1.ActiveSheet.SetActiveCell(i, 14, true);
-                                    return flag;
+                                    return isValid;
                                 }
                             }
                         }
@@ -857,29 +857,29 @@ namespace AppUI.Report
                     if (fpSpread1.Sheets[activeindex].Cells[25, 1].Value == null ||
                         string.IsNullOrEmpty(fpSpread1.Sheets[activeindex].Cells[25, 1].Value.ToString()))
                     {
-                        flag = false;
+                        isValid = false;
                         MessageBox.Show("划分标准说明不能为空");
                         fpSpread1.ActiveSheet.SetActiveCell(25, 1, true);
-                        return flag;
+                        return isValid;
                     }
                     if (fpSpread1.Sheets[activeindex].Cells[2, 3].Value == null ||
                         string.IsNullOrEmpty(fpSpread1.Sheets[activeindex].Cells[2, 3].Value.ToString()))
                     {
-                        flag = false;
+                        isValid = false;
                         MessageBox.Show("日期不能为空");
                         fpSpread1.ActiveSheet.SetActiveCell(2, 3, true);
-                        return flag;
+                        return isValid;
                     }
                     if (fpSpread1.Sheets[activeindex].Cells[2, 6].Value == null ||
                         string.IsNullOrEmpty(fpSpread1.Sheets[activeindex].Cells[2, 6].Value.ToString()))
                     {
-                        flag = false;
+                        isValid = false;
                         MessageBox.Show("日期不能为空");
                         fpSpread1.ActiveSheet.SetActiveCell(2, 6, true);
-                        return flag;
+                        return isValid;
                     }
                     //判断表单下的所有数据是否为空
-                    decimal allall = 0;
+                    decimal total = 0;
                     for (int i = 2; i < 6; i++)
                     {
                         for (int j = 5; j < 24; j++)
@@ -895,18 +895,18 @@ namespace AppUI.Report
                                 // Absolute values are summed so that positive and negative entries
                                 // cannot cancel out. For example, 500 and -500 give 1000, not 0,
                                 // and the sheet counts as filled.
-                                allall += Math.Abs(data);
+                                total += Math.Abs(data);
                             }
                         }
                     }
                     // The sheet counts as unfilled only when every numeric cell in rows 2 to 5 and
                     // columns 5 to 23 is empty, 0, or not a number.
-                    if (allall == 0)
+                    if (total == 0)
                     {
-                        flag = false;
+                        isValid = false;
                         MessageBox.Show("保存失败，未填写数据");
                         fpSpread1.ActiveSheet.SetActiveCell(2, 5, true);
-                        return flag;
+                        return isValid;
                     }
 
                     break;
@@ -914,10 +914,10 @@ namespace AppUI.Report
                     if (fpSpread1.Sheets[activeindex].Cells[2, 5].Value == null ||
                         string.IsNullOrEmpty(fpSpread1.Sheets[activeindex].Cells[2, 5].Value.ToString()))
                     {
-                        flag = false;
+                        isValid = false;
                         MessageBox.Show("跨国集团名称不能为空");
                         fpSpread1.ActiveSheet.SetActiveCell(2, 5, true);
-                        return flag;
+                        return isValid;
                     }
 
                     // The fiscal year is split over two cells. If either one is empty, the save
@@ -927,125 +927,125 @@ namespace AppUI.Report
                         fpSpread1.Sheets[activeindex].Cells[3, 8].Value == null ||
                         string.IsNullOrEmpty(fpSpread1.Sheets[activeindex].Cells[3, 8].Value.ToString()))
                     {
-                        flag = false;
+                        isValid = false;
                         MessageBox.Show("会计年度不能为空");
                         fpSpread1.ActiveSheet.SetActiveCell(3, 5, true); ;
-                        return flag;
+                        return isValid;
                     }
                     break;
                 case "G114011"://架构情况表
                     if (fpSpread1.Sheets[activeindex].Cells[2, 5].Value == null ||
                        string.IsNullOrEmpty(fpSpread1.Sheets[activeindex].Cells[2, 5].Value.ToString()))
                     {
-                        flag = false;
+                        isValid = false;
                         MessageBox.Show("跨国集团名称不能为空");
                         fpSpread1.ActiveSheet.SetActiveCell(2, 5, true);
-                        return flag;
+                        return isValid;
                     }
                     if (fpSpread1.Sheets[activeindex].Cells[3, 5].Value == null ||
                         string.IsNullOrEmpty(fpSpread1.Sheets[activeindex].Cells[3, 5].Value.ToString()))
                     {
-                        flag = false;
+                        isValid = false;
                         MessageBox.Show("会计年度不能为空");
                         fpSpread1.ActiveSheet.SetActiveCell(3, 5, true); ;
-                        return flag;
+                        return isValid;
                     }
                     break;
                 case "G114020"://供应及研发活动情况表
                     if (fpSpread1.Sheets[activeindex].Cells[2, 3].Value == null ||
                        string.IsNullOrEmpty(fpSpread1.Sheets[activeindex].Cells[2, 3].Value.ToString()))
                     {
-                        flag = false;
+                        isValid = false;
                         MessageBox.Show("跨国集团名称不能为空");
                         fpSpread1.ActiveSheet.SetActiveCell(2, 3, true);
-                        return flag;
+                        return isValid;
                     }
                     if (fpSpread1.Sheets[activeindex].Cells[3, 3].Value == null ||
                         string.IsNullOrEmpty(fpSpread1.Sheets[activeindex].Cells[3, 3].Value.ToString()) ||fpSpread1.Sheets[activeindex].Cells[3, 8].Value == null ||
                         string.IsNullOrEmpty(fpSpread1.Sheets[activeindex].Cells[3, 8].Value.ToString()))
                     {
-                        flag = false;
+                        isValid = false;
                         MessageBox.Show("会计年度不能为空");
                         fpSpread1.ActiveSheet.SetActiveCell(3, 3, true); 
-                        return flag;
+                        return isValid;
                     }
                     break;
                 case "G114021"://研发人员及研发费用情况表
                     if (fpSpread1.Sheets[activeindex].Cells[2, 3].Value == null ||
                        string.IsNullOrEmpty(fpSpread1.Sheets[activeindex].Cells[2, 3].Value.ToString()))
                     {
-                        flag = false;
+                        isValid = false;
                         MessageBox.Show("跨国集团名称不能为空");
                         fpSpread1.ActiveSheet.SetActiveCell(2, 3, true);
-                        return flag;
+                        return isValid;
                     }
                     if (fpSpread1.Sheets[activeindex].Cells[3, 3].Value == null ||
                         string.IsNullOrEmpty(fpSpread1.Sheets[activeindex].Cells[3, 3].Value.ToString()))
                     {
-                        flag = false;
+                        isValid = false;
                         MessageBox.Show("会计年度不能为空");
                         fpSpread1.ActiveSheet.SetActiveCell(3, 3, true); ;
-                        return flag;
+                        return isValid;
                     }
                     break;
                 case "G114030"://无形资产情况表
                      if (fpSpread1.Sheets[activeindex].Cells[2, 1].Value == null ||
                        string.IsNullOrEmpty(fpSpread1.Sheets[activeindex].Cells[2, 1].Value.ToString()))
                     {
-                        flag = false;
+                        isValid = false;
                         MessageBox.Show("跨国集团名称不能为空");
                         fpSpread1.ActiveSheet.SetActiveCell(2, 1, true);
-                        return flag;
+                        return isValid;
                     }
                     if (fpSpread1.Sheets[activeindex].Cells[3, 1].Value == null ||
                         string.IsNullOrEmpty(fpSpread1.Sheets[activeindex].Cells[3, 1].Value.ToString()) ||fpSpread1.Sheets[activeindex].Cells[3, 2].Value == null ||
                         string.IsNullOrEmpty(fpSpread1.Sheets[activeindex].Cells[3, 2].Value.ToString()))
                     {
-                        flag = false;
+                        isValid = false;
                         MessageBox.Show("会计年度不能为空");
                         fpSpread1.ActiveSheet.SetActiveCell(3, 1, true); 
-                        return flag;
+                        return isValid;
                     }if (fpSpread1.Sheets[activeindex].Cells[4, 0].Value == null ||
                         string.IsNullOrEmpty(fpSpread1.Sheets[activeindex].Cells[4, 0].Value.ToString()))
                     {
-                        flag = false;
+                        isValid = false;
                         MessageBox.Show("补充信息不能为空");
                         fpSpread1.ActiveSheet.SetActiveCell(4, 0, true);
-                        return flag;
+                        return isValid;
                     }
                     break;
                 case "G114031"://资产转让情况表
                     if (fpSpread1.Sheets[activeindex].Cells[2, 1].Value == null ||
                        string.IsNullOrEmpty(fpSpread1.Sheets[activeindex].Cells[2, 1].Value.ToString()))
                     {
-                        flag = false;
+                        isValid = false;
                         MessageBox.Show("跨国集团名称不能为空");
                         fpSpread1.ActiveSheet.SetActiveCell(2, 1, true);
-                        return flag;
+                        return isValid;
                     }
                     if (fpSpread1.Sheets[activeindex].Cells[3, 1].Value == null ||
                         string.IsNullOrEmpty(fpSpread1.Sheets[activeindex].Cells[3, 1].Value.ToString()))
                     {
-                        flag = false;
+                        isValid = false;
                         MessageBox.Show("会计年度不能为空");
                         fpSpread1.ActiveSheet.SetActiveCell(3, 1, true); 
-                        return flag;
+                        return isValid;
                     }
                     // On this sheet the supplementary note sits at (5,0), not at (4,0) as on the
                     // intangible-assets sheet.
                     if (fpSpread1.Sheets[activeindex].Cells[5, 0].Value == null ||
                         string.IsNullOrEmpty(fpSpread1.Sheets[activeindex].Cells[5, 0].Value.ToString()))
                     {
-                        flag = false;
+                        isValid = false;
                         MessageBox.Show("补充信息不能为空");
                         fpSpread1.ActiveSheet.SetActiveCell(5, 0, true);
-                        return flag;
+                        return isValid;
                     }
                     break;
             }
         // This is reached only when every check for the sheet has passed, or when the sheet name
-        // matches no case. Either way the flag is still true.
-        return flag;
+        // matches no case. Either way isValid is still true.
+        return isValid;
     }
 
     }
