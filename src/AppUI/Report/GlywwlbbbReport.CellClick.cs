@@ -102,7 +102,7 @@ namespace AppUI.Report
 
                         // The sequence number is read from column 1 of the first row of the
                         // clicked block. Value.ToString() needs that cell to be filled.
-                        int num = Convert.ToInt32(fpSpread1.ActiveSheet.Cells[rownum - 9, 1].Value.ToString());
+                        int seqNo = Convert.ToInt32(fpSpread1.ActiveSheet.Cells[rownum - 9, 1].Value.ToString());
                         // Steps one block (ten rows) at a time from the clicked block down the
                         // sheet. Only the first row of each block holds a number in column 1, and
                         // blocks with an empty number cell are skipped.
@@ -111,13 +111,13 @@ namespace AppUI.Report
 
                             if (fpSpread1.ActiveSheet.Cells[rownum + n * 10 + 1, 1].Value != null)
                             {
-                                if (num + n + 1 >= 10)
+                                if (seqNo + n + 1 >= 10)
                                 {
-                                    fpSpread1.ActiveSheet.Cells[rownum + n * 10 + 1, 1].Value = num + n + 1;
+                                    fpSpread1.ActiveSheet.Cells[rownum + n * 10 + 1, 1].Value = seqNo + n + 1;
                                 }
                                 else
                                 {
-                                    fpSpread1.ActiveSheet.Cells[rownum + n * 10 + 1, 1].Value = "0" + (num + n + 1);
+                                    fpSpread1.ActiveSheet.Cells[rownum + n * 10 + 1, 1].Value = "0" + (seqNo + n + 1);
                                 }
                             }
                         }
@@ -148,12 +148,12 @@ namespace AppUI.Report
                         fpSpread1.ActiveSheet.Rows.Add(rownum, 1);
                         fpSpread1.ActiveSheet.CopyRange(rownum + 1, 0, rownum, 0, 1, fpSpread1.ActiveSheet.ColumnCount, false);
 
-                        // num starts at the number copied into the upper row, so it is the clicked
+                        // seqNo starts at the number copied into the upper row, so it is the clicked
                         // row's old number. Every row from e.Row down that shares the Note is
                         // renumbered from there. For example, rows numbered 1, 2, 3 with the click
                         // on 2 give two rows holding 2 after the copy; the loop rewrites them as
                         // 2, 3, 4.
-                        int num = Convert.ToInt32(fpSpread1.ActiveSheet.Cells[rownum, 0].Value);
+                        int seqNo = Convert.ToInt32(fpSpread1.ActiveSheet.Cells[rownum, 0].Value);
                         string notename = fpSpread1.ActiveSheet.Cells[rownum, 0].Note.ToString();
                         for (int z = e.Row; z < fpSpread1.ActiveSheet.Rows.Count; z++)
                         {
@@ -162,8 +162,8 @@ namespace AppUI.Report
                             // they are.
                             if (fpSpread1.ActiveSheet.Cells[z, 0].Note != null && fpSpread1.ActiveSheet.Cells[z, 0].Note.ToString() == notename)
                             {
-                                fpSpread1.ActiveSheet.Cells[z, 0].Value = num;
-                                num++;
+                                fpSpread1.ActiveSheet.Cells[z, 0].Value = seqNo;
+                                seqNo++;
                             }
                         }
 
@@ -209,14 +209,14 @@ namespace AppUI.Report
                         fpSpread1.ActiveSheet.CopyRange(rownum + 1, 0, rownum, 0, 1, fpSpread1.ActiveSheet.ColumnCount, false);
                         fpSpread1.ActiveSheet.Rows[rownum].Height = 30;
                         fpSpread1.ActiveSheet.Rows[rownum + 1].Height = 30;
-                        int num = Convert.ToInt32(fpSpread1.ActiveSheet.Cells[rownum, 0].Value);
+                        int seqNo = Convert.ToInt32(fpSpread1.ActiveSheet.Cells[rownum, 0].Value);
                         string notename = fpSpread1.ActiveSheet.Cells[rownum, 0].Note.ToString();
                         for (int z = e.Row; z < fpSpread1.ActiveSheet.Rows.Count; z++)
                         {
                             if (fpSpread1.ActiveSheet.Cells[z, 0].Note != null && fpSpread1.ActiveSheet.Cells[z, 0].Note.ToString() == notename)
                             {
-                                fpSpread1.ActiveSheet.Cells[z, 0].Value = num;
-                                num++;
+                                fpSpread1.ActiveSheet.Cells[z, 0].Value = seqNo;
+                                seqNo++;
                             }
                         }
                         for (int f = 1; f < fpSpread1.ActiveSheet.ColumnCount; f++)
@@ -248,11 +248,11 @@ namespace AppUI.Report
                         fpSpread1.ActiveSheet.CopyRange(rownum + 1, 0, rownum, 0, 1, fpSpread1.ActiveSheet.ColumnCount, false);
 
 
-                        // Here num is taken before renumbering, so a value of 1 means the click
+                        // Here seqNo is taken before renumbering, so a value of 1 means the click
                         // was on the first row of the list. That is when the delete button is
                         // placed.
-                        int num = Convert.ToInt32(fpSpread1.ActiveSheet.Cells[rownum, 0].Value);
-                        if (num == 1)
+                        int seqNo = Convert.ToInt32(fpSpread1.ActiveSheet.Cells[rownum, 0].Value);
+                        if (seqNo == 1)
                         {
                             FarPoint.Win.Spread.CellType.ButtonCellType deleteBut = new FarPoint.Win.Spread.CellType.ButtonCellType();//创建一个按钮类型的单元格
                             deleteBut.Text = ""; //显示的文本
@@ -266,8 +266,8 @@ namespace AppUI.Report
                         {
                             if (fpSpread1.ActiveSheet.Cells[z, 0].Note != null && fpSpread1.ActiveSheet.Cells[z, 0].Note.ToString() == notename)
                             {
-                                fpSpread1.ActiveSheet.Cells[z, 0].Value = num;
-                                num++;
+                                fpSpread1.ActiveSheet.Cells[z, 0].Value = seqNo;
+                                seqNo++;
                             }
                         }
                         for (int f = 1; f < fpSpread1.ActiveSheet.ColumnCount; f++)
@@ -296,9 +296,9 @@ namespace AppUI.Report
 
                         // G107000 numbers its rows in column 1, not column 0, so both the read and
                         // the Note match use column 1.
-                        int num = Convert.ToInt32(fpSpread1.ActiveSheet.Cells[rownum, 1].Value);
+                        int seqNo = Convert.ToInt32(fpSpread1.ActiveSheet.Cells[rownum, 1].Value);
 
-                        if (num == 1)
+                        if (seqNo == 1)
                         {
                             FarPoint.Win.Spread.CellType.ButtonCellType deleteBut = new FarPoint.Win.Spread.CellType.ButtonCellType();//创建一个按钮类型的单元格
                             deleteBut.Text = ""; //显示的文本
@@ -313,8 +313,8 @@ namespace AppUI.Report
                         {
                             if (fpSpread1.ActiveSheet.Cells[z, 1].Note != null && fpSpread1.ActiveSheet.Cells[z, 1].Note.ToString() == notename)
                             {
-                                fpSpread1.ActiveSheet.Cells[z, 1].Value = num;
-                                num++;
+                                fpSpread1.ActiveSheet.Cells[z, 1].Value = seqNo;
+                                seqNo++;
                             }
                         }
                         // Columns 3 and 4 are text/code fields and are blanked with their Tags.
@@ -476,15 +476,15 @@ namespace AppUI.Report
                                     // than the deleted row's. Subtracting one and counting up
                                     // closes the gap. For example, numbers 1, 2, 3, 4 with row 2
                                     // deleted leave 1, 3, 4, which the loop rewrites to 1, 2, 3.
-                                    int num = Convert.ToInt32(fpSpread1.ActiveSheet.Cells[rownum, 0].Value);
-                                    num--;
+                                    int seqNo = Convert.ToInt32(fpSpread1.ActiveSheet.Cells[rownum, 0].Value);
+                                    seqNo--;
 
                                     for (int z = e.Row; z < fpSpread1.ActiveSheet.Rows.Count; z++)
                                     {
                                         if (fpSpread1.ActiveSheet.Cells[z, 0].Note != null && fpSpread1.ActiveSheet.Cells[z, 0].Note.ToString() == notename)
                                         {
-                                            fpSpread1.ActiveSheet.Cells[z, 0].Value = num;
-                                            num++;
+                                            fpSpread1.ActiveSheet.Cells[z, 0].Value = seqNo;
+                                            seqNo++;
                                         }
                                     }
                                 }
@@ -499,14 +499,14 @@ namespace AppUI.Report
                             if (!string.IsNullOrEmpty(notename) && notename != "N" && notename != "N+N")
                             {
 
-                                int num = Convert.ToInt32(fpSpread1.ActiveSheet.Cells[rownum, 1].Value);
-                                num--;
+                                int seqNo = Convert.ToInt32(fpSpread1.ActiveSheet.Cells[rownum, 1].Value);
+                                seqNo--;
                                 for (int z = e.Row; z < fpSpread1.ActiveSheet.Rows.Count; z++)
                                 {
                                     if (fpSpread1.ActiveSheet.Cells[z, 1].Note != null && fpSpread1.ActiveSheet.Cells[z, 1].Note.ToString() == notename)
                                     {
-                                        fpSpread1.ActiveSheet.Cells[z, 1].Value = num;
-                                        num++;
+                                        fpSpread1.ActiveSheet.Cells[z, 1].Value = seqNo;
+                                        seqNo++;
                                     }
                                 }
                             }
@@ -522,20 +522,20 @@ namespace AppUI.Report
                             // When no block follows, the cell is empty and nothing is renumbered.
                             if (fpSpread1.ActiveSheet.Cells[rownum - 9, 1].Value != null)
                             {
-                                int num = Convert.ToInt32(fpSpread1.ActiveSheet.Cells[rownum - 9, 1].Value.ToString());
+                                int seqNo = Convert.ToInt32(fpSpread1.ActiveSheet.Cells[rownum - 9, 1].Value.ToString());
                                 // Same block-by-block walk as the insert, offset by nine rows
                                 // because the rows moved up by ten after the removal.
                                 for (int n = 0; n < (fpSpread1.ActiveSheet.RowCount - rownum) / 10 - 2; n++)
                                 {
                                     if (fpSpread1.ActiveSheet.Cells[rownum + n * 10 - 9, 1].Value != null)
                                     {
-                                        if (num + n - 1 >= 10)
+                                        if (seqNo + n - 1 >= 10)
                                         {
-                                            fpSpread1.ActiveSheet.Cells[rownum + n * 10 - 9, 1].Value = num + n - 1;
+                                            fpSpread1.ActiveSheet.Cells[rownum + n * 10 - 9, 1].Value = seqNo + n - 1;
                                         }
                                         else
                                         {
-                                            fpSpread1.ActiveSheet.Cells[rownum + n * 10 - 9, 1].Value = "0" + (num + n - 1);
+                                            fpSpread1.ActiveSheet.Cells[rownum + n * 10 - 9, 1].Value = "0" + (seqNo + n - 1);
                                         }
                                     }
                                 }
