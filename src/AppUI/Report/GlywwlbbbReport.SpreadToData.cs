@@ -77,29 +77,29 @@ namespace AppUI.Report
                     {
                         for (int j = 0; j < fpSpread1.Sheets[activeindex].ColumnCount; j++)
                         {
-                            object obj = fpSpread1.Sheets[activeindex].Cells[i, j].Note;
-                            if (obj != null && !string.IsNullOrEmpty(obj.ToString()))
+                            object note = fpSpread1.Sheets[activeindex].Cells[i, j].Note;
+                            if (note != null && !string.IsNullOrEmpty(note.ToString()))
                             {
                                 if (fpSpread1.Sheets[activeindex].Cells[i, j].Value != null && !string.IsNullOrEmpty(fpSpread1.Sheets[activeindex].Cells[i, j].Value.ToString()))
                                 {
                                     // These four columns hold dates. Convert.ToDateTime throws on
                                     // text it cannot parse, and the value is then written back as
                                     // "yyyy-MM-dd" text.
-                                    if (obj.ToString() == "skssqq" || obj.ToString() == "skssqz" || obj.ToString() == "sbrq1" || obj.ToString() == "tbrq")
+                                    if (note.ToString() == "skssqq" || note.ToString() == "skssqz" || note.ToString() == "sbrq1" || note.ToString() == "tbrq")
                                     {
-                                        dr_1[obj.ToString()] = (Convert.ToDateTime(fpSpread1.Sheets[activeindex].Cells[i, j].Value.ToString().Trim()).ToString("yyyy-MM-dd"));
+                                        dr_1[note.ToString()] = (Convert.ToDateTime(fpSpread1.Sheets[activeindex].Cells[i, j].Value.ToString().Trim()).ToString("yyyy-MM-dd"));
                                     }
-                                    else if (obj.ToString() == "nsrsbh" || obj.ToString() == "nsrmc" || obj.ToString() == "fddbr" || obj.ToString() == "kjzgmc" || obj.ToString() == "sbsxDm1")
+                                    else if (note.ToString() == "nsrsbh" || note.ToString() == "nsrmc" || note.ToString() == "fddbr" || note.ToString() == "kjzgmc" || note.ToString() == "sbsxDm1")
                                     {
-                                        dr_1[obj.ToString()] = fpSpread1.Sheets[activeindex].Cells[i, j].Value.ToString().Trim();
+                                        dr_1[note.ToString()] = fpSpread1.Sheets[activeindex].Cells[i, j].Value.ToString().Trim();
                                     }
-                                    else if (obj.ToString() == "dlsbrq" || obj.ToString() == "slrq")
+                                    else if (note.ToString() == "dlsbrq" || note.ToString() == "slrq")
                                     {
-                                        dr_2[obj.ToString()] = (Convert.ToDateTime(fpSpread1.Sheets[activeindex].Cells[i, j].Value.ToString().Trim()).ToString("yyyy-MM-dd"));
+                                        dr_2[note.ToString()] = (Convert.ToDateTime(fpSpread1.Sheets[activeindex].Cells[i, j].Value.ToString().Trim()).ToString("yyyy-MM-dd"));
                                     }
-                                    else if (obj.ToString() == "dljbr" || obj.ToString() == "dljbrzyzjhm" || obj.ToString() == "slr" || obj.ToString() == "slswjg")
+                                    else if (note.ToString() == "dljbr" || note.ToString() == "dljbrzyzjhm" || note.ToString() == "slr" || note.ToString() == "slswjg")
                                     {
-                                        dr_2[obj.ToString()] = fpSpread1.Sheets[activeindex].Cells[i, j].Value.ToString().Trim();
+                                        dr_2[note.ToString()] = fpSpread1.Sheets[activeindex].Cells[i, j].Value.ToString().Trim();
                                     }
                                 }
                             }
@@ -171,8 +171,8 @@ namespace AppUI.Report
                     {
                         for (int j = 0; j < fpSpread1.Sheets[activeindex].Columns.Count; j++)
                         {
-                            object obj = fpSpread1.Sheets[activeindex].Cells[i, j].Note;
-                            if (obj != null && !string.IsNullOrEmpty(obj.ToString()))
+                            object note = fpSpread1.Sheets[activeindex].Cells[i, j].Note;
+                            if (note != null && !string.IsNullOrEmpty(note.ToString()))
                             {
 
                                 // Clearing the note indicator to white hides the corner marker on
@@ -182,18 +182,18 @@ namespace AppUI.Report
                                 {
                                     // Yes/no dropdowns: "是" is stored as "1", and any other
                                     // non-empty text is stored as "0".
-                                    if (obj.ToString() == "sfdlfr" || obj.ToString() == "sfdlhs" || obj.ToString() == "sfyss" || obj.ToString() == "sfqyjtzzkgqy" || obj.ToString() == "sfgbbsqy" || obj.ToString() == "sfyydj" || obj.ToString() == "sfqdcbftxy")
+                                    if (note.ToString() == "sfdlfr" || note.ToString() == "sfdlhs" || note.ToString() == "sfyss" || note.ToString() == "sfqyjtzzkgqy" || note.ToString() == "sfgbbsqy" || note.ToString() == "sfyydj" || note.ToString() == "sfqdcbftxy")
                                     {
                                         if (fpSpread1.Sheets[activeindex].Cells[i, j].Value.ToString() == "是")
                                         {
-                                            dr[obj.ToString()] = ("1");
+                                            dr[note.ToString()] = ("1");
                                         }
                                         else
                                         {
-                                            dr[obj.ToString()] = ("0");
+                                            dr[note.ToString()] = ("0");
                                         }
                                     }
-                                    else if (obj.ToString() == "qykjzz")
+                                    else if (note.ToString() == "qykjzz")
                                     {
                                         string s = fpSpread1.Sheets[activeindex].Cells[i, j].Value.ToString().Trim();
                                         if (s == "一般企业")
@@ -265,12 +265,12 @@ namespace AppUI.Report
                                             dr["kjzdqt"] = ("Y");
                                         }
                                     }
-                                    else if (obj.ToString() == "ssjysmc")
+                                    else if (note.ToString() == "ssjysmc")
                                     {
                                         string value = fpSpread1.Sheets[activeindex].Cells[i, j].Value.ToString().Trim();
-                                        dr[obj.ToString()] = value.Substring(0,1);
+                                        dr[note.ToString()] = value.Substring(0,1);
                                     }
-                                    else if (obj.ToString() == "gljyndtqzllxDm")
+                                    else if (note.ToString() == "gljyndtqzllxDm")
                                     {
                                         string s = fpSpread1.Sheets[activeindex].Cells[i, j].Value.ToString().Trim();
                                         if (s == "主题文档")
@@ -290,22 +290,22 @@ namespace AppUI.Report
                                             dr["gljyndtqzllxDm"] = 4;
                                         }
                                     }
-                                    else if (obj.ToString() == "zcdgj" || obj.ToString() == "jydgj" || obj.ToString() == "zcdsf" || obj.ToString() == "jydsf" || obj.ToString() == "zcddjs" || obj.ToString() == "jyddjs" || obj.ToString() == "zczbbz" || obj.ToString() == "tzzebz" || obj.ToString() == "zzkgqyszgj" || obj.ToString() == "djzclxDm" || obj.ToString() == "hydm" || obj.ToString() == "jzbwb")
+                                    else if (note.ToString() == "zcdgj" || note.ToString() == "jydgj" || note.ToString() == "zcdsf" || note.ToString() == "jydsf" || note.ToString() == "zcddjs" || note.ToString() == "jyddjs" || note.ToString() == "zczbbz" || note.ToString() == "tzzebz" || note.ToString() == "zzkgqyszgj" || note.ToString() == "djzclxDm" || note.ToString() == "hydm" || note.ToString() == "jzbwb")
                                     {
-                                        if (dt.Columns.Contains(obj.ToString()))
+                                        if (dt.Columns.Contains(note.ToString()))
                                         {
-                                            if (dt.Columns[obj.ToString()].DataType == typeof(decimal))//判断类型
+                                            if (dt.Columns[note.ToString()].DataType == typeof(decimal))//判断类型
                                             {
                                                 decimal result = 0;
                                                 // A Tag that does not parse still stores 0, because
                                                 // TryParse leaves result at 0.
                                                 bool r = decimal.TryParse(fpSpread1.Sheets[activeindex].Cells[i, j].Tag.ToString(), out result);
-                                                dr[obj.ToString()] = result;
+                                                dr[note.ToString()] = result;
 
                                             }
                                             else
                                             {
-                                                dr[obj.ToString()] = fpSpread1.Sheets[activeindex].Cells[i, j].Tag.ToString().Trim();
+                                                dr[note.ToString()] = fpSpread1.Sheets[activeindex].Cells[i, j].Tag.ToString().Trim();
                                             }
                                         }
                                     }
@@ -314,19 +314,19 @@ namespace AppUI.Report
                                         // Notes that name no column of the basic-information table
                                         // are ignored, so extra annotated cells on the sheet do no
                                         // harm.
-                                        if (dt.Columns.Contains(obj.ToString()))
+                                        if (dt.Columns.Contains(note.ToString()))
                                         {
-                                            if (dt.Columns[obj.ToString()].DataType == typeof(decimal))//判断类型
+                                            if (dt.Columns[note.ToString()].DataType == typeof(decimal))//判断类型
                                             {
                                                 decimal result = 0;
                                                 // Text that is not a number is stored as 0, not
                                                 // rejected.
                                                 bool r = decimal.TryParse(fpSpread1.Sheets[activeindex].Cells[i, j].Value.ToString(), out result);
-                                                dr[obj.ToString()] = result;
+                                                dr[note.ToString()] = result;
                                             }
                                             else
                                             {
-                                                dr[obj.ToString()] = fpSpread1.Sheets[activeindex].Cells[i, j].Value.ToString().Trim();
+                                                dr[note.ToString()] = fpSpread1.Sheets[activeindex].Cells[i, j].Value.ToString().Trim();
                                             }
                                         }
                                     }
@@ -362,23 +362,23 @@ namespace AppUI.Report
                             DataRow dr_row = dt_1.NewRow();
                             for (int j = 1; j < fpSpread1.Sheets[activeindex].Columns.Count; j++)
                             {
-                                object obj = fpSpread1.Sheets[activeindex].Cells[temp, j].Note;
+                                object note = fpSpread1.Sheets[activeindex].Cells[temp, j].Note;
                                 // Note is read from the header row (temp) and Value from the
                                 // current row (i). A header cell with a null Note throws on
                                 // ToString here.
-                                if (fpSpread1.Sheets[activeindex].Cells[i, j].Value != null && !string.IsNullOrEmpty(obj.ToString()))
+                                if (fpSpread1.Sheets[activeindex].Cells[i, j].Value != null && !string.IsNullOrEmpty(note.ToString()))
                                 {
                                     if (fpSpread1.Sheets[activeindex].Cells[i, j].Value != null && !string.IsNullOrEmpty(fpSpread1.Sheets[activeindex].Cells[i, j].Value.ToString()))
                                     {
-                                        if (dt_1.Columns[obj.ToString()].DataType == typeof(decimal))//判断类型
+                                        if (dt_1.Columns[note.ToString()].DataType == typeof(decimal))//判断类型
                                         {
                                             decimal result = 0;
                                             bool r = decimal.TryParse(fpSpread1.Sheets[activeindex].Cells[i, j].Value.ToString(), out result);
-                                            dr_row[obj.ToString()] = result;
+                                            dr_row[note.ToString()] = result;
                                         }
                                         else
                                         {
-                                            dr_row[obj.ToString()] = fpSpread1.Sheets[activeindex].Cells[i, j].Value.ToString().Trim();
+                                            dr_row[note.ToString()] = fpSpread1.Sheets[activeindex].Cells[i, j].Value.ToString().Trim();
                                         }
                                     }
                                 }
@@ -405,43 +405,43 @@ namespace AppUI.Report
                         {
                             for (int j = 1; j < fpSpread1.Sheets[activeindex].Columns.Count; j++)
                             {
-                                object obj = fpSpread1.Sheets[activeindex].Cells[temp, j].Note;
-                                if (fpSpread1.Sheets[activeindex].Cells[i, j].Value != null && !string.IsNullOrEmpty(obj.ToString()))
+                                object note = fpSpread1.Sheets[activeindex].Cells[temp, j].Note;
+                                if (fpSpread1.Sheets[activeindex].Cells[i, j].Value != null && !string.IsNullOrEmpty(note.ToString()))
                                 {
                                     if (fpSpread1.Sheets[activeindex].Cells[i, j].Value != null && !string.IsNullOrEmpty(fpSpread1.Sheets[activeindex].Cells[i, j].Value.ToString()))
                                     {
-                                        if (obj.ToString() == "gjhdqszDm" || obj.ToString() == "sfzjlxDm")
+                                        if (note.ToString() == "gjhdqszDm" || note.ToString() == "sfzjlxDm")
                                         {
-                                            if (dt_2.Columns[obj.ToString()].DataType == typeof(decimal))//判断类型
+                                            if (dt_2.Columns[note.ToString()].DataType == typeof(decimal))//判断类型
                                             {
                                                 decimal result = 0;
                                                 bool r = decimal.TryParse(fpSpread1.Sheets[activeindex].Cells[i, j].Tag.ToString(), out result);
-                                                dr_row_1[obj.ToString()] = result;
+                                                dr_row_1[note.ToString()] = result;
 
                                             }
                                             else
                                             {
-                                                dr_row_1[obj.ToString()] = fpSpread1.Sheets[activeindex].Cells[i, j].Tag.ToString().Trim();
+                                                dr_row_1[note.ToString()] = fpSpread1.Sheets[activeindex].Cells[i, j].Tag.ToString().Trim();
                                             }
                                         }
-                                        else if (obj.ToString() == "rzrqq" || obj.ToString() == "rzrqz")
+                                        else if (note.ToString() == "rzrqq" || note.ToString() == "rzrqz")
                                         {
                                             // Date cells are normalized to "yyyy-MM-dd"; text that
                                             // is not a date throws.
-                                            dr_row_1[obj.ToString()] = (Convert.ToDateTime(fpSpread1.Sheets[activeindex].Cells[i, j].Value.ToString().Trim()).ToString("yyyy-MM-dd"));
+                                            dr_row_1[note.ToString()] = (Convert.ToDateTime(fpSpread1.Sheets[activeindex].Cells[i, j].Value.ToString().Trim()).ToString("yyyy-MM-dd"));
                                         }
                                         else
                                         {
-                                            if (dt_2.Columns[obj.ToString()].DataType == typeof(decimal))//判断类型
+                                            if (dt_2.Columns[note.ToString()].DataType == typeof(decimal))//判断类型
                                             {
                                                 decimal result = 0;
                                                 bool r = decimal.TryParse(fpSpread1.Sheets[activeindex].Cells[i, j].Value.ToString(), out result);
-                                                dr_row_1[obj.ToString()] = result;
+                                                dr_row_1[note.ToString()] = result;
 
                                             }
                                             else
                                             {
-                                                dr_row_1[obj.ToString()] = fpSpread1.Sheets[activeindex].Cells[i, j].Value.ToString().Trim();
+                                                dr_row_1[note.ToString()] = fpSpread1.Sheets[activeindex].Cells[i, j].Value.ToString().Trim();
                                             }
                                         }
                                     }
@@ -467,58 +467,58 @@ namespace AppUI.Report
                         {
                             for (int j = 1; j < fpSpread1.Sheets[activeindex].Columns.Count; j++)
                             {
-                                object obj = fpSpread1.Sheets[activeindex].Cells[temp, j].Note;
-                                if (fpSpread1.Sheets[activeindex].Cells[i, j].Value != null && !string.IsNullOrEmpty(obj.ToString()))
+                                object note = fpSpread1.Sheets[activeindex].Cells[temp, j].Note;
+                                if (fpSpread1.Sheets[activeindex].Cells[i, j].Value != null && !string.IsNullOrEmpty(note.ToString()))
                                 {
                                     if (fpSpread1.Sheets[activeindex].Cells[i, j].Value != null && !string.IsNullOrEmpty(fpSpread1.Sheets[activeindex].Cells[i, j].Value.ToString()))
                                     {
                                         // Shareholder type: 法人 = 1, 自然人 = 2, 其他组织机构 = 3. Other
                                         // text leaves the column unset.
-                                        if (obj.ToString() == "gdglflxDm")
+                                        if (note.ToString() == "gdglflxDm")
                                         {
                                             if (fpSpread1.Sheets[activeindex].Cells[i, j].Value.ToString() == "法人")
                                             {
-                                                dr_row_2[obj.ToString()] = 1;
+                                                dr_row_2[note.ToString()] = 1;
                                             }
                                             else if (fpSpread1.Sheets[activeindex].Cells[i, j].Value.ToString() == "自然人")
                                             {
-                                                dr_row_2[obj.ToString()] = 2;
+                                                dr_row_2[note.ToString()] = 2;
                                             }
                                             else if (fpSpread1.Sheets[activeindex].Cells[i, j].Value.ToString() == "其他组织机构")
                                             {
-                                                dr_row_2[obj.ToString()] = 3;
+                                                dr_row_2[note.ToString()] = 3;
                                             }
                                         }
-                                        else if (obj.ToString() == "gjhdqszDm" || obj.ToString() == "djzclxDm" || obj.ToString() == "sfzjlxDm")
+                                        else if (note.ToString() == "gjhdqszDm" || note.ToString() == "djzclxDm" || note.ToString() == "sfzjlxDm")
                                         {
-                                            if (dt_3.Columns[obj.ToString()].DataType == typeof(decimal))//判断类型
+                                            if (dt_3.Columns[note.ToString()].DataType == typeof(decimal))//判断类型
                                             {
                                                 decimal result = 0;
                                                 bool r = decimal.TryParse(fpSpread1.Sheets[activeindex].Cells[i, j].Tag.ToString(), out result);
-                                                dr_row_2[obj.ToString()] = result;
+                                                dr_row_2[note.ToString()] = result;
 
                                             }
                                             else
                                             {
-                                                dr_row_2[obj.ToString()] = fpSpread1.Sheets[activeindex].Cells[i, j].Tag.ToString().Trim();
+                                                dr_row_2[note.ToString()] = fpSpread1.Sheets[activeindex].Cells[i, j].Tag.ToString().Trim();
                                             }
                                         }
-                                        else if (obj.ToString() == "cgqssj")
+                                        else if (note.ToString() == "cgqssj")
                                         {
-                                            dr_row_2[obj.ToString()] = (Convert.ToDateTime(fpSpread1.Sheets[activeindex].Cells[i, j].Value.ToString().Trim()).ToString("yyyy-MM-dd"));
+                                            dr_row_2[note.ToString()] = (Convert.ToDateTime(fpSpread1.Sheets[activeindex].Cells[i, j].Value.ToString().Trim()).ToString("yyyy-MM-dd"));
                                         }
                                         else
                                         {
-                                            if (dt_3.Columns[obj.ToString()].DataType == typeof(decimal))//判断类型
+                                            if (dt_3.Columns[note.ToString()].DataType == typeof(decimal))//判断类型
                                             {
                                                 decimal result = 0;
                                                 bool r = decimal.TryParse(fpSpread1.Sheets[activeindex].Cells[i, j].Value.ToString(), out result);
-                                                dr_row_2[obj.ToString()] = result;
+                                                dr_row_2[note.ToString()] = result;
 
                                             }
                                             else
                                             {
-                                                dr_row_2[obj.ToString()] = fpSpread1.Sheets[activeindex].Cells[i, j].Value.ToString().Trim();
+                                                dr_row_2[note.ToString()] = fpSpread1.Sheets[activeindex].Cells[i, j].Value.ToString().Trim();
                                             }
                                         }
                                     }
@@ -547,41 +547,41 @@ namespace AppUI.Report
                 //N07
                 if (fpSpread1.Sheets[activeindex].Cells[17, 3].Value != null && !string.IsNullOrEmpty(fpSpread1.Sheets[activeindex].Cells[17, 3].Value.ToString().Trim()))
                 {
-                    object obj = null;
+                    object code = null;
                     string n07 = fpSpread1.Sheets[activeindex].Cells[17, 3].Value.ToString().Trim();
                     if (n07 == "主题文档")
                     {
-                        obj = 1;
+                        code = 1;
                     }
                     else if (n07 == "本地文档")
                     {
-                        obj = 2;
+                        code = 2;
                     }
                     else if (n07 == "特殊事项文档")
                     {
-                        obj = 3;
+                        code = 3;
                     }
                     else if (n07 == "无")
                     {
-                        obj = 4;
+                        code = 4;
                     }
-                    Save_G100000("glzzxx", 0, 7, obj);
+                    Save_G100000("glzzxx", 0, 7, code);
                 }
 
                 //N11
                 if (fpSpread1.Sheets[activeindex].Cells[17, 19].Value != null && !string.IsNullOrEmpty(fpSpread1.Sheets[activeindex].Cells[17, 19].Value.ToString().Trim()))
                 {
-                    object obj = null;
-                    string n07 = fpSpread1.Sheets[activeindex].Cells[17, 19].Value.ToString().Trim();
-                    if (n07 == "是")
+                    object code = null;
+                    string n11 = fpSpread1.Sheets[activeindex].Cells[17, 19].Value.ToString().Trim();
+                    if (n11 == "是")
                     {
-                        obj = 1;
+                        code = 1;
                     }
                     else
                     {
-                        obj = 0;
+                        code = 0;
                     }
-                    Save_G100000("glzzxx", 0, 3, obj);
+                    Save_G100000("glzzxx", 0, 3, code);
                 }
             }
 
@@ -1652,14 +1652,14 @@ namespace AppUI.Report
                 dt.TableName = "jbxx" + n;
                 ds.Tables.Add(dt);
 
-                // tep is the row holding the other-information answers: the row after the "300…"
-                // label, defaulting to row 20 when the label is absent.
-                int tep = 20;
+                // answerRow is the row holding the other-information answers:
+                // the row after the "300…" label, defaulting to row 20 when the label is absent.
+                int answerRow = 20;
                 for (int i = 10; i < fpSpread1.Sheets[activeindex].Rows.Count; i++)
                 {
                     if (fpSpread1.Sheets[activeindex].Cells[i, 0].Value != null && fpSpread1.Sheets[activeindex].Cells[i, 0].Value.ToString() == "300本年度存在非协议参与方使用协议成果情况")
                     {
-                        tep = i + 1;
+                        answerRow = i + 1;
                     }
                     // Every row from 10 down is parsed as a participant, including the label and
                     // answer rows. Only rows with a participant name (xygcyfmc) are kept.
@@ -1746,39 +1746,39 @@ namespace AppUI.Report
 
                 DataRow dr_2 = dt_2.NewRow();
 
-                if (fpSpread1.Sheets[activeindex].Cells[tep, 0].Value != null && !string.IsNullOrEmpty(fpSpread1.Sheets[activeindex].Cells[tep, 0].Value.ToString().Trim()))
+                if (fpSpread1.Sheets[activeindex].Cells[answerRow, 0].Value != null && !string.IsNullOrEmpty(fpSpread1.Sheets[activeindex].Cells[answerRow, 0].Value.ToString().Trim()))
                 {
-                    if (fpSpread1.Sheets[activeindex].Cells[tep, 0].Value.ToString() == "是")
+                    if (fpSpread1.Sheets[activeindex].Cells[answerRow, 0].Value.ToString() == "是")
                     {
                         dr_2["sfczfxycyf"] = 1;
                     }
-                    else if (fpSpread1.Sheets[activeindex].Cells[tep, 0].Value.ToString() == "否")
+                    else if (fpSpread1.Sheets[activeindex].Cells[answerRow, 0].Value.ToString() == "否")
                     {
                         dr_2["sfczfxycyf"] = 0;
                     }
                 }
-                if (fpSpread1.Sheets[activeindex].Cells[tep, 2].Value != null && !string.IsNullOrEmpty(fpSpread1.Sheets[activeindex].Cells[tep, 2].Value.ToString().Trim()))
+                if (fpSpread1.Sheets[activeindex].Cells[answerRow, 2].Value != null && !string.IsNullOrEmpty(fpSpread1.Sheets[activeindex].Cells[answerRow, 2].Value.ToString().Trim()))
                 {
-                    dr_2["fxycyfsm"] = fpSpread1.Sheets[activeindex].Cells[tep, 2].Value;
+                    dr_2["fxycyfsm"] = fpSpread1.Sheets[activeindex].Cells[answerRow, 2].Value;
                 }
-                if (fpSpread1.Sheets[activeindex].Cells[tep, 6].Value != null && !string.IsNullOrEmpty(fpSpread1.Sheets[activeindex].Cells[tep, 6].Value.ToString().Trim()))
+                if (fpSpread1.Sheets[activeindex].Cells[answerRow, 6].Value != null && !string.IsNullOrEmpty(fpSpread1.Sheets[activeindex].Cells[answerRow, 6].Value.ToString().Trim()))
                 {
-                    if (fpSpread1.Sheets[activeindex].Cells[tep, 6].Value.ToString() == "变更")
+                    if (fpSpread1.Sheets[activeindex].Cells[answerRow, 6].Value.ToString() == "变更")
                     {
                         dr_2["bgzzqk"] = 1;
                     }
-                    else if (fpSpread1.Sheets[activeindex].Cells[tep, 6].Value.ToString() == "终止")
+                    else if (fpSpread1.Sheets[activeindex].Cells[answerRow, 6].Value.ToString() == "终止")
                     {
                         dr_2["bgzzqk"] = 2;
                     }
-                    else if (fpSpread1.Sheets[activeindex].Cells[tep, 6].Value.ToString() == "无变更终止")
+                    else if (fpSpread1.Sheets[activeindex].Cells[answerRow, 6].Value.ToString() == "无变更终止")
                     {
                         dr_2["bgzzqk"] = 0;
                     }
                 }
-                if (fpSpread1.Sheets[activeindex].Cells[tep, 9].Value != null && !string.IsNullOrEmpty(fpSpread1.Sheets[activeindex].Cells[tep, 9].Value.ToString().Trim()))
+                if (fpSpread1.Sheets[activeindex].Cells[answerRow, 9].Value != null && !string.IsNullOrEmpty(fpSpread1.Sheets[activeindex].Cells[answerRow, 9].Value.ToString().Trim()))
                 {
-                    dr_2["bgzzsm"] = fpSpread1.Sheets[activeindex].Cells[tep, 9].Value;
+                    dr_2["bgzzsm"] = fpSpread1.Sheets[activeindex].Cells[answerRow, 9].Value;
                 }
                 dt_2.Rows.Add(dr_2);
                 dt_2.TableName = "qtxx" + n;
@@ -1857,63 +1857,63 @@ namespace AppUI.Report
                 {
                     for (int j = 0; j < fpSpread1.Sheets[activeindex].ColumnCount; j++)
                     {
-                        object obj = fpSpread1.Sheets[activeindex].Cells[m, j].Note;
-                        if (obj != null && !string.IsNullOrEmpty(obj.ToString()))
+                        object note = fpSpread1.Sheets[activeindex].Cells[m, j].Note;
+                        if (note != null && !string.IsNullOrEmpty(note.ToString()))
                         {
                             fpSpread1.Sheets[activeindex].Cells[m, j].NoteIndicatorColor = Color.White;
                             if (fpSpread1.Sheets[activeindex].Cells[m, j].Value != null && !string.IsNullOrEmpty(fpSpread1.Sheets[activeindex].Cells[m, j].Value.ToString().Trim()))
                             {
-                                if (obj.ToString() == "sfdlfr" || obj.ToString() == "sfdlhs" || obj.ToString() == "sfyss" || obj.ToString() == "sfbzgbcwbb")
+                                if (note.ToString() == "sfdlfr" || note.ToString() == "sfdlhs" || note.ToString() == "sfyss" || note.ToString() == "sfbzgbcwbb")
                                 {
                                     if (fpSpread1.Sheets[activeindex].Cells[m, j].Value.ToString() == "是")
                                     {
-                                        dr[obj.ToString()] = ("1");
+                                        dr[note.ToString()] = ("1");
                                     }
                                     else
                                     {
-                                        dr[obj.ToString()] = ("0");
+                                        dr[note.ToString()] = ("0");
                                     }
                                 }
-                                else if (obj.ToString() == "zcdgj" || obj.ToString() == "jydgj" || obj.ToString() == "zczbbz" || obj.ToString() == "tzzebz" || obj.ToString() == "hyDm" || obj.ToString() == "jzbwb")
+                                else if (note.ToString() == "zcdgj" || note.ToString() == "jydgj" || note.ToString() == "zczbbz" || note.ToString() == "tzzebz" || note.ToString() == "hyDm" || note.ToString() == "jzbwb")
                                 {
-                                    if (dt.Columns.Contains(obj.ToString()))
+                                    if (dt.Columns.Contains(note.ToString()))
                                     {
-                                        if (dt.Columns[obj.ToString()].DataType == typeof(decimal))//判断类型
+                                        if (dt.Columns[note.ToString()].DataType == typeof(decimal))//判断类型
                                         {
                                             decimal result = 0;
                                             bool r = decimal.TryParse(fpSpread1.Sheets[activeindex].Cells[m, j].Tag.ToString(), out result);
-                                            dr[obj.ToString()] = result;
+                                            dr[note.ToString()] = result;
 
                                         }
                                         else
                                         {
-                                            dr[obj.ToString()] = fpSpread1.Sheets[activeindex].Cells[m, j].Tag.ToString().Trim();
+                                            dr[note.ToString()] = fpSpread1.Sheets[activeindex].Cells[m, j].Tag.ToString().Trim();
                                         }
                                     }
                                 }
-                                else if (obj.ToString() == "nsndqsrq" || obj.ToString() == "nsndjzrq")
+                                else if (note.ToString() == "nsndqsrq" || note.ToString() == "nsndjzrq")
                                 {
-                                    dr[obj.ToString()] = (Convert.ToDateTime(fpSpread1.Sheets[activeindex].Cells[m, j].Value.ToString().Trim()).ToString("yyyy-MM-dd"));
+                                    dr[note.ToString()] = (Convert.ToDateTime(fpSpread1.Sheets[activeindex].Cells[m, j].Value.ToString().Trim()).ToString("yyyy-MM-dd"));
                                 }
-                                else if (obj.ToString() == "ssjysmc")
+                                else if (note.ToString() == "ssjysmc")
                                 {
                                     string value = fpSpread1.Sheets[activeindex].Cells[m, j].Value.ToString().Trim();
-                                    dr[obj.ToString()] = value.Substring(0, 1);
+                                    dr[note.ToString()] = value.Substring(0, 1);
                                 }
                                 else
                                 {
-                                    if (dt.Columns.Contains(obj.ToString()))
+                                    if (dt.Columns.Contains(note.ToString()))
                                     {
-                                        if (dt.Columns[obj.ToString()].DataType == typeof(decimal))//判断类型
+                                        if (dt.Columns[note.ToString()].DataType == typeof(decimal))//判断类型
                                         {
                                             decimal result = 0;
                                             bool r = decimal.TryParse(fpSpread1.Sheets[activeindex].Cells[m, j].Value.ToString(), out result);
-                                            dr[obj.ToString()] = result;
+                                            dr[note.ToString()] = result;
 
                                         }
                                         else
                                         {
-                                            dr[obj.ToString()] = fpSpread1.Sheets[activeindex].Cells[m, j].Value.ToString().Trim();
+                                            dr[note.ToString()] = fpSpread1.Sheets[activeindex].Cells[m, j].Value.ToString().Trim();
                                         }
                                     }
                                 }
