@@ -404,24 +404,23 @@ namespace AppUI.Report
                                 string m_Column = nameCell[c].Trim();
                                 //转成list类型的字符串数组
                                 string[] value = m_Key.Split(',');
-                                //string类型转化列行
-                                int m_Col = Convert.ToInt32(value[0]);
+                                //string类型转化行列
+                                int m_Row = Convert.ToInt32(value[0]);
                                 // The INI key is read as "a,b". The first number goes to the row
-                                // index and the second to the column index, whatever the variable
-                                // names say. For example, key "5,3" writes to Cells[5, 3]. A key
-                                // without a comma, or with a part that is not a number, throws
-                                // before the try block is reached.
-                                int m_Row = Convert.ToInt32(value[1]);
+                                // index and the second to the column index. For example, key "5,3"
+                                // writes to Cells[5, 3]. A key without a comma, or with a part that is
+                                // not a number, throws before the try block is reached.
+                                int m_Col = Convert.ToInt32(value[1]);
                                 try
                                 {
                                     // Cells whose value is DBNull get a single space, not an empty
                                     // string. The catch block below rethrows, so a bad row, column
                                     // or field name still ends the whole fill.
-                                    fpSpread1.Sheets[i].Cells[m_Col, m_Row].Text = (dtec.Rows[0][m_Column] != System.DBNull.Value) && (dtec.Rows[0][m_Column] != null) ? Convert.ToString(dtec.Rows[0][m_Column]) : " ";
+                                    fpSpread1.Sheets[i].Cells[m_Row, m_Col].Text = (dtec.Rows[0][m_Column] != System.DBNull.Value) && (dtec.Rows[0][m_Column] != null) ? Convert.ToString(dtec.Rows[0][m_Column]) : " ";
                                     // General alignment and 宋体 10 are applied to every mapped
                                     // cell, replacing whatever format the template gave that cell.
-                                    fpSpread1.Sheets[i].Cells[m_Col, m_Row].HorizontalAlignment = CellHorizontalAlignment.General;
-                                    fpSpread1.Sheets[i].Cells[m_Col, m_Row].Font = new System.Drawing.Font("宋体", 10);
+                                    fpSpread1.Sheets[i].Cells[m_Row, m_Col].HorizontalAlignment = CellHorizontalAlignment.General;
+                                    fpSpread1.Sheets[i].Cells[m_Row, m_Col].Font = new System.Drawing.Font("宋体", 10);
                                 }
                                 catch (Exception)
                                 {
