@@ -38,8 +38,8 @@ namespace AppUI.Report
 
             // History is loaded only when the archived file exists; otherwise the screen stays
             // empty. 2017 is filled first to match the combo box default.
-            bool ff = IsFileExit();
-            if (ff)
+            bool exists = IsFileExit();
+            if (exists)
             {
                 zdBLL bll = new zdBLL();
                 GetHisData(fpSpread1, treeList);
@@ -54,7 +54,7 @@ namespace AppUI.Report
         }
         public bool IsFileExit()
         {
-            bool ff = false;
+            bool exists = false;
             BLL.CompanyInformation BCIBll = new BLL.CompanyInformation();
             Entity.CompanyInformation CIEntity = BCIBll.GetModel();
             // Returns false when no company record exists.
@@ -63,13 +63,13 @@ namespace AppUI.Report
                 // The history file name comes from the MD5 of v402 in lowercase hex, as MainForm
                 // writes it. GetHisData builds the same path, so both must stay in step.
                 string merName = FormsAuthentication.HashPasswordForStoringInConfigFile(CIEntity.v402, "MD5").ToLower();
-                string dd1 = Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, @"HISDATA\0x" + merName + ".fr");
-                if (System.IO.File.Exists(dd1))
+                string hisPath = Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, @"HISDATA\0x" + merName + ".fr");
+                if (System.IO.File.Exists(hisPath))
                 {
-                    ff = true;
+                    exists = true;
                 }
             }
-            return ff;
+            return exists;
         }
         private void treeList_NodeMouseClick(object sender, TreeNodeMouseClickEventArgs e)
         {
@@ -215,26 +215,26 @@ namespace AppUI.Report
         /// <summary>
         /// 读取ini并对比数据
         /// </summary>
-        private void readINI(string path, FpSpread fpSpread1)
+        private void readINI(string year, FpSpread fpSpread1)
         {
             StringCollection sections = new StringCollection();
             DataSet dts = new DataSet();
-            if (path == "2016")
+            if (year == "2016")
             {
                 dts = dt2016;
             }
-            else if (path == "2015")
+            else if (year == "2015")
             {
                 dts = dt2015;
             }
-            else if (path == "2017")
+            else if (year == "2017")
             {
                 dts = dt2017;
             }
-            string aa = Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "HisReportOutOption.ini");
-            IniFiles initer = new IniFiles(aa);
-            StringCollection SecValueCollection = new StringCollection();
-            NameValueCollection ff = new NameValueCollection();
+            string iniPath = Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "HisReportOutOption.ini");
+            IniFiles initer = new IniFiles(iniPath);
+            StringCollection keys = new StringCollection();
+            NameValueCollection keyValues = new NameValueCollection();
             StringCollection a = new StringCollection();
             initer.ReadSections(sections);
             for (int j = 0; j < sections.Count; j++)
@@ -340,8 +340,8 @@ namespace AppUI.Report
                         fpSpread1.Sheets[j].Cells[3, 2, 69, 22].CellType = ctc;
                     }
                 }
-                initer.ReadSection(sections[j], SecValueCollection);
-                initer.ReadSectionValues(sections[j], ff);
+                initer.ReadSection(sections[j], keys);
+                initer.ReadSectionValues(sections[j], keyValues);
                 DataTable dt = new DataTable();
                 foreach (DataTable d in dts.Tables)
                 {
@@ -350,14 +350,14 @@ namespace AppUI.Report
                     if (sections[j].Contains(d.TableName))
                     {
                         dt = d;
-                        // SecValueCollection and ff are read by the same index, so keys and values
+                        // keys and keyValues are read by the same index, so keys and values
                         // must come back in the same order.
-                        for (int i = 0; i < SecValueCollection.Count; i++)
+                        for (int i = 0; i < keys.Count; i++)
                         {
                             if (dt.Rows.Count > 0)
                             {
-                                var key = SecValueCollection[i];
-                                var value = ff[i].Trim();
+                                var key = keys[i];
+                                var value = keyValues[i].Trim();
                                 var strs = key.Split(',');
                                 // INI keys are 1-based "row,column", for example "5,3" writes to
                                 // Cells[4, 2].
