@@ -676,13 +676,13 @@ namespace AppUI.Report
 
                     // Splitting on '\n' yields one paragraph per conclusion item. The empty piece
                     // after the final newline is skipped.
-                    string[] ss = strcom.Split('\n');
+                    string[] lines = strcom.Split('\n');
 
-                    foreach (string strs in ss)
+                    foreach (string line in lines)
                     {
-                        if (!string.IsNullOrEmpty(strs))
+                        if (!string.IsNullOrEmpty(line))
                         {
-                            Paragraph zhengwena111 = new Paragraph(25f, strs.Trim(), new Font(bf, 14))
+                            Paragraph zhengwena111 = new Paragraph(25f, line.Trim(), new Font(bf, 14))
                             { FirstLineIndent = 25f };
                             document.Add(zhengwena111);
                         }
@@ -711,8 +711,8 @@ namespace AppUI.Report
                     {
                       // The risk report is written to the same folder as the benefit report, under
                       // a fixed name that includes today's date.
-                      string   strcom3 = System.IO.Path.GetDirectoryName(filename);
-                        result += CreatePdf1(strcom3,out filename2);
+                      string   folder = System.IO.Path.GetDirectoryName(filename);
+                        result += CreatePdf1(folder,out filename2);
 
                     }
                     catch (Exception ex)
@@ -728,7 +728,7 @@ namespace AppUI.Report
         }
 
         /// <summary>
-        /// Writes the risk report into the folder strcom. Each section calls the checker methods by
+        /// Writes the risk report into folder. Each section calls the checker methods by
         /// name through reflection and lists every non-empty finding under a running number.
         /// </summary>
         /// <summary>
@@ -740,7 +740,7 @@ namespace AppUI.Report
         static readonly string[] zb_qt = { "AgricultureIncomeCheck", "HighTechProductRatioCheck", "HighTechRDStaffRatioCheck", "HighTechRDRatioSmallCheck", "HighTechRDRatioMidCheck", "HighTechRDRatioLargeCheck" };
         static readonly string[] zb_fx = { "OperatingRevenueTaxRiskNotice", "OperatingRevenueCostRiskNotice", "OtherBusinessCostRiskNotice", "RentalIncomeTipNotice", "GovernmentGrantTaxFreeNotice", "ExpenseItemMappingNotice", "ForeignLaborFeeWithholdingNotice", "ForeignConsultingFeeWithholdingNotice", "ForeignCommissionWithholdingNotice", "TravelExpenseTipNotice", "OtherAdjustmentRatioNotice", "OtherDeductionRatioNotice", "OtherAssetRatioNotice", "OtherSpecialRatioNotice", "PresaleCalculationNotice", "RealEstateTaxSurchargeNotice", "PresaleRealEstateNotice", "EmployeeEducationFundNotice", "SalaryWithholdingNotice", "EmployeeCompensationNotice", "AdvertisingCarryForwardNotice", "TobaccoAdvertisingNotice", "FixedAssetCarryForwardNotice", "NoVehicleExpenseNotice", "DepreciationExpenseNotice", "AssetLossDeductionNotice", "LossCarryForwardNotice", "RDAdditionalDeductionNotice", "TechTransferReliefNotice", "RDAccountingNotice", "TaxCreditNotice", "ContinuousLossNotice", "PrepaymentRateLowNotice", "PrepaymentRate70Notice" };
 
-        public string CreatePdf1(string strcom,out string filename)
+        public string CreatePdf1(string folder,out string filename)
         { 
             TaxReportChecker fxyj = new TaxReportChecker();
             string strpdf = "";
@@ -751,7 +751,7 @@ namespace AppUI.Report
             string result = "";
 
             // FileMode.Create below overwrites a file of the same name from the same day.
-            filename = strcom + "\\风险检测分析报告" + DateTime.Today.ToString("yyyy-MM-dd") + ".pdf";
+            filename = folder + "\\风险检测分析报告" + DateTime.Today.ToString("yyyy-MM-dd") + ".pdf";
             // 建立文档
 
             Document document = new Document(PageSize.A4, 60f, 60f, 60f, 60f);
@@ -766,8 +766,8 @@ namespace AppUI.Report
             zhengwen.Alignment = 1;
             document.Add(zhengwen);
             document.Add(new Paragraph(30f, "一、企业基础情况", new Font(bf, 14, Font.BOLD)));
-            string a = string.IsNullOrEmpty(com.v30226)?"":",住所：" + com.v30226;
-            strpdf = "    " + com.v402 + "(以下称贵单位)成立于" + com.Clsj.ToString("yyyy-MM-dd") + a + "；注册资本：人民币" + com.v102.ToString("F2") + "万元。";
+            string address = string.IsNullOrEmpty(com.v30226)?"":",住所：" + com.v30226;
+            strpdf = "    " + com.v402 + "(以下称贵单位)成立于" + com.Clsj.ToString("yyyy-MM-dd") + address + "；注册资本：人民币" + com.v102.ToString("F2") + "万元。";
 
             Paragraph zhengwena1 = new Paragraph(25f, strpdf, new Font(bf, 14));
             document.Add(zhengwena1);
@@ -782,10 +782,10 @@ namespace AppUI.Report
             SqlHelper.OpenConnection();
             for (int i = 1; i <= 31; i++)
             {
-                string qwe = i.ToString();
+                string twoDigits = i.ToString();
                 if (i < 10)
                 {
-                    qwe = "0" + qwe;
+                    twoDigits = "0" + twoDigits;
                 }
 
                 try
@@ -793,14 +793,14 @@ namespace AppUI.Report
                     // The method names are built from a prefix plus a two-digit index, for example
                     // i = 7 gives "zb_yzx_0007". A missing method makes GetMethod return null, and
                     // the resulting exception is swallowed, so that index is skipped.
-                    var str1 = fxyj.GetType().GetMethod(i <= zb_yzx.Length ? zb_yzx[i - 1] : "zb_yzx_00" + qwe);
-                    string a11 = (string)str1.Invoke(fxyj, null);
+                    var method = fxyj.GetType().GetMethod(i <= zb_yzx.Length ? zb_yzx[i - 1] : "zb_yzx_00" + twoDigits);
+                    string finding = (string)method.Invoke(fxyj, null);
 
                     // A result of length 0 or 1 counts as "no finding". A null result throws and
                     // is skipped by the catch.
-                    if (a11.Length > 1)
+                    if (finding.Length > 1)
                     {
-                        document.Add(new Paragraph(25f, "    " + b + "、" + a11, new Font(bf, 14)));
+                        document.Add(new Paragraph(25f, "    " + b + "、" + finding, new Font(bf, 14)));
                         b++;
                     }
                 }
@@ -815,19 +815,19 @@ namespace AppUI.Report
             int B = 1;
             for (int i = 1; i <= 22; i++)
             {
-                string qwe = i.ToString();
+                string twoDigits = i.ToString();
                 if (i < 10)
                 {
-                    qwe = "0" + qwe;
+                    twoDigits = "0" + twoDigits;
                 }
                 try
                 {
                     // This prefix has three zeros, so i = 7 gives "zb_ljx_00007".
-                    var str1 = fxyj.GetType().GetMethod(i <= zb_ljx.Length ? zb_ljx[i - 1] : "zb_ljx_000" + qwe);
-                    string a11 = (string)str1.Invoke(fxyj, null);
-                    if (a11.Length > 1)
+                    var method = fxyj.GetType().GetMethod(i <= zb_ljx.Length ? zb_ljx[i - 1] : "zb_ljx_000" + twoDigits);
+                    string finding = (string)method.Invoke(fxyj, null);
+                    if (finding.Length > 1)
                     {
-                        document.Add(new Paragraph(25f, "    " + B + "、" + a11, new Font(bf, 14)));
+                        document.Add(new Paragraph(25f, "    " + B + "、" + finding, new Font(bf, 14)));
 
                         B++;
                     }
@@ -848,19 +848,19 @@ namespace AppUI.Report
             int C = 1;
             for (int i = 1; i <= 29; i++)
             {
-                string qwe = i.ToString();
+                string twoDigits = i.ToString();
                 if (i < 10)
                 {
-                    qwe = "0" + qwe;
+                    twoDigits = "0" + twoDigits;
                 }
 
                 try
                 {
-                    var str1 = fxyj.GetType().GetMethod(i <= zb_hlx.Length ? zb_hlx[i - 1] : "zb_hlx_000" + qwe);
-                    string a11 = (string)str1.Invoke(fxyj, null);
-                    if (a11.Length > 1)
+                    var method = fxyj.GetType().GetMethod(i <= zb_hlx.Length ? zb_hlx[i - 1] : "zb_hlx_000" + twoDigits);
+                    string finding = (string)method.Invoke(fxyj, null);
+                    if (finding.Length > 1)
                     {
-                        document.Add(new Paragraph(25f, "    " + C + "、" + a11, new Font(bf, 14)));
+                        document.Add(new Paragraph(25f, "    " + C + "、" + finding, new Font(bf, 14)));
                         C++;
                     }
                 }
@@ -878,22 +878,22 @@ namespace AppUI.Report
             int D = 1;
             for (int i = 1; i <= 6; i++)
             {
-                string qwe = i.ToString();
+                string twoDigits = i.ToString();
 
                 if (i < 10)
                 {
-                    qwe = "0" + qwe;
+                    twoDigits = "0" + twoDigits;
                 }
 
                 try
                 {
-                    var str1 = fxyj.GetType().GetMethod(i <= zb_qt.Length ? zb_qt[i - 1] : "zb_qt_000" + qwe);
-                    string a11 = (string)str1.Invoke(fxyj, null);
-                    if (a11.Length > 1)
+                    var method = fxyj.GetType().GetMethod(i <= zb_qt.Length ? zb_qt[i - 1] : "zb_qt_000" + twoDigits);
+                    string finding = (string)method.Invoke(fxyj, null);
+                    if (finding.Length > 1)
                     {
 
                         // This section uses 20-point leading, while the other sections use 25.
-                        document.Add(new Paragraph(20f, "    " + D + "、" + a11, new Font(bf, 14)));
+                        document.Add(new Paragraph(20f, "    " + D + "、" + finding, new Font(bf, 14)));
 
                         D++;
                     }
@@ -915,18 +915,18 @@ namespace AppUI.Report
             int E = 1;
             for (int i = 1; i <= 35; i++)
             {
-                string qwe = i.ToString();
+                string twoDigits = i.ToString();
                 if (i < 10)
                 {
-                    qwe = "0" + qwe;
+                    twoDigits = "0" + twoDigits;
                 }
                 try
                 {
-                    var str1 = fxyj.GetType().GetMethod(i <= zb_fx.Length ? zb_fx[i - 1] : "zb_fx_000" + qwe);
-                    string a11 = (string)str1.Invoke(fxyj, null);
-                    if (a11.Length > 1)
+                    var method = fxyj.GetType().GetMethod(i <= zb_fx.Length ? zb_fx[i - 1] : "zb_fx_000" + twoDigits);
+                    string finding = (string)method.Invoke(fxyj, null);
+                    if (finding.Length > 1)
                     {
-                        document.Add(new Paragraph(25f, "    " + E + "、" + a11, new Font(bf, 14)));
+                        document.Add(new Paragraph(25f, "    " + E + "、" + finding, new Font(bf, 14)));
                         E++;
                     }
                 }
