@@ -153,11 +153,11 @@ namespace AppUI.Report
                 Cybgnstzmxb();
 
             }
-            catch (Exception xxx)
+            catch (Exception ex)
             {
                 // A failure here skips the protection loop, and sheets filled so far stay as they
                 // are.
-                MessageBox.Show(xxx.Message);
+                MessageBox.Show(ex.Message);
             }
             finally
             {
@@ -1111,7 +1111,7 @@ namespace AppUI.Report
             // result positive: 100 and −40 give 140. It relies on SectionList from Load and
             // listtaxitem from readINI.
             decimal xse = 0;
-            System.Collections.Specialized.StringCollection sub1 = new System.Collections.Specialized.StringCollection();
+            System.Collections.Specialized.StringCollection keys = new System.Collections.Specialized.StringCollection();
             System.Collections.Specialized.NameValueCollection sv = new System.Collections.Specialized.NameValueCollection();
             string quyu2 =
                    "31910#32030#32150#32270#32390#32510#18450#31560#30950#18550#30990#31560#32520#26740#26850#26960#27070#27180#27290#27300#27320";
@@ -1119,9 +1119,9 @@ namespace AppUI.Report
             {
                 if (SectionList[i].Contains(bdbh))
                 {
-                    Inifiles.ReadSection(SectionList[i], sub1);
+                    Inifiles.ReadSection(SectionList[i], keys);
                     Inifiles.ReadSectionValues(SectionList[i], sv);
-                    for (int a = 0; a < sub1.Count; a++)
+                    for (int a = 0; a < keys.Count; a++)
                     {
                         var value = sv[a];
                         // Only values of exactly five characters are taken as item codes. Others,
@@ -1245,7 +1245,7 @@ namespace AppUI.Report
                 string where = "(Freedom2='0'or Freedom2='" + (type ?? "").Replace("'", "''") + "')";
                 listtaxitem = new BLL.TaxItem().GetListArrayAll(where);
 
-                System.Collections.Specialized.StringCollection sub1 = new System.Collections.Specialized.StringCollection();
+                System.Collections.Specialized.StringCollection keys = new System.Collections.Specialized.StringCollection();
                 System.Collections.Specialized.NameValueCollection sv = new System.Collections.Specialized.NameValueCollection();
                 PropertyInfo[] proper = cominfor.GetType().GetProperties();
 
@@ -1326,7 +1326,7 @@ namespace AppUI.Report
                         fpSpread1.Sheets[i].Cells[3, 2, 69, 22].CellType = ctc;
 
                     }
-                    Inifiles.ReadSection(SectionList[i], sub1);
+                    Inifiles.ReadSection(SectionList[i], keys);
                     Inifiles.ReadSectionValues(SectionList[i], sv);
                     double d = 0;
                     // Sheet 2 is recognised by position, not by name. The values in its section
@@ -1338,9 +1338,9 @@ namespace AppUI.Report
                         // leaves its cell untouched.
                         foreach (var item in proper)
                         {
-                            for (var a = 0; a < sub1.Count; a++)
+                            for (var a = 0; a < keys.Count; a++)
                             {
-                                string fx = sub1[a]; //行，列的数值
+                                string fx = keys[a]; //行，列的数值
                                 string key2 = sv[a];  //字段名
                                 string[] param;
                                 param = fx.Split(new char[] { ',' });
@@ -1383,9 +1383,9 @@ namespace AppUI.Report
                     {
 
                         //折旧
-                        for (var a = 0; a < sub1.Count; a++)
+                        for (var a = 0; a < keys.Count; a++)
                         {
-                            string jh = sub1[a]; //行，列的数值
+                            string jh = keys[a]; //行，列的数值
                             // A value of "*" leaves the template cell as it is.
                             if (sv[a].Trim() == "*")
                                 continue;
@@ -1426,9 +1426,9 @@ namespace AppUI.Report
                     }
                     else
                     {
-                        for (var a = 0; a < sub1.Count; a++)
+                        for (var a = 0; a < keys.Count; a++)
                         {
-                            string jh = sub1[a]; //行，列的数值
+                            string jh = keys[a]; //行，列的数值
                             if (sv[a].Trim() == "*")
                             {
                                 continue;
