@@ -439,10 +439,10 @@ namespace AppUI.Report
             decimal shishiyingjinsheseTotal = Convert.ToDecimal(new BLL.jsClass().result("33490"));
 
 
-            fpSpread1.Sheets[i].Cells[5, 2].Value = Convert.ToDecimal(shishiyingjinsheseTotal).ToString("0.00");
-            fpSpread1.Sheets[i].Cells[5, 3].Value = (Convert.ToDecimal(shishiyingjinsheseTotal) * 0.25m).ToString("0.00");
-            fpSpread1.Sheets[i].Cells[5, 5].Value = (Convert.ToDecimal(shishiyingjinsheseTotal) * 0.25m).ToString("0.00");
-            fpSpread1.Sheets[i].Cells[5, 7].Value = (Convert.ToDecimal(shishiyingjinsheseTotal) * 0.5m).ToString("0.00");
+            fpSpread1.Sheets[i].Cells[5, 2].Value = shishiyingjinsheseTotal.ToString("0.00");
+            fpSpread1.Sheets[i].Cells[5, 3].Value = (shishiyingjinsheseTotal * 0.25m).ToString("0.00");
+            fpSpread1.Sheets[i].Cells[5, 5].Value = (shishiyingjinsheseTotal * 0.25m).ToString("0.00");
+            fpSpread1.Sheets[i].Cells[5, 7].Value = (shishiyingjinsheseTotal * 0.5m).ToString("0.00");
 
             int rebeg = 8;
             var fzjgList = new BLL.Hzfzjgsdsfpb().GetListArray("");
