@@ -27,11 +27,9 @@ namespace AppUI.Report
         /// </summary>
         public string GetBbCode(string bdbh)
         {
-            string bbcode = "";
             string sql = @"select BbCode  from ndnssbb where bdbh=? ";
             object o1 = SqlHelper.ExecuteScalar(sql, new System.Data.OleDb.OleDbParameter[] { new System.Data.OleDb.OleDbParameter("@bdbh", bdbh ?? "") });
-            bbcode = (o1 == null || o1 == DBNull.Value) ? "" : o1.ToString();
-            return bbcode;
+            return (o1 == null || o1 == DBNull.Value) ? "" : o1.ToString();
         }
 
         /// <summary>

@@ -448,8 +448,7 @@ namespace AppUI.Report
         public decimal GetLossValue(string xmcode)
         {
             // This overload always returns 0.
-            decimal rev = new decimal();
-            return rev;
+            return new decimal();
         }
 
         /// <summary>
@@ -2382,8 +2381,7 @@ namespace AppUI.Report
             object val = SqlHelper.ExecuteScalar(sql, new OleDbParameter("@ewbhgjz", ewhgjz));
             // A missing row or a DB null gives 0. A text value that cannot be converted makes
             // Convert.ToDecimal throw.
-            decimal Value = (val != DBNull.Value && val != null) ? Convert.ToDecimal(val) : 0.000M;
-            return Value;
+            return (val != DBNull.Value && val != null) ? Convert.ToDecimal(val) : 0.000M;
         }
 
         private decimal SelectFromLocalDB_A107020(string values, string ewhgjz)
@@ -2392,8 +2390,7 @@ namespace AppUI.Report
             // text in the same way as in SelectFromLocalDB_A105090.
             string sql = "select " + values + " from sdjmyhmxb where EquClCode=?";
             object val = SqlHelper.ExecuteScalar(sql, new OleDbParameter("@EquClCode", ewhgjz));
-            decimal Value = (val != DBNull.Value && val != null) ? Convert.ToDecimal(val) : 0.000M;
-            return Value;
+            return (val != DBNull.Value && val != null) ? Convert.ToDecimal(val) : 0.000M;
         }
 
         /// <summary>
@@ -2409,8 +2406,7 @@ namespace AppUI.Report
             string sql = "select " + values + " from equbook where ewbhgjz=?";
 
             object val = SqlHelper.ExecuteScalar(sql, new OleDbParameter("@ewbhgjz", ewhgjz));
-            decimal Value = (val != DBNull.Value && val != null) ? Convert.ToDecimal(val) : 0.000M;
-            return Value;
+            return (val != DBNull.Value && val != null) ? Convert.ToDecimal(val) : 0.000M;
         }
 
         /// <summary>

@@ -1215,7 +1215,6 @@ namespace AppUI.Report
                             }
                             else if (jwdt.Columns[c].DataType == typeof(decimal))
                             {
-                                string sss = fpSpread1.Sheets[i].Cells[n, c].StyleName;
                                 // An empty decimal value gives empty text, and Convert.ToDecimal
                                 // then throws FormatException.
                                 fpSpread1.Sheets[i].Cells[n, c].Text = Convert.ToDecimal(jwdt.Rows[r][Note].ToString()).ToString("0.00");
@@ -1365,7 +1364,6 @@ namespace AppUI.Report
                                     }
                                     else
                                     {
-                                        object tt = item.GetType();
                                         if (item.PropertyType.Name == "Decimal")
                                         {
                                             fpSpread1.Sheets[i].Cells[hang, lie].Text = Convert.ToDecimal(item.GetValue(cominfor, null)).ToString("0.00");
