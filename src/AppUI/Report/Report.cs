@@ -28,8 +28,8 @@ namespace AppUI.Report
         public string GetBbCode(string bdbh)
         {
             string sql = @"select BbCode  from ndnssbb where bdbh=? ";
-            object o1 = SqlHelper.ExecuteScalar(sql, new System.Data.OleDb.OleDbParameter[] { new System.Data.OleDb.OleDbParameter("@bdbh", bdbh ?? "") });
-            return (o1 == null || o1 == DBNull.Value) ? "" : o1.ToString();
+            object value = SqlHelper.ExecuteScalar(sql, new System.Data.OleDb.OleDbParameter[] { new System.Data.OleDb.OleDbParameter("@bdbh", bdbh ?? "") });
+            return (value == null || value == DBNull.Value) ? "" : value.ToString();
         }
 
         /// <summary>
@@ -197,13 +197,13 @@ namespace AppUI.Report
                                 {
                                     string sKey = keys[m];//获取行列
                                     string svVal = keyValues[m].Trim();
-                                    string[] rowocul = sKey.Split(',');
+                                    string[] rowCol = sKey.Split(',');
 
                                     // Converts 1-based INI addresses to 0-based cells. For
                                     // example, "5,3" becomes Cells[4, 2].
-                                    int r = Convert.ToInt32(rowocul[0]) - 1;
+                                    int r = Convert.ToInt32(rowCol[0]) - 1;
 
-                                    int c = Convert.ToInt32(rowocul[1]) - 1;
+                                    int c = Convert.ToInt32(rowCol[1]) - 1;
 
                                     // A null or DBNull value shows as "0.00". Non-numeric text in
                                     // the column makes Convert.ToDecimal throw, and the exception
@@ -246,8 +246,8 @@ namespace AppUI.Report
             }
             // The archive file is named by the MD5 hex hash of the company's v401 value, so each
             // company has its own file under HISDATA.
-            string mmena = FormsAuthentication.HashPasswordForStoringInConfigFile(comInfo.v401, "MD5");
-            string path1 = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "HISDATA\\" + mmena + ".fr");
+            string hashName = FormsAuthentication.HashPasswordForStoringInConfigFile(comInfo.v401, "MD5");
+            string path1 = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "HISDATA\\" + hashName + ".fr");
             if (File.Exists(path1))
             {
 
