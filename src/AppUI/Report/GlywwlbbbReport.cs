@@ -103,8 +103,8 @@ namespace AppUI.Report
             AmountCellType.EnableSubEditor = false;
             // This is the same path ApplyScreenResolution just wrote to, so the sheet opened here
             // is always the layout picked for the current screen width.
-            string misrecordPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Report\\" + "Glywwlbbb2016.xls");
-            fpSpread1.OpenExcel(misrecordPath);
+            string templatePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Report\\" + "Glywwlbbb2016.xls");
+            fpSpread1.OpenExcel(templatePath);
             this.fpSpread1.ActiveSheetIndex = 0;
             fpSpread1.TabStripInsertTab = false;
             fpSpread1.AllowCellOverflow = false;
@@ -224,20 +224,20 @@ namespace AppUI.Report
 
 
 
-            string misrecordPath1366 = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Report\\" + "Glywwlbbb2016_1366.xls");
-            string misrecordPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Report\\" + "Glywwlbbb2016.xls");
+            string templatePath1366 = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Report\\" + "Glywwlbbb2016_1366.xls");
+            string templatePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Report\\" + "Glywwlbbb2016.xls");
             // Any primary screen narrower than 1920 pixels gets the 1366 layout; 1920 and wider
             // get the 1920 layout. Only the width is compared, never the height.
             if (intWidth < 1920)
             {
                 // The copy overwrites the shared template in place. It throws if the source file
                 // is missing or the target is locked, and the form then fails to construct.
-                File.Copy(misrecordPath1366, misrecordPath, true);
+                File.Copy(templatePath1366, templatePath, true);
             }
             else
             {
-                string misrecordPath1920 = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Report\\" + "Glywwlbbb2016_1920.xls");
-                File.Copy(misrecordPath1920, misrecordPath, true);
+                string templatePath1920 = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Report\\" + "Glywwlbbb2016_1920.xls");
+                File.Copy(templatePath1920, templatePath, true);
             }
         }
 
