@@ -308,13 +308,13 @@ namespace AppUI.Report
                                     {
                                         for (int j = 1; j < this.fpSpread1.Sheets[this.activeindex].Columns.Count; j++)
                                         {
-                                            var b = this.fpSpread1.Sheets[this.activeindex].Cells[i, j].Note;
+                                            var note = this.fpSpread1.Sheets[this.activeindex].Cells[i, j].Note;
                                             // Cells whose Note is "200" are not data fields, so
                                             // they are left out of the copy. Cells without a
                                             // usable note are cleared in the target row.
-                                            if (!string.IsNullOrEmpty(b.ToString()) && b.ToString() != "200" && row[b.ToString()].ToString() != null)
+                                            if (!string.IsNullOrEmpty(note.ToString()) && note.ToString() != "200" && row[note.ToString()].ToString() != null)
                                             {
-                                                this.fpSpread1.Sheets[this.activeindex].Cells[i + a1, j].Value = row[b.ToString()];
+                                                this.fpSpread1.Sheets[this.activeindex].Cells[i + a1, j].Value = row[note.ToString()];
                                             }
                                             else
                                                 this.fpSpread1.Sheets[this.activeindex].Cells[i + a1, j].Value = null;
@@ -351,26 +351,26 @@ namespace AppUI.Report
                                         {
                                             for (int j = 0; j < this.fpSpread1.Sheets[this.activeindex].Columns.Count; j++)
                                             {
-                                                var b = this.fpSpread1.Sheets[this.activeindex].Cells[i, j].Note;
+                                                var note = this.fpSpread1.Sheets[this.activeindex].Cells[i, j].Note;
                                                 // Marker "300" plays the same part for this section
                                                 // that "200" plays for departments.
-                                                if (!string.IsNullOrEmpty(b.ToString()) && b.ToString() != "300" && gjrow[b.ToString()].ToString() != null)
+                                                if (!string.IsNullOrEmpty(note.ToString()) && note.ToString() != "300" && gjrow[note.ToString()].ToString() != null)
                                                 {
-                                                    if (b.ToString() == "gjhdqszDm")
+                                                    if (note.ToString() == "gjhdqszDm")
                                                     {
                                                         // Country and ID-document type are shown by name,
                                                         // with the code kept in Tag.
-                                                        this.fpSpread1.Sheets[this.activeindex].Cells[i + a2, j].Value = dm_gjhdq.Dm_gjhdqname(gjrow[b.ToString()].ToString());
-                                                        this.fpSpread1.Sheets[this.activeindex].Cells[i + a2, j].Tag = gjrow[b.ToString()];
+                                                        this.fpSpread1.Sheets[this.activeindex].Cells[i + a2, j].Value = dm_gjhdq.Dm_gjhdqname(gjrow[note.ToString()].ToString());
+                                                        this.fpSpread1.Sheets[this.activeindex].Cells[i + a2, j].Tag = gjrow[note.ToString()];
                                                     }
-                                                    else if (b.ToString() == "sfzjlxDm")
+                                                    else if (note.ToString() == "sfzjlxDm")
                                                     {
-                                                        this.fpSpread1.Sheets[this.activeindex].Cells[i + a2, j].Value = dm_sfzjlx.Dm_sfzjlxname(gjrow[b.ToString()].ToString());
-                                                        this.fpSpread1.Sheets[this.activeindex].Cells[i + a2, j].Tag = gjrow[b.ToString()];
+                                                        this.fpSpread1.Sheets[this.activeindex].Cells[i + a2, j].Value = dm_sfzjlx.Dm_sfzjlxname(gjrow[note.ToString()].ToString());
+                                                        this.fpSpread1.Sheets[this.activeindex].Cells[i + a2, j].Tag = gjrow[note.ToString()];
                                                     }
                                                     else
                                                     {
-                                                        this.fpSpread1.Sheets[this.activeindex].Cells[i + a2, j].Value = gjrow[b.ToString()];
+                                                        this.fpSpread1.Sheets[this.activeindex].Cells[i + a2, j].Value = gjrow[note.ToString()];
                                                     }
                                                 }
                                             }
@@ -404,40 +404,40 @@ namespace AppUI.Report
                                         {
                                             for (int j = 0; j < this.fpSpread1.Sheets[this.activeindex].Columns.Count; j++)
                                             {
-                                                var b = this.fpSpread1.Sheets[this.activeindex].Cells[i, j].Note;
-                                                if (!string.IsNullOrEmpty(b.ToString()) && b.ToString() != "400" && gjrow[b.ToString()].ToString() != null)
+                                                var note = this.fpSpread1.Sheets[this.activeindex].Cells[i, j].Note;
+                                                if (!string.IsNullOrEmpty(note.ToString()) && note.ToString() != "400" && gjrow[note.ToString()].ToString() != null)
                                                 {
                                                     // Shareholder type codes 1, 2 and 3 are shown as
                                                     // legal person, natural person and other
                                                     // organisation. Other codes leave the cell
                                                     // unchanged.
-                                                    if (b.ToString() == "gdglflxDm")
+                                                    if (note.ToString() == "gdglflxDm")
                                                     {
-                                                        if (gjrow[b.ToString()].ToString() == "1")
+                                                        if (gjrow[note.ToString()].ToString() == "1")
                                                             this.fpSpread1.Sheets[this.activeindex].Cells[i + a3, j].Value = "法人";
-                                                        else if (gjrow[b.ToString()].ToString() == "2")
+                                                        else if (gjrow[note.ToString()].ToString() == "2")
                                                             this.fpSpread1.Sheets[this.activeindex].Cells[i + a3, j].Value = "自然人";
-                                                        else if (gjrow[b.ToString()].ToString() == "3")
+                                                        else if (gjrow[note.ToString()].ToString() == "3")
                                                             this.fpSpread1.Sheets[this.activeindex].Cells[i + a3, j].Value = "其他组织机构";
                                                     }
-                                                    else if (b.ToString() == "gjhdqszDm")
+                                                    else if (note.ToString() == "gjhdqszDm")
                                                     {
-                                                        this.fpSpread1.Sheets[this.activeindex].Cells[i + a3, j].Value = dm_gjhdq.Dm_gjhdqname(gjrow[b.ToString()].ToString());
-                                                        this.fpSpread1.Sheets[this.activeindex].Cells[i + a3, j].Tag = gjrow[b.ToString()];
+                                                        this.fpSpread1.Sheets[this.activeindex].Cells[i + a3, j].Value = dm_gjhdq.Dm_gjhdqname(gjrow[note.ToString()].ToString());
+                                                        this.fpSpread1.Sheets[this.activeindex].Cells[i + a3, j].Tag = gjrow[note.ToString()];
                                                     }
-                                                    else if (b.ToString() == "sfzjlxDm")
+                                                    else if (note.ToString() == "sfzjlxDm")
                                                     {
-                                                        this.fpSpread1.Sheets[this.activeindex].Cells[i + a3, j].Value = dm_sfzjlx.Dm_sfzjlxname(gjrow[b.ToString()].ToString());
-                                                        this.fpSpread1.Sheets[this.activeindex].Cells[i + a3, j].Tag = gjrow[b.ToString()];
+                                                        this.fpSpread1.Sheets[this.activeindex].Cells[i + a3, j].Value = dm_sfzjlx.Dm_sfzjlxname(gjrow[note.ToString()].ToString());
+                                                        this.fpSpread1.Sheets[this.activeindex].Cells[i + a3, j].Tag = gjrow[note.ToString()];
                                                     }
-                                                    else if (b.ToString() == "djzclxDm")
+                                                    else if (note.ToString() == "djzclxDm")
                                                     {
-                                                        this.fpSpread1.Sheets[this.activeindex].Cells[i + a3, j].Value = dm_djzclx.Dm_djzclxname(gjrow[b.ToString()].ToString());
-                                                        this.fpSpread1.Sheets[this.activeindex].Cells[i + a3, j].Tag = gjrow[b.ToString()];
+                                                        this.fpSpread1.Sheets[this.activeindex].Cells[i + a3, j].Value = dm_djzclx.Dm_djzclxname(gjrow[note.ToString()].ToString());
+                                                        this.fpSpread1.Sheets[this.activeindex].Cells[i + a3, j].Tag = gjrow[note.ToString()];
                                                     }
                                                     else
                                                     {
-                                                        this.fpSpread1.Sheets[this.activeindex].Cells[i + a3, j].Value = gjrow[b.ToString()];
+                                                        this.fpSpread1.Sheets[this.activeindex].Cells[i + a3, j].Value = gjrow[note.ToString()];
                                                     }
                                                 }
                                             }
