@@ -251,7 +251,7 @@ namespace AppUI.WebDeclare
         //判断是否连接互联网
         private bool IsConnected()
         {
-            bool reslut = false;
+            bool result = false;
             Ping p = new Ping();
             // The "exportip1" app setting must be present. Ping.Send throws, rather than returning
             // a status, when the host cannot be resolved.
@@ -260,9 +260,9 @@ namespace AppUI.WebDeclare
 
             if (prs.Status == IPStatus.Success)
             {
-                reslut = true;
+                result = true;
             }
-            return reslut;
+            return result;
         }
 
 

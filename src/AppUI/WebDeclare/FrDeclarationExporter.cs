@@ -110,15 +110,15 @@ namespace AppUI.WebDeclare
                 decimal houqi32;
                 houqi32 = 0;
 
-                bool isHd1 = false;
+                bool isHd = false;
                 string hdfs = new BLL.CompanyInformation().GetModel().hdfs;
 
                 if (hdfs == "2" || hdfs == "3")
                 {
-                    isHd1 = true;//个体的特殊处理
+                    isHd = true;//个体的特殊处理
                 }
 
-                if (isHd1)
+                if (isHd)
                 {
 
                     frds = ri.T3317(CompanyCode);//个体独资处理
@@ -153,9 +153,9 @@ namespace AppUI.WebDeclare
                 #endregion
             }
 
-            catch (Exception hh)
+            catch (Exception ex)
             {
-                MessageBox.Show(hh.Message);
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -233,9 +233,9 @@ namespace AppUI.WebDeclare
                 #endregion
             }
 
-            catch (Exception hh)
+            catch (Exception ex)
             {
-                MessageBox.Show(hh.Message);
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -325,7 +325,7 @@ namespace AppUI.WebDeclare
             // 加载xml文档
             doc.Load(filePath);
 
-            Setclarereporttype(doc);
+            SetDeclaredReportTypes(doc);
             SetURL(doc);
 
 
@@ -338,7 +338,7 @@ namespace AppUI.WebDeclare
         /// 补全已申报报表类型列表
         /// </summary>
         /// <param name="doc"></param>
-        private static void Setclarereporttype(XmlDocument doc)
+        private static void SetDeclaredReportTypes(XmlDocument doc)
         {
             //获得征收范围节点
             XmlNode node = doc.GetElementsByTagName("declaredReportType")[0];
@@ -491,9 +491,9 @@ namespace AppUI.WebDeclare
 
             }
 
-            catch (Exception hh)
+            catch (Exception ex)
             {
-                MessageBox.Show(hh.Message);
+                MessageBox.Show(ex.Message);
             }
         }
         #endregion
