@@ -57,7 +57,7 @@ namespace AppUI.DEMO
         /// </summary>
         private string serviceIdList = "";
         private string reportBodyList = "";
-        private string getretrn = "";
+        private string serviceResponse = "";
         private string BasicInfoXml = "";
         private string MainReportXml = "";
         private string OtherSupplementXml = "";

@@ -301,9 +301,9 @@ namespace AppUI.DEMO
             }
             string xml = data;
             string jk = "GT3/BCJMQYHDZSQYSDSSBNEW/1.0";
-            // The filled XML is sent under this interface name; the reply is kept in getretrn and
-            // the sent XML in reportBodyList.
-            getretrn = AppUI.TaxItem.PublicMethod.GetSbData(jk, xml);
+            // The filled XML is sent under this interface name; the reply is kept in
+            // serviceResponse and the sent XML in reportBodyList.
+            serviceResponse = AppUI.TaxItem.PublicMethod.GetSbData(jk, xml);
             reportBodyList = xml;
 
         }

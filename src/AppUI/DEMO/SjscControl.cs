@@ -467,15 +467,15 @@ namespace AppUI.DEMO
         serviceIdList = "GT3/QYSDSNDSBTBBDSAVE/1.0#";
         SubmitCompanyInfo();
         ExportEnterpriseIncomeTaxReport();
-        // This runs on the worker thread, so getretrn is read only in the completed handler, which
-        // runs after this method has finished.
-        getretrn = PublicMethod.GetSbDataMore(serviceIdList, reportBodyList.Trim());
+        // This runs on the worker thread, so serviceResponse is read only in the completed handler,
+        // which runs after this method has finished.
+        serviceResponse = PublicMethod.GetSbDataMore(serviceIdList, reportBodyList.Trim());
       }
       catch (Exception ex)
       {
         // Errors are shown here, which means the completed handler still runs. In that case
-        // getretrn is cleared so no earlier result is reported.
-        getretrn = null;
+        // serviceResponse is cleared so no earlier result is reported.
+        serviceResponse = null;
         MessageBox.Show("导出错误" + ex.Message);
       }
     }
@@ -483,12 +483,12 @@ namespace AppUI.DEMO
     private void worker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
     {
       wait.Close();
-      if (getretrn == null)
+      if (serviceResponse == null)
       {
         return;
       }
       // The responses come back '#'-separated, in the same order as the submitted services.
-      string[] results = getretrn.Split('#');
+      string[] results = serviceResponse.Split('#');
       string messages = string.Empty;
       string reasons = string.Empty;
       bool success = true;
