@@ -83,58 +83,58 @@ namespace AppUI.DEMO
             // as a non-empty string, so the table holds 0 to 5 rows.
             if (!string.IsNullOrEmpty(jbxx.v30110.ToString()))
             {
-                DataRow row760 = dt1.NewRow();
-                row760["gdmc"] = jbxx.v30110;
-                row760["sfzjlxDm"] = sfzjlx.Dm_sfzjlxDm(jbxx.v30111);
-                row760["sfzjhm"] = jbxx.v30112;
-                row760["djzclxDm"] = djzclx.Dm_djzclxDm(jbxx.v30113);
-                row760["gjhdqszDm"] = gjhdq.Dm_gjhdqDm(jbxx.v30115);
-                row760["cgbl"] = jbxx.v30114;
-                dt1.Rows.Add(row760);
+                DataRow shareholderRow = dt1.NewRow();
+                shareholderRow["gdmc"] = jbxx.v30110;
+                shareholderRow["sfzjlxDm"] = sfzjlx.Dm_sfzjlxDm(jbxx.v30111);
+                shareholderRow["sfzjhm"] = jbxx.v30112;
+                shareholderRow["djzclxDm"] = djzclx.Dm_djzclxDm(jbxx.v30113);
+                shareholderRow["gjhdqszDm"] = gjhdq.Dm_gjhdqDm(jbxx.v30115);
+                shareholderRow["cgbl"] = jbxx.v30114;
+                dt1.Rows.Add(shareholderRow);
             }
             if (!string.IsNullOrEmpty(jbxx.v30120.ToString()))
             {
-                DataRow row761 = dt1.NewRow();
-                row761["gdmc"] = jbxx.v30120;
-                row761["sfzjlxDm"] = sfzjlx.Dm_sfzjlxDm(jbxx.v30121);
-                row761["sfzjhm"] = jbxx.v30122;
-                row761["djzclxDm"] = djzclx.Dm_djzclxDm(jbxx.v30123);
-                row761["gjhdqszDm"] = gjhdq.Dm_gjhdqDm(jbxx.v30125);
-                row761["cgbl"] = jbxx.v30124;
-                dt1.Rows.Add(row761);
+                DataRow shareholderRow = dt1.NewRow();
+                shareholderRow["gdmc"] = jbxx.v30120;
+                shareholderRow["sfzjlxDm"] = sfzjlx.Dm_sfzjlxDm(jbxx.v30121);
+                shareholderRow["sfzjhm"] = jbxx.v30122;
+                shareholderRow["djzclxDm"] = djzclx.Dm_djzclxDm(jbxx.v30123);
+                shareholderRow["gjhdqszDm"] = gjhdq.Dm_gjhdqDm(jbxx.v30125);
+                shareholderRow["cgbl"] = jbxx.v30124;
+                dt1.Rows.Add(shareholderRow);
             }
             if (!string.IsNullOrEmpty(jbxx.v30130.ToString()))
             {
-                DataRow row762 = dt1.NewRow();
-                row762["gdmc"] = jbxx.v30130;
-                row762["sfzjlxDm"] = sfzjlx.Dm_sfzjlxDm(jbxx.v30131);
-                row762["sfzjhm"] = jbxx.v30132;
-                row762["djzclxDm"] = djzclx.Dm_djzclxDm(jbxx.v30133);
-                row762["gjhdqszDm"] = gjhdq.Dm_gjhdqDm(jbxx.v30135);
-                row762["cgbl"] = jbxx.v30134;
-                dt1.Rows.Add(row762);
+                DataRow shareholderRow = dt1.NewRow();
+                shareholderRow["gdmc"] = jbxx.v30130;
+                shareholderRow["sfzjlxDm"] = sfzjlx.Dm_sfzjlxDm(jbxx.v30131);
+                shareholderRow["sfzjhm"] = jbxx.v30132;
+                shareholderRow["djzclxDm"] = djzclx.Dm_djzclxDm(jbxx.v30133);
+                shareholderRow["gjhdqszDm"] = gjhdq.Dm_gjhdqDm(jbxx.v30135);
+                shareholderRow["cgbl"] = jbxx.v30134;
+                dt1.Rows.Add(shareholderRow);
             }
             if (!string.IsNullOrEmpty(jbxx.v30140.ToString()))
             {
-                DataRow row763 = dt1.NewRow();
-                row763["gdmc"] = jbxx.v30140;
-                row763["sfzjlxDm"] = sfzjlx.Dm_sfzjlxDm(jbxx.v30141);
-                row763["sfzjhm"] = jbxx.v30142;
-                row763["djzclxDm"] = djzclx.Dm_djzclxDm(jbxx.v30143);
-                row763["gjhdqszDm"] = gjhdq.Dm_gjhdqDm(jbxx.v30145);
-                row763["cgbl"] = jbxx.v30144;
-                dt1.Rows.Add(row763);
+                DataRow shareholderRow = dt1.NewRow();
+                shareholderRow["gdmc"] = jbxx.v30140;
+                shareholderRow["sfzjlxDm"] = sfzjlx.Dm_sfzjlxDm(jbxx.v30141);
+                shareholderRow["sfzjhm"] = jbxx.v30142;
+                shareholderRow["djzclxDm"] = djzclx.Dm_djzclxDm(jbxx.v30143);
+                shareholderRow["gjhdqszDm"] = gjhdq.Dm_gjhdqDm(jbxx.v30145);
+                shareholderRow["cgbl"] = jbxx.v30144;
+                dt1.Rows.Add(shareholderRow);
             }
             if (!string.IsNullOrEmpty(jbxx.v30150.ToString()))
             {
-                DataRow row764 = dt1.NewRow();
-                row764["gdmc"] = jbxx.v30150;
-                row764["sfzjlxDm"] = sfzjlx.Dm_sfzjlxDm(jbxx.v30151);
-                row764["sfzjhm"] = jbxx.v30152;
-                row764["djzclxDm"] = djzclx.Dm_djzclxDm(jbxx.v30153);
-                row764["gjhdqszDm"] = gjhdq.Dm_gjhdqDm(jbxx.v30155);
-                row764["cgbl"] = jbxx.v30154;
-                dt1.Rows.Add(row764);
+                DataRow shareholderRow = dt1.NewRow();
+                shareholderRow["gdmc"] = jbxx.v30150;
+                shareholderRow["sfzjlxDm"] = sfzjlx.Dm_sfzjlxDm(jbxx.v30151);
+                shareholderRow["sfzjhm"] = jbxx.v30152;
+                shareholderRow["djzclxDm"] = djzclx.Dm_djzclxDm(jbxx.v30153);
+                shareholderRow["gjhdqszDm"] = gjhdq.Dm_gjhdqDm(jbxx.v30155);
+                shareholderRow["cgbl"] = jbxx.v30154;
+                dt1.Rows.Add(shareholderRow);
             }
             dt1.TableName = "qygdxx";
             ds.Tables.Add(dt1);
@@ -143,30 +143,30 @@ namespace AppUI.DEMO
             // the file holds either two or four tables.
             if (md.djvo.nsrsbh != null)
             {
-                DataRow row900 = dtsb.NewRow();
-                row900["nsrsbh"] = md.djvo.nsrsbh;
-                row900["nsrmc"] = md.djvo.nsrmc;
-                row900["skssqq"] = md.skssqq;
-                row900["skssqz"] = md.skssqz;
-                row900["fddbr"] = md.djvo.fddbrxm;
-                row900["kjzgmc"] = md.djvo.cwfzrxm;
-                row900["sbrq1"] = md.fwqtime;
-                row900["tbrq"] = md.fwqtime;
-                row900["sbsxDm1"] = 11;
-                dtsb.Rows.Add(row900);
+                DataRow taxpayerRow = dtsb.NewRow();
+                taxpayerRow["nsrsbh"] = md.djvo.nsrsbh;
+                taxpayerRow["nsrmc"] = md.djvo.nsrmc;
+                taxpayerRow["skssqq"] = md.skssqq;
+                taxpayerRow["skssqz"] = md.skssqz;
+                taxpayerRow["fddbr"] = md.djvo.fddbrxm;
+                taxpayerRow["kjzgmc"] = md.djvo.cwfzrxm;
+                taxpayerRow["sbrq1"] = md.fwqtime;
+                taxpayerRow["tbrq"] = md.fwqtime;
+                taxpayerRow["sbsxDm1"] = 11;
+                dtsb.Rows.Add(taxpayerRow);
                 ds.Tables.Add(dtsb);
             }
             DataTable dts = (DataTable)fbclass.GetType().GetMethod("AcceptanceInfoTable").Invoke(fbclass, null);
             if (md.djvo.nsrsbh != null)
             {
-                DataRow row812 = dts.NewRow();
-                row812["dljbr"] = md.djvo.bsrxm;
-                row812["dljbrzyzjhm"] = md.djvo.bsryddh;
-                row812["dlsbrq"] = md.fwqtime;
-                row812["slr"] = "21300wsbs00";
-                row812["slrq"] = md.fwqtime;
-                row812["slswjg"] = "21300wsbs00";
-                dts.Rows.Add(row812);
+                DataRow acceptanceRow = dts.NewRow();
+                acceptanceRow["dljbr"] = md.djvo.bsrxm;
+                acceptanceRow["dljbrzyzjhm"] = md.djvo.bsryddh;
+                acceptanceRow["dlsbrq"] = md.fwqtime;
+                acceptanceRow["slr"] = "21300wsbs00";
+                acceptanceRow["slrq"] = md.fwqtime;
+                acceptanceRow["slswjg"] = "21300wsbs00";
+                dts.Rows.Add(acceptanceRow);
                 ds.Tables.Add(dts);
 
             }
@@ -182,11 +182,11 @@ namespace AppUI.DEMO
         /// </summary>
         private string tbsm()
         {
-            string[] ARY = { "G000000", "G100000", "G101000", "G102000", "G103000", "G104000", "G105000", "G106000", "G107000", "G108000", "G109000", "G110000", "G111000", "G112000", "G113010", "G113020", "G114010", "G114011", "G114020", "G114021", "G114030", "G114031" };
+            string[] reportCodes = { "G000000", "G100000", "G101000", "G102000", "G103000", "G104000", "G105000", "G106000", "G107000", "G108000", "G109000", "G110000", "G111000", "G112000", "G113010", "G113020", "G114010", "G114011", "G114020", "G114021", "G114030", "G114031" };
             string sbsm = null;
-            for (int i = 0; i < ARY.Length; i++)
+            for (int i = 0; i < reportCodes.Length; i++)
             {
-                string path = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "HISDATA\\" + ARY[i] + ".fr");
+                string path = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "HISDATA\\" + reportCodes[i] + ".fr");
                 if (File.Exists(path))
                 {
                     sbsm += "1";
@@ -202,9 +202,9 @@ namespace AppUI.DEMO
 
         #region 增加一个判断是否有数值的函数
         /// <summary>
-        /// Returns one character per entry of ARY, in that order. "0" means the file is missing or
-        /// its first table has no rows, and "1" means HasNonZeroData found a figure. With every
-        /// file present the result is 22 characters long.
+        /// Returns one character per entry of reportCodes, in that order. "0" means the file is
+        /// missing or its first table has no rows, and "1" means HasNonZeroData found a figure. With
+        /// every file present the result is 22 characters long.
         /// </summary>
         public string GetReportStatusCode()
         {
@@ -213,15 +213,15 @@ namespace AppUI.DEMO
             string sbtx = "";
             // Keep this list in the same order as the one in tbsm, since callers read both results
             // by position.
-            string[] ARY = { "G000000", "G100000", "G101000", "G102000", "G103000", "G104000", "G105000", "G106000", "G107000", "G108000", "G109000", "G110000", "G111000", "G112000", "G113010", "G113020", "G114010", "G114011", "G114020", "G114021", "G114030", "G114031" };
-            for (int i = 0; i < ARY.Length; i++)
+            string[] reportCodes = { "G000000", "G100000", "G101000", "G102000", "G103000", "G104000", "G105000", "G106000", "G107000", "G108000", "G109000", "G110000", "G111000", "G112000", "G113010", "G113020", "G114010", "G114011", "G114020", "G114021", "G114030", "G114031" };
+            for (int i = 0; i < reportCodes.Length; i++)
             {
-                loadpath = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "HISDATA\\" + ARY[i] + ".fr");
-                s = ARY[i];
+                loadpath = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "HISDATA\\" + reportCodes[i] + ".fr");
+                s = reportCodes[i];
                 // Without the basic-information file or the main return file the scan stops at
                 // once: a missing G000000 returns an empty string, and a missing G100000 returns
                 // only the one character already built for G000000.
-                if (ARY[i] == "G000000" || ARY[i] == "G100000")
+                if (reportCodes[i] == "G000000" || reportCodes[i] == "G100000")
                 {
                     if (!File.Exists(loadpath))
                     {                         
@@ -265,15 +265,15 @@ namespace AppUI.DEMO
             {
                 if (ds.Tables[i].Rows.Count > 0)
                 {
-                    foreach (System.Data.DataRow dr1 in ds.Tables[i].Rows)
+                    foreach (System.Data.DataRow row in ds.Tables[i].Rows)
                     {
-                        foreach (System.Data.DataColumn dr in ds.Tables[i].Columns)
+                        foreach (System.Data.DataColumn column in ds.Tables[i].Columns)
                         {
-                            if (dr != null && dr1[dr.ColumnName] != null && !string.IsNullOrEmpty(dr1[dr.ColumnName].ToString()) && dr.ColumnName != "ewhxh" && dr.ColumnName != "ewhmc" && dr.ColumnName != "bl")
+                            if (column != null && row[column.ColumnName] != null && !string.IsNullOrEmpty(row[column.ColumnName].ToString()) && column.ColumnName != "ewhxh" && column.ColumnName != "ewhmc" && column.ColumnName != "bl")
                             {
                                 decimal sjsb;
                                 sjsb = 0;
-                                bool cgjc = decimal.TryParse(dr1[dr.ColumnName].ToString(), out sjsb);
+                                bool cgjc = decimal.TryParse(row[column.ColumnName].ToString(), out sjsb);
                                 double sxjc = Convert.ToDouble(sjsb);
                                 // Absolute values are used so that a negative figure still counts
                                 // as data.
