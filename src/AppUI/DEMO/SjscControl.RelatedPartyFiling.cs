@@ -130,14 +130,14 @@ namespace AppUI.DEMO
                                     if (!string.IsNullOrEmpty(rowqyswgd[column.ColumnName].ToString()))
                                     {
 
-                                        FieldInfo tinfo = qygdxxginfo.GetType().GetField(column.ColumnName);
+                                        FieldInfo field = qygdxxginfo.GetType().GetField(column.ColumnName);
 
                                         // The cell text is trimmed and converted to the field's
                                         // declared type. For a numeric field, text such as
                                         // "1,234.5" or "abc" is parsed according to the current
                                         // culture and throws if it cannot be parsed.
-                                        object ninfo = Convert.ChangeType(rowqyswgd[column.ColumnName].ToString().Trim(), tinfo.FieldType);
-                                        tinfo.SetValue(qygdxxginfo, ninfo);
+                                        object fieldValue = Convert.ChangeType(rowqyswgd[column.ColumnName].ToString().Trim(), field.FieldType);
+                                        field.SetValue(qygdxxginfo, fieldValue);
                                     }
                                 }
                                 // Rows keep the order they have in the DataTable. The index
@@ -170,10 +170,10 @@ namespace AppUI.DEMO
                                 if (!string.IsNullOrEmpty(rowjbxx[columnjbxx.ColumnName].ToString()))
                                 {
 
-                                    FieldInfo tynfo = jbxxfm.GetType().GetField(columnjbxx.ColumnName);
+                                    FieldInfo field = jbxxfm.GetType().GetField(columnjbxx.ColumnName);
 
-                                    object nnnfo = Convert.ChangeType(rowjbxx[columnjbxx.ColumnName].ToString().Trim(), tynfo.FieldType);
-                                    tynfo.SetValue(jbxxfm, nnnfo);
+                                    object fieldValue = Convert.ChangeType(rowjbxx[columnjbxx.ColumnName].ToString().Trim(), field.FieldType);
+                                    field.SetValue(jbxxfm, fieldValue);
                                 }
                             }
                         }
@@ -204,10 +204,10 @@ namespace AppUI.DEMO
                                     if (!string.IsNullOrEmpty(rowqyswgj[column.ColumnName].ToString()))
                                     {
 
-                                        FieldInfo tinfo = qygjglryxxginfo.GetType().GetField(column.ColumnName);
+                                        FieldInfo field = qygjglryxxginfo.GetType().GetField(column.ColumnName);
 
-                                        object ninfo = Convert.ChangeType(rowqyswgj[column.ColumnName].ToString().Trim(), tinfo.FieldType);
-                                        tinfo.SetValue(qygjglryxxginfo, ninfo);
+                                        object fieldValue = Convert.ChangeType(rowqyswgj[column.ColumnName].ToString().Trim(), field.FieldType);
+                                        field.SetValue(qygjglryxxginfo, fieldValue);
                                     }
                                 }
                                 rryfzyxxzbacArray[qywgjDataRowIndex] = qygjglryxxginfo;
@@ -230,10 +230,10 @@ namespace AppUI.DEMO
                                     if (!string.IsNullOrEmpty(rowqyfx[column.ColumnName].ToString()))
                                     {
 
-                                        FieldInfo tinfo = qybmxxginfo.GetType().GetField(column.ColumnName);
+                                        FieldInfo field = qybmxxginfo.GetType().GetField(column.ColumnName);
 
-                                        object ninfo = Convert.ChangeType(rowqyfx[column.ColumnName].ToString().Trim(), tinfo.FieldType);
-                                        tinfo.SetValue(qybmxxginfo, ninfo);
+                                        object fieldValue = Convert.ChangeType(rowqyfx[column.ColumnName].ToString().Trim(), field.FieldType);
+                                        field.SetValue(qybmxxginfo, fieldValue);
                                     }
                                 }
                                 qybmxxzbacArray[qyfxDataRowIndex] = qybmxxginfo;
@@ -258,10 +258,10 @@ namespace AppUI.DEMO
                                     if (!string.IsNullOrEmpty(rowjbxx[columnnn.ColumnName].ToString()))
                                     {
 
-                                        FieldInfo tynfo = nsrjbxx.GetType().GetField(columnnn.ColumnName);
+                                        FieldInfo field = nsrjbxx.GetType().GetField(columnnn.ColumnName);
 
-                                        object nnnfo = Convert.ChangeType(rowjbxx[columnnn.ColumnName].ToString().Trim(), tynfo.FieldType);
-                                        tynfo.SetValue(nsrjbxx, nnnfo);
+                                        object fieldValue = Convert.ChangeType(rowjbxx[columnnn.ColumnName].ToString().Trim(), field.FieldType);
+                                        field.SetValue(nsrjbxx, fieldValue);
                                     }
                                 }
                             }
@@ -343,12 +343,12 @@ namespace AppUI.DEMO
                             foreach (DataColumn columnglzzxx in ds.Tables["glzzxx"].Columns)
                             {
                                 DataRow rowqtgl = ds.Tables["glzzxx"].Rows[0];
-                                FieldInfo tnfo = qtglxxfm.GetType().GetField(columnglzzxx.ColumnName);
+                                FieldInfo field = qtglxxfm.GetType().GetField(columnglzzxx.ColumnName);
                                 if (!string.IsNullOrEmpty(rowqtgl[columnglzzxx.ColumnName].ToString()))
                                 {
 
-                                    object nfo = Convert.ChangeType(rowqtgl[columnglzzxx.ColumnName].ToString().Trim(), tnfo.FieldType);
-                                    tnfo.SetValue(qtglxxfm, nfo);
+                                    object fieldValue = Convert.ChangeType(rowqtgl[columnglzzxx.ColumnName].ToString().Trim(), field.FieldType);
+                                    field.SetValue(qtglxxfm, fieldValue);
                                 }
                             }
                         }
@@ -371,10 +371,10 @@ namespace AppUI.DEMO
                                     if (!string.IsNullOrEmpty(rowglxxtj[column.ColumnName].ToString()))
                                     {
 
-                                        FieldInfo g = gljyxx.GetType().GetField(column.ColumnName);
+                                        FieldInfo field = gljyxx.GetType().GetField(column.ColumnName);
 
-                                        object h = Convert.ChangeType(rowglxxtj[column.ColumnName].ToString().Trim(), g.FieldType);
-                                        g.SetValue(gljyxx, h);
+                                        object fieldValue = Convert.ChangeType(rowglxxtj[column.ColumnName].ToString().Trim(), field.FieldType);
+                                        field.SetValue(gljyxx, fieldValue);
                                     }
                                 }
                                 zzgljyxxArray[zzgljyDataRowIndex] = gljyxx;
@@ -406,10 +406,10 @@ namespace AppUI.DEMO
                                     if (!string.IsNullOrEmpty(rowgxj[column.ColumnName].ToString()))
                                     {
 
-                                        FieldInfo g = glxgxj.GetType().GetField(column.ColumnName);
+                                        FieldInfo field = glxgxj.GetType().GetField(column.ColumnName);
 
-                                        object h = Convert.ChangeType(rowgxj[column.ColumnName].ToString().Trim(), g.FieldType);
-                                        g.SetValue(glxgxj, h);
+                                        object fieldValue = Convert.ChangeType(rowgxj[column.ColumnName].ToString().Trim(), field.FieldType);
+                                        field.SetValue(glxgxj, fieldValue);
                                     }
                                 }
                                 gljyxxArray[glgxDataRowIndex] = glxgxj;
@@ -442,10 +442,10 @@ namespace AppUI.DEMO
                                 {
                                     if (!string.IsNullOrEmpty(rowzczcsb[column.ColumnName].ToString()))
                                     {
-                                        FieldInfo tzczcsbInfo = zcsbzerowszbInfo.GetType().GetField(column.ColumnName);
+                                        FieldInfo field = zcsbzerowszbInfo.GetType().GetField(column.ColumnName);
 
-                                        object nzczcsbInfo = Convert.ChangeType(rowzczcsb[column.ColumnName].ToString().Trim(), tzczcsbInfo.FieldType);
-                                        tzczcsbInfo.SetValue(zcsbzerowszbInfo, nzczcsbInfo);
+                                        object fieldValue = Convert.ChangeType(rowzczcsb[column.ColumnName].ToString().Trim(), field.FieldType);
+                                        field.SetValue(zcsbzerowszbInfo, fieldValue);
                                     }
 
                                 }
@@ -478,10 +478,10 @@ namespace AppUI.DEMO
                                 {
                                     if (!string.IsNullOrEmpty(rowzczcsb[column.ColumnName].ToString()))
                                     {
-                                        FieldInfo tzczcsbInfo = wxzcsbzerowszbInfo.GetType().GetField(column.ColumnName);
+                                        FieldInfo field = wxzcsbzerowszbInfo.GetType().GetField(column.ColumnName);
 
-                                        object nzczcsbInfo = Convert.ChangeType(rowzczcsb[column.ColumnName].ToString().Trim(), tzczcsbInfo.FieldType);
-                                        tzczcsbInfo.SetValue(wxzcsbzerowszbInfo, nzczcsbInfo);
+                                        object fieldValue = Convert.ChangeType(rowzczcsb[column.ColumnName].ToString().Trim(), field.FieldType);
+                                        field.SetValue(wxzcsbzerowszbInfo, fieldValue);
                                     }
 
                                 }
@@ -513,10 +513,10 @@ namespace AppUI.DEMO
                                 {
                                     if (!string.IsNullOrEmpty(rowzczcshbInfo[column.ColumnName].ToString()))
                                     {
-                                        FieldInfo tzczcshbInfo = yxzcshyqjybGridlbVOInfo.GetType().GetField(column.ColumnName);
+                                        FieldInfo field = yxzcshyqjybGridlbVOInfo.GetType().GetField(column.ColumnName);
 
-                                        object nzczcshbInfo = Convert.ChangeType(rowzczcshbInfo[column.ColumnName].ToString().Trim(), tzczcshbInfo.FieldType);
-                                        tzczcshbInfo.SetValue(yxzcshyqjybGridlbVOInfo, nzczcshbInfo);
+                                        object fieldValue = Convert.ChangeType(rowzczcshbInfo[column.ColumnName].ToString().Trim(), field.FieldType);
+                                        field.SetValue(yxzcshyqjybGridlbVOInfo, fieldValue);
                                     }
 
                                 }
@@ -549,10 +549,10 @@ namespace AppUI.DEMO
                                 {
                                     if (!string.IsNullOrEmpty(rowzczcsb[column.ColumnName].ToString()))
                                     {
-                                        FieldInfo tzczcsbInfo = wxzcsbzerowszbInfo.GetType().GetField(column.ColumnName);
+                                        FieldInfo field = wxzcsbzerowszbInfo.GetType().GetField(column.ColumnName);
 
-                                        object nzczcsbInfo = Convert.ChangeType(rowzczcsb[column.ColumnName].ToString().Trim(), tzczcsbInfo.FieldType);
-                                        tzczcsbInfo.SetValue(wxzcsbzerowszbInfo, nzczcsbInfo);
+                                        object fieldValue = Convert.ChangeType(rowzczcsb[column.ColumnName].ToString().Trim(), field.FieldType);
+                                        field.SetValue(wxzcsbzerowszbInfo, fieldValue);
                                     }
 
                                 }
@@ -586,10 +586,10 @@ namespace AppUI.DEMO
                                 {
                                     if (!string.IsNullOrEmpty(rowzcjrzcjyb[column.ColumnName].ToString()))
                                     {
-                                        FieldInfo tzcjrzcjyb = jrzcjybzerowszbInfo.GetType().GetField(column.ColumnName);
+                                        FieldInfo field = jrzcjybzerowszbInfo.GetType().GetField(column.ColumnName);
 
-                                        object nzcjrzcjyb = Convert.ChangeType(rowzcjrzcjyb[column.ColumnName].ToString().Trim(), tzcjrzcjyb.FieldType);
-                                        tzcjrzcjyb.SetValue(jrzcjybzerowszbInfo, nzcjrzcjyb);
+                                        object fieldValue = Convert.ChangeType(rowzcjrzcjyb[column.ColumnName].ToString().Trim(), field.FieldType);
+                                        field.SetValue(jrzcjybzerowszbInfo, fieldValue);
                                     }
 
                                 }
@@ -625,10 +625,10 @@ namespace AppUI.DEMO
                                 {
                                     if (!string.IsNullOrEmpty(rowzcglrrzj[column.ColumnName].ToString()))
                                     {
-                                        FieldInfo tzcglrrzj = glrrzjzerowszbInfo.GetType().GetField(column.ColumnName);
+                                        FieldInfo field = glrrzjzerowszbInfo.GetType().GetField(column.ColumnName);
 
-                                        object zcglrrzj = Convert.ChangeType(rowzcglrrzj[column.ColumnName].ToString().Trim(), tzcglrrzj.FieldType);
-                                        tzcglrrzj.SetValue(glrrzjzerowszbInfo, zcglrrzj);
+                                        object fieldValue = Convert.ChangeType(rowzcglrrzj[column.ColumnName].ToString().Trim(), field.FieldType);
+                                        field.SetValue(glrrzjzerowszbInfo, fieldValue);
                                     }
 
                                 }
@@ -654,10 +654,10 @@ namespace AppUI.DEMO
                                 {
                                     if (!string.IsNullOrEmpty(rowzcglrczj[column.ColumnName].ToString()))
                                     {
-                                        FieldInfo tzcglrczj = glrczjzerowszbInfo.GetType().GetField(column.ColumnName);
+                                        FieldInfo field = glrczjzerowszbInfo.GetType().GetField(column.ColumnName);
 
-                                        object zcglrczj = Convert.ChangeType(rowzcglrczj[column.ColumnName].ToString().Trim(), tzcglrczj.FieldType);
-                                        tzcglrczj.SetValue(glrczjzerowszbInfo, zcglrczj);
+                                        object fieldValue = Convert.ChangeType(rowzcglrczj[column.ColumnName].ToString().Trim(), field.FieldType);
+                                        field.SetValue(glrczjzerowszbInfo, fieldValue);
                                     }
 
                                 }
@@ -691,10 +691,10 @@ namespace AppUI.DEMO
                                 {
                                     if (!string.IsNullOrEmpty(rowzcgllwb[column.ColumnName].ToString()))
                                     {
-                                        FieldInfo tzcgllwb = gllwbzerowszbInfo.GetType().GetField(column.ColumnName);
+                                        FieldInfo field = gllwbzerowszbInfo.GetType().GetField(column.ColumnName);
 
-                                        object zcgllwb = Convert.ChangeType(rowzcgllwb[column.ColumnName].ToString().Trim(), tzcgllwb.FieldType);
-                                        tzcgllwb.SetValue(gllwbzerowszbInfo, zcgllwb);
+                                        object fieldValue = Convert.ChangeType(rowzcgllwb[column.ColumnName].ToString().Trim(), field.FieldType);
+                                        field.SetValue(gllwbzerowszbInfo, fieldValue);
                                     }
 
                                 }
@@ -707,7 +707,7 @@ namespace AppUI.DEMO
                     }
                     qyndglywwlbgywbw.qyndglywwlbg2016_G108000 = qyndglywwlbg2016_G108000;
 
-                    RelatedPartyReportG109000 hj = new RelatedPartyReportG109000();
+                    RelatedPartyReportG109000 qyndglywwlbg2016_G109000 = new RelatedPartyReportG109000();
                     string glldlsyfpath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "HISDATA\\G109000.fr");
 
                     if (File.Exists(glldlsyfpath))
@@ -724,14 +724,14 @@ namespace AppUI.DEMO
                                 if (!string.IsNullOrEmpty(rowgxhlfp[columngxhlfp.ColumnName].ToString()))
                                 {
 
-                                    FieldInfo tnfo = gxhlfpfm.GetType().GetField(columngxhlfp.ColumnName);
+                                    FieldInfo field = gxhlfpfm.GetType().GetField(columngxhlfp.ColumnName);
 
-                                    object nfo = Convert.ChangeType(rowgxhlfp[columngxhlfp.ColumnName].ToString().Trim(), tnfo.FieldType);
-                                    tnfo.SetValue(gxhlfpfm, nfo);
+                                    object fieldValue = Convert.ChangeType(rowgxhlfp[columngxhlfp.ColumnName].ToString().Trim(), field.FieldType);
+                                    field.SetValue(gxhlfpfm, fieldValue);
                                 }
                             }
                         }
-                        hj.ProfitDistribution = gxhlfpfm;
+                        qyndglywwlbg2016_G109000.ProfitDistribution = gxhlfpfm;
 
                         EquityGrid qyxtzinfo = new EquityGrid();
                         if (ds.Tables["qyxtz"] != null)
@@ -740,24 +740,24 @@ namespace AppUI.DEMO
                             int qyxtzDataRowIndex = 0;
                             foreach (DataRow rowzcqyxtz in ds.Tables["qyxtz"].Rows)
                             {
-                                EquityRow glrczjzerowszbInfo = new EquityRow();
+                                EquityRow equityRow = new EquityRow();
                                 foreach (DataColumn column in ds.Tables["qyxtz"].Columns)
                                 {
                                     if (!string.IsNullOrEmpty(rowzcqyxtz[column.ColumnName].ToString()))
                                     {
-                                        FieldInfo tzcqyxtz = glrczjzerowszbInfo.GetType().GetField(column.ColumnName);
+                                        FieldInfo field = equityRow.GetType().GetField(column.ColumnName);
 
-                                        object zcqyxtz = Convert.ChangeType(rowzcqyxtz[column.ColumnName].ToString().Trim(), tzcqyxtz.FieldType);
-                                        tzcqyxtz.SetValue(glrczjzerowszbInfo, zcqyxtz);
+                                        object fieldValue = Convert.ChangeType(rowzcqyxtz[column.ColumnName].ToString().Trim(), field.FieldType);
+                                        field.SetValue(equityRow, fieldValue);
                                     }
 
                                 }
-                                qyxtzinfobzbacArray[qyxtzDataRowIndex] = glrczjzerowszbInfo;
+                                qyxtzinfobzbacArray[qyxtzDataRowIndex] = equityRow;
                                 qyxtzDataRowIndex++;
                             }
                             qyxtzinfo.Rows = qyxtzinfobzbacArray;
                         }
-                        hj.Equity = qyxtzinfo;
+                        qyndglywwlbg2016_G109000.Equity = qyxtzinfo;
                         ShareholderGrid qwwgdqkinfo = new ShareholderGrid();
                         if (ds.Tables["qwwgd"] != null)
                         {
@@ -771,10 +771,10 @@ namespace AppUI.DEMO
                                     if (!string.IsNullOrEmpty(rowqyswgd[column.ColumnName].ToString()))
                                     {
 
-                                        FieldInfo tinfo = qyswgdqkxxginfo.GetType().GetField(column.ColumnName);
+                                        FieldInfo field = qyswgdqkxxginfo.GetType().GetField(column.ColumnName);
 
-                                        object ninfo = Convert.ChangeType(rowqyswgd[column.ColumnName].ToString().Trim(), tinfo.FieldType);
-                                        tinfo.SetValue(qyswgdqkxxginfo, ninfo);
+                                        object fieldValue = Convert.ChangeType(rowqyswgd[column.ColumnName].ToString().Trim(), field.FieldType);
+                                        field.SetValue(qyswgdqkxxginfo, fieldValue);
                                     }
                                 }
                                 qwwgdqkzbacArray[qywgdDataRowIndex] = qyswgdqkxxginfo;
@@ -782,9 +782,9 @@ namespace AppUI.DEMO
                             }
                             qwwgdqkinfo.Rows = qwwgdqkzbacArray;
                         }
-                        hj.Shareholders = qwwgdqkinfo;
+                        qyndglywwlbg2016_G109000.Shareholders = qwwgdqkinfo;
                     }
-                    qyndglywwlbgywbw.qyndglywwlbg2016_G109000 = hj;
+                    qyndglywwlbgywbw.qyndglywwlbg2016_G109000 = qyndglywwlbg2016_G109000;
 
                     RelatedPartyReportG110000 qyndglywwlbg2016_G110000 = new RelatedPartyReportG110000();
                     string cbftxybpath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "HISDATA\\G110000.fr");
@@ -804,10 +804,10 @@ namespace AppUI.DEMO
                                 {
                                     if (!string.IsNullOrEmpty(rowzccbftxyb[column.ColumnName].ToString()))
                                     {
-                                        FieldInfo tzccbftxyb = cbftxybzerowszbInfo.GetType().GetField(column.ColumnName);
+                                        FieldInfo field = cbftxybzerowszbInfo.GetType().GetField(column.ColumnName);
 
-                                        object nzccbftxyb = Convert.ChangeType(rowzccbftxyb[column.ColumnName].ToString().Trim(), tzccbftxyb.FieldType);
-                                        tzccbftxyb.SetValue(cbftxybzerowszbInfo, nzccbftxyb);
+                                        object fieldValue = Convert.ChangeType(rowzccbftxyb[column.ColumnName].ToString().Trim(), field.FieldType);
+                                        field.SetValue(cbftxybzerowszbInfo, fieldValue);
                                     }
 
                                 }
@@ -825,19 +825,19 @@ namespace AppUI.DEMO
                             int cyfxxDataRowIndex = 0;
                             foreach (DataRow rowzccyfxxj in ds.Tables["cyfxx"].Rows)
                             {
-                                CostSharingRow glrczjzerowszbInfo = new CostSharingRow();
+                                CostSharingRow costSharingRow = new CostSharingRow();
                                 foreach (DataColumn column in ds.Tables["cyfxx"].Columns)
                                 {
                                     if (!string.IsNullOrEmpty(rowzccyfxxj[column.ColumnName].ToString()))
                                     {
-                                        FieldInfo tzccyfxxj = glrczjzerowszbInfo.GetType().GetField(column.ColumnName);
+                                        FieldInfo field = costSharingRow.GetType().GetField(column.ColumnName);
 
-                                        object zccyfxxj = Convert.ChangeType(rowzccyfxxj[column.ColumnName].ToString().Trim(), tzccyfxxj.FieldType);
-                                        tzccyfxxj.SetValue(glrczjzerowszbInfo, zccyfxxj);
+                                        object fieldValue = Convert.ChangeType(rowzccyfxxj[column.ColumnName].ToString().Trim(), field.FieldType);
+                                        field.SetValue(costSharingRow, fieldValue);
                                     }
 
                                 }
-                                cyfxxinfobzbacArray[cyfxxDataRowIndex] = glrczjzerowszbInfo;
+                                cyfxxinfobzbacArray[cyfxxDataRowIndex] = costSharingRow;
                                 cyfxxDataRowIndex++;
                             }
                             cyfxxinfo.Rows = cyfxxinfobzbacArray;
@@ -857,10 +857,10 @@ namespace AppUI.DEMO
                                 if (!string.IsNullOrEmpty(rowglxj[column.ColumnName].ToString()))
                                 {
 
-                                    FieldInfo zinfo = qtglinfo.GetType().GetField(column.ColumnName);
+                                    FieldInfo field = qtglinfo.GetType().GetField(column.ColumnName);
 
-                                    object xyinfo = Convert.ChangeType(rowglxj[column.ColumnName].ToString().Trim(), zinfo.FieldType);
-                                    zinfo.SetValue(qtglinfo, xyinfo);
+                                    object fieldValue = Convert.ChangeType(rowglxj[column.ColumnName].ToString().Trim(), field.FieldType);
+                                    field.SetValue(qtglinfo, fieldValue);
                                 }
                             }
 
@@ -906,10 +906,10 @@ namespace AppUI.DEMO
                                 {
                                     if (!string.IsNullOrEmpty(rowzccbftxyb[column.ColumnName].ToString()))
                                     {
-                                        FieldInfo tzccbftxyb = cbftxybzerowszbInfo.GetType().GetField(column.ColumnName);
+                                        FieldInfo field = cbftxybzerowszbInfo.GetType().GetField(column.ColumnName);
 
-                                        object nzccbftxyb = Convert.ChangeType(rowzccbftxyb[column.ColumnName].ToString().Trim(), tzccbftxyb.FieldType);
-                                        tzccbftxyb.SetValue(cbftxybzerowszbInfo, nzccbftxyb);
+                                        object fieldValue = Convert.ChangeType(rowzccbftxyb[column.ColumnName].ToString().Trim(), field.FieldType);
+                                        field.SetValue(cbftxybzerowszbInfo, fieldValue);
                                     }
 
                                 }
@@ -924,19 +924,19 @@ namespace AppUI.DEMO
                             int cyfxxDataRowIndex = 0;
                             foreach (DataRow rowzccyfxxj in ds.Tables["cyfxx" + i].Rows)
                             {
-                                CostSharingRow glrczjzerowszbInfo = new CostSharingRow();
+                                CostSharingRow costSharingRow = new CostSharingRow();
                                 foreach (DataColumn column in ds.Tables["cyfxx" + i].Columns)
                                 {
                                     if (!string.IsNullOrEmpty(rowzccyfxxj[column.ColumnName].ToString()))
                                     {
-                                        FieldInfo tzccyfxxj = glrczjzerowszbInfo.GetType().GetField(column.ColumnName);
+                                        FieldInfo field = costSharingRow.GetType().GetField(column.ColumnName);
 
-                                        object zccyfxxj = Convert.ChangeType(rowzccyfxxj[column.ColumnName].ToString().Trim(), tzccyfxxj.FieldType);
-                                        tzccyfxxj.SetValue(glrczjzerowszbInfo, zccyfxxj);
+                                        object fieldValue = Convert.ChangeType(rowzccyfxxj[column.ColumnName].ToString().Trim(), field.FieldType);
+                                        field.SetValue(costSharingRow, fieldValue);
                                     }
 
                                 }
-                                cyfxxinfobzbacArray[cyfxxDataRowIndex] = glrczjzerowszbInfo;
+                                cyfxxinfobzbacArray[cyfxxDataRowIndex] = costSharingRow;
                                 cyfxxDataRowIndex++;
                             }
                             cyfxxinfo.Rows = cyfxxinfobzbacArray;
@@ -953,10 +953,10 @@ namespace AppUI.DEMO
                                     if (!string.IsNullOrEmpty(rowglxj[column.ColumnName].ToString()))
                                     {
 
-                                        FieldInfo zinfo = qtglinfo.GetType().GetField(column.ColumnName);
+                                        FieldInfo field = qtglinfo.GetType().GetField(column.ColumnName);
 
-                                        object xyinfo = Convert.ChangeType(rowglxj[column.ColumnName].ToString().Trim(), zinfo.FieldType);
-                                        zinfo.SetValue(qtglinfo, xyinfo);
+                                        object fieldValue = Convert.ChangeType(rowglxj[column.ColumnName].ToString().Trim(), field.FieldType);
+                                        field.SetValue(qtglinfo, fieldValue);
                                     }
                                 }
                             }
@@ -987,10 +987,10 @@ namespace AppUI.DEMO
                                 {
                                     if (!string.IsNullOrEmpty(rowdwdkxqk[column.ColumnName].ToString()))
                                     {
-                                        FieldInfo tzcdwdkxqk = dwzfkxqkzerowszbInfo.GetType().GetField(column.ColumnName);
+                                        FieldInfo field = dwzfkxqkzerowszbInfo.GetType().GetField(column.ColumnName);
 
-                                        object zcdwdkxqk = Convert.ChangeType(rowdwdkxqk[column.ColumnName].ToString().Trim(), tzcdwdkxqk.FieldType);
-                                        tzcdwdkxqk.SetValue(dwzfkxqkzerowszbInfo, zcdwdkxqk);
+                                        object fieldValue = Convert.ChangeType(rowdwdkxqk[column.ColumnName].ToString().Trim(), field.FieldType);
+                                        field.SetValue(dwzfkxqkzerowszbInfo, fieldValue);
                                     }
 
                                 }
@@ -1022,10 +1022,10 @@ namespace AppUI.DEMO
                                 {
                                     if (!string.IsNullOrEmpty(rowzcglfxx[column.ColumnName].ToString()))
                                     {
-                                        FieldInfo tzcssfp = glfxxhjzerowszbInfo.GetType().GetField(column.ColumnName);
+                                        FieldInfo field = glfxxhjzerowszbInfo.GetType().GetField(column.ColumnName);
 
-                                        object zcssfp = Convert.ChangeType(rowzcglfxx[column.ColumnName].ToString().Trim(), tzcssfp.FieldType);
-                                        tzcssfp.SetValue(glfxxhjzerowszbInfo, zcssfp);
+                                        object fieldValue = Convert.ChangeType(rowzcglfxx[column.ColumnName].ToString().Trim(), field.FieldType);
+                                        field.SetValue(glfxxhjzerowszbInfo, fieldValue);
                                     }
 
                                 }
@@ -1082,10 +1082,10 @@ namespace AppUI.DEMO
                                 {
                                     if (!string.IsNullOrEmpty(rowzzndgljycwzk[column.ColumnName].ToString()))
                                     {
-                                        FieldInfo tzczzndgljycwzk = ndgljycwzkGridlbVOzerowszbInfo.GetType().GetField(column.ColumnName);
+                                        FieldInfo field = ndgljycwzkGridlbVOzerowszbInfo.GetType().GetField(column.ColumnName);
 
-                                        object zczzndgljycwzk = Convert.ChangeType(rowzzndgljycwzk[column.ColumnName].ToString().Trim(), tzczzndgljycwzk.FieldType);
-                                        tzczzndgljycwzk.SetValue(ndgljycwzkGridlbVOzerowszbInfo, zczzndgljycwzk);
+                                        object fieldValue = Convert.ChangeType(rowzzndgljycwzk[column.ColumnName].ToString().Trim(), field.FieldType);
+                                        field.SetValue(ndgljycwzkGridlbVOzerowszbInfo, fieldValue);
                                     }
 
                                 }
@@ -1140,10 +1140,10 @@ namespace AppUI.DEMO
                                 {
                                     if (!string.IsNullOrEmpty(rowzzndgljycwzkhb[column.ColumnName].ToString()))
                                     {
-                                        FieldInfo tzczzndgljycwzkhb = ndgljycwzkhbzerowszbInfo.GetType().GetField(column.ColumnName);
+                                        FieldInfo field = ndgljycwzkhbzerowszbInfo.GetType().GetField(column.ColumnName);
 
-                                        object zczzndgljycwzkhb = Convert.ChangeType(rowzzndgljycwzkhb[column.ColumnName].ToString().Trim(), tzczzndgljycwzkhb.FieldType);
-                                        tzczzndgljycwzkhb.SetValue(ndgljycwzkhbzerowszbInfo, zczzndgljycwzkhb);
+                                        object fieldValue = Convert.ChangeType(rowzzndgljycwzkhb[column.ColumnName].ToString().Trim(), field.FieldType);
+                                        field.SetValue(ndgljycwzkhbzerowszbInfo, fieldValue);
                                     }
 
                                 }
@@ -1202,10 +1202,10 @@ namespace AppUI.DEMO
                                 {
                                     if (!string.IsNullOrEmpty(rowzzgbbg[column.ColumnName].ToString()))
                                     {
-                                        FieldInfo tzczzgbbg = gbbgGridlbVOzerowszbInfo.GetType().GetField(column.ColumnName);
+                                        FieldInfo field = gbbgGridlbVOzerowszbInfo.GetType().GetField(column.ColumnName);
 
-                                        object zczzgbbg = Convert.ChangeType(rowzzgbbg[column.ColumnName].ToString().Trim(), tzczzgbbg.FieldType);
-                                        tzczzgbbg.SetValue(gbbgGridlbVOzerowszbInfo, zczzgbbg);
+                                        object fieldValue = Convert.ChangeType(rowzzgbbg[column.ColumnName].ToString().Trim(), field.FieldType);
+                                        field.SetValue(gbbgGridlbVOzerowszbInfo, fieldValue);
                                     }
 
                                 }
@@ -1260,10 +1260,10 @@ namespace AppUI.DEMO
                                 {
                                     if (!string.IsNullOrEmpty(rowzzgbbg[column.ColumnName].ToString()))
                                     {
-                                        FieldInfo tzczzgbbg = gbbgywbGridlbVOzerowszbInfo.GetType().GetField(column.ColumnName);
+                                        FieldInfo field = gbbgywbGridlbVOzerowszbInfo.GetType().GetField(column.ColumnName);
 
-                                        object zczzgbbg = Convert.ChangeType(rowzzgbbg[column.ColumnName].ToString().Trim(), tzczzgbbg.FieldType);
-                                        tzczzgbbg.SetValue(gbbgywbGridlbVOzerowszbInfo, zczzgbbg);
+                                        object fieldValue = Convert.ChangeType(rowzzgbbg[column.ColumnName].ToString().Trim(), field.FieldType);
+                                        field.SetValue(gbbgywbGridlbVOzerowszbInfo, fieldValue);
                                     }
 
                                 }
@@ -1319,10 +1319,10 @@ namespace AppUI.DEMO
                                 {
                                     if (!string.IsNullOrEmpty(rowzzkgqyywhdxx[column.ColumnName].ToString()))
                                     {
-                                        FieldInfo tzczzkgqyywhdxx = kgqyywhdxxGridlbVOzerowszbInfo.GetType().GetField(column.ColumnName);
+                                        FieldInfo field = kgqyywhdxxGridlbVOzerowszbInfo.GetType().GetField(column.ColumnName);
 
-                                        object zczzkgqyywhdxx = Convert.ChangeType(rowzzkgqyywhdxx[column.ColumnName].ToString().Trim(), tzczzkgqyywhdxx.FieldType);
-                                        tzczzkgqyywhdxx.SetValue(kgqyywhdxxGridlbVOzerowszbInfo, zczzkgqyywhdxx);
+                                        object fieldValue = Convert.ChangeType(rowzzkgqyywhdxx[column.ColumnName].ToString().Trim(), field.FieldType);
+                                        field.SetValue(kgqyywhdxxGridlbVOzerowszbInfo, fieldValue);
                                     }
 
                                 }
@@ -1378,10 +1378,10 @@ namespace AppUI.DEMO
                                 {
                                     if (!string.IsNullOrEmpty(rowzzkgqyywhdxxywb[column.ColumnName].ToString()))
                                     {
-                                        FieldInfo tzczzkgqyywhdxxywb = kgqyywhdxxywbGridlbVOzerowszbInfo.GetType().GetField(column.ColumnName);
+                                        FieldInfo field = kgqyywhdxxywbGridlbVOzerowszbInfo.GetType().GetField(column.ColumnName);
 
-                                        object zczzkgqyywhdxxywb = Convert.ChangeType(rowzzkgqyywhdxxywb[column.ColumnName].ToString().Trim(), tzczzkgqyywhdxxywb.FieldType);
-                                        tzczzkgqyywhdxxywb.SetValue(kgqyywhdxxywbGridlbVOzerowszbInfo, zczzkgqyywhdxxywb);
+                                        object fieldValue = Convert.ChangeType(rowzzkgqyywhdxxywb[column.ColumnName].ToString().Trim(), field.FieldType);
+                                        field.SetValue(kgqyywhdxxywbGridlbVOzerowszbInfo, fieldValue);
                                     }
 
                                 }
@@ -1560,9 +1560,9 @@ namespace AppUI.DEMO
 
                     string sbResult = PublicMethod.GetSbData(interface_code, hzbw);
 
-                    string m_Osms = string.Empty;
-                    string m_OReason = string.Empty;
-                    bool IsSucess = false;
+                    string errorMessages = string.Empty;
+                    string errorReasons = string.Empty;
+                    bool isSuccess = false;
                     Entity.Rtn_msg rtnMsg = new Rtn_msg();
                     PublicMethod.RefreshSetValue(sbResult, rtnMsg, typeof(Entity.Rtn_msg));
                     // Success requires both the transport return code "0" and the business code
@@ -1570,22 +1570,22 @@ namespace AppUI.DEMO
                     // as a failure.
                     if (rtnMsg.rtn_code == "0" && rtnMsg.Code == "000")
                     {
-                        IsSucess = true;
+                        isSuccess = true;
                     }
                     else
                     {
-                        IsSucess = false;
+                        isSuccess = false;
                         // Message and reason texts end with "#" as a separator. The reason is
                         // followed by the model's jsurl value.
-                        m_Osms += rtnMsg.Message + "#";
-                        m_OReason += rtnMsg.Reason + "#" + model.jsurl;
+                        errorMessages += rtnMsg.Message + "#";
+                        errorReasons += rtnMsg.Reason + "#" + model.jsurl;
                     }
 
 
 
                     // On success the only feedback is the message box. The saved DataCz.xml copy
                     // is left in place.
-                    if (IsSucess)
+                    if (isSuccess)
                     {
                         MessageBox.Show("申报成功,请登录河北地税电子税务局客户端进行缴费。", "示例税务");
 
@@ -1594,13 +1594,13 @@ namespace AppUI.DEMO
                     {
                         // The error dialog is modal, so the error file below is written only after
                         // the user closes it.
-                        SendError f = new SendError();
-                        f.cwxx.Text = m_Osms;
-                        f.cwreason.Text = m_OReason;
-                        f.ShowDialog();
+                        SendError sendError = new SendError();
+                        sendError.cwxx.Text = errorMessages;
+                        sendError.cwreason.Text = errorReasons;
+                        sendError.ShowDialog();
 
-                        string p = System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "Data\\err.fr");
-                        using (System.IO.StreamWriter outputFile = new System.IO.StreamWriter(p, false, utf8))
+                        string errorFilePath = System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "Data\\err.fr");
+                        using (System.IO.StreamWriter outputFile = new System.IO.StreamWriter(errorFilePath, false, utf8))
                             outputFile.WriteLine(reportBodyList);
                     }
                 }
