@@ -156,8 +156,8 @@ namespace AppUI.WebDeclare
                             // gives "ABC". A value with no '#' is just trimmed, and an empty value
                             // stays empty, since Split always returns at least one element.
                             string[] array = value.Split('#');
-                            string j=array[0].Trim();
-                            dr[key] = j;
+                            string reportName=array[0].Trim();
+                            dr[key] = reportName;
                         }
                         else
                         {
@@ -291,8 +291,8 @@ namespace AppUI.WebDeclare
                         {
                             // Keeps the trimmed text before the first '#'. "X#Y" gives "X".
                             string[] array = value.Split('#');
-                            string j = array[0].Trim();
-                            dr[key] = j;
+                            string reportName = array[0].Trim();
+                            dr[key] = reportName;
                         }
                             
                         else
@@ -422,8 +422,8 @@ namespace AppUI.WebDeclare
                         {
                             // The text before the first '#' is kept after trimming.
                             string[] array = value.Split('#');
-                            string j = array[0].Trim();
-                            dr[key] = j;
+                            string reportName = array[0].Trim();
+                            dr[key] = reportName;
                         }
                         else
                         {
@@ -554,8 +554,8 @@ namespace AppUI.WebDeclare
                         {
                             // Keeps only the trimmed text ahead of the first '#'.
                             string[] array = value.Split('#');
-                            string j = array[0].Trim();
-                            dr[key] = j;
+                            string reportName = array[0].Trim();
+                            dr[key] = reportName;
                         }
                         else
                         {
@@ -685,8 +685,8 @@ namespace AppUI.WebDeclare
                         {
                             // Only the trimmed part before the first '#' is stored.
                             string[] array = value.Split('#');
-                            string j = array[0].Trim();
-                            dr[key] = j;
+                            string reportName = array[0].Trim();
+                            dr[key] = reportName;
                         }
                         else
                         {
@@ -810,8 +810,8 @@ namespace AppUI.WebDeclare
                         {
                             // The stored name is the trimmed text before the first '#'.
                             string[] array = value.Split('#');
-                            string j = array[0].Trim();
-                            dr[key] = j;
+                            string reportName = array[0].Trim();
+                            dr[key] = reportName;
                         }
 
                         else if (key == "TBRQ")
@@ -945,8 +945,8 @@ namespace AppUI.WebDeclare
                         {
                             // Keeps the trimmed text before the first '#'.
                             string[] array = value.Split('#');
-                            string j = array[0].Trim();
-                            dr[key] = j;
+                            string reportName = array[0].Trim();
+                            dr[key] = reportName;
                         }
                         else
                         {
@@ -1073,8 +1073,8 @@ namespace AppUI.WebDeclare
                         {
                             // Only the trimmed text before the first '#' is kept.
                             string[] array = value.Split('#');
-                            string j = array[0].Trim();
-                            dr[key] = j;
+                            string reportName = array[0].Trim();
+                            dr[key] = reportName;
                         }
                         else
                         {

@@ -170,9 +170,9 @@ namespace AppUI.WebDeclare
                                     // This keeps only the text before the first '#', trimmed, and
                                     // a value without '#' is kept whole. Split always returns at
                                     // least one element, so index 0 is present.
-                                    string[] vstrabc = value.Split('#');
-                                    string midstr = vstrabc[0].Trim();
-                                    dr[key] = midstr;
+                                    string[] parts = value.Split('#');
+                                    string reportName = parts[0].Trim();
+                                    dr[key] = reportName;
                                     continue;
                                 }
                                 dr[key] = value;
@@ -326,9 +326,9 @@ namespace AppUI.WebDeclare
                                 }
                                 else if (key == "ZLZJZL_MC")
                                 {
-                                    string[] vstrabc = value.Split('#');
-                                    string midstr = vstrabc[0].Trim();
-                                    dr[key] = midstr;
+                                    string[] parts = value.Split('#');
+                                    string reportName = parts[0].Trim();
+                                    dr[key] = reportName;
                                     continue;
                                 }
                                 dr[key] = value;
@@ -500,9 +500,9 @@ namespace AppUI.WebDeclare
                                 }
                                 else if (key == "ZLZJZL_MC")
                                 {
-                                    string[] vstrabc = value.Split('#');
-                                    string midstr = vstrabc[0].Trim();
-                                    dr[key] = midstr;
+                                    string[] parts = value.Split('#');
+                                    string reportName = parts[0].Trim();
+                                    dr[key] = reportName;
                                     continue;
                                 }
                                 dr[key] = value;
@@ -651,9 +651,9 @@ namespace AppUI.WebDeclare
                                 }
                                 else if (key == "ZLZJZL_MC")
                                 {
-                                    string[] vstrabc = value.Split('#');
-                                    string midstr = vstrabc[0].Trim();
-                                    dr[key] = midstr;
+                                    string[] parts = value.Split('#');
+                                    string reportName = parts[0].Trim();
+                                    dr[key] = reportName;
                                     continue;
                                 }
                                 dr[key] = value;
@@ -812,9 +812,9 @@ namespace AppUI.WebDeclare
                                 }
                                 else if (key == "ZLZJZL_MC")
                                 {
-                                    string[] vstrabc = value.Split('#');
-                                    string midstr = vstrabc[0].Trim();
-                                    dr[key] = midstr;
+                                    string[] parts = value.Split('#');
+                                    string reportName = parts[0].Trim();
+                                    dr[key] = reportName;
                                     continue;
                                 }
                                 dr[key] = value;
@@ -993,9 +993,9 @@ namespace AppUI.WebDeclare
                                 }
                                 else if (key == "ZLZJZL_MC")
                                 {
-                                    string[] vstrabc = value.Split('#');
-                                    string midstr = vstrabc[0].Trim();
-                                    dr[key] = midstr;
+                                    string[] parts = value.Split('#');
+                                    string reportName = parts[0].Trim();
+                                    dr[key] = reportName;
                                     continue;
                                 }
                                 dr[key] = value;
@@ -1122,10 +1122,10 @@ namespace AppUI.WebDeclare
                                 }
                                 else if (key == "ZLZJZL_MC")
                                 {
-                                    string[] vstrabc = value.Split('#');
+                                    string[] parts = value.Split('#');
                                     // Only the text before the first '#' is kept, trimmed.
-                                    string midstr = vstrabc[0].Trim();
-                                    dr[key] = midstr;
+                                    string reportName = parts[0].Trim();
+                                    dr[key] = reportName;
                                     continue;
                                 }
                                 dr[key] = value;

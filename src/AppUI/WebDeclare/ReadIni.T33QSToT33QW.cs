@@ -167,9 +167,9 @@ namespace AppUI.WebDeclare
                         {
                             // Only the text before the first '#' is kept, trimmed. "Name # note"
                             // gives "Name", and a value without '#' is simply trimmed.
-                            string[] value = strValue.Split('#');
-                            string value1 = value[0].Trim();
-                            newRow[strKey] = value1;
+                            string[] parts = strValue.Split('#');
+                            string reportName = parts[0].Trim();
+                            newRow[strKey] = reportName;
                         }
                         else
                         {
@@ -316,9 +316,9 @@ namespace AppUI.WebDeclare
                         }
                         else if (strKey == "ZLZJZL_MC")
                         {
-                            string[] value = strValue.Split('#');
-                            string value1 = value[0].Trim();
-                            newRow[strKey] = value1;
+                            string[] parts = strValue.Split('#');
+                            string reportName = parts[0].Trim();
+                            newRow[strKey] = reportName;
                         }
                         else
                         {
@@ -438,9 +438,9 @@ namespace AppUI.WebDeclare
                         }
                         else if (strKey == "ZLZJZL_MC")
                         {
-                            string[] value = strValue.Split('#');
-                            string value1 = value[0].Trim();
-                            newRow[strKey] = value1;
+                            string[] parts = strValue.Split('#');
+                            string reportName = parts[0].Trim();
+                            newRow[strKey] = reportName;
                         }
                         else
                         {
@@ -554,9 +554,9 @@ namespace AppUI.WebDeclare
                         }
                         else if (strKey == "ZLZJZL_MC")
                         {
-                            string[] value = strValue.Split('#');
-                            string value1 = value[0].Trim();
-                            newRow[strKey] = value1;
+                            string[] parts = strValue.Split('#');
+                            string reportName = parts[0].Trim();
+                            newRow[strKey] = reportName;
                         }
                         else
                         {
@@ -736,9 +736,9 @@ namespace AppUI.WebDeclare
                         }
                         else if (strKey == "ZLZJZL_MC")
                         {
-                            string[] value = strValue.Split('#');
-                            string value1 = value[0].Trim();
-                            newRow[strKey] = value1;
+                            string[] parts = strValue.Split('#');
+                            string reportName = parts[0].Trim();
+                            newRow[strKey] = reportName;
                         }
                         else
                         {

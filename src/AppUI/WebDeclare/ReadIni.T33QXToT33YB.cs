@@ -229,8 +229,8 @@ namespace AppUI.WebDeclare
                             // Keeps only the text before the first '#', trimmed, so "AB # text"
                             // gives "AB". With no '#' the whole value is kept, trimmed, and an
                             // empty value stays empty.
-                            string code = strs[0].Trim();
-                            row[key] = code;
+                            string reportName = strs[0].Trim();
+                            row[key] = reportName;
                         }
                         else
                         {
@@ -374,8 +374,8 @@ namespace AppUI.WebDeclare
                             string str = value;
                             string[] strs = str.Split('#');
                             // Only the trimmed text before the first '#' is kept.
-                            string code = strs[0].Trim();
-                            row[key] = code;
+                            string reportName = strs[0].Trim();
+                            row[key] = reportName;
                         }
                         else
                         {
@@ -516,8 +516,8 @@ namespace AppUI.WebDeclare
 
                             string str = value;
                             string[] strs = str.Split('#');
-                            string code = strs[0].Trim();
-                            row[key] = code;
+                            string reportName = strs[0].Trim();
+                            row[key] = reportName;
                         }
                         else
                         {
@@ -688,8 +688,8 @@ namespace AppUI.WebDeclare
                             // kept whole.
                             string str = value;
                             string[] strs = str.Split('#');
-                            string code = strs[0].Trim();
-                            row[key] = code;
+                            string reportName = strs[0].Trim();
+                            row[key] = reportName;
                         }
                         else
                         {
@@ -858,8 +858,8 @@ namespace AppUI.WebDeclare
                             // kept whole.
                             string str = value;
                             string[] strs = str.Split('#');
-                            string code = strs[0].Trim();
-                            row[key] = code;
+                            string reportName = strs[0].Trim();
+                            row[key] = reportName;
                         }
                         else
                         {

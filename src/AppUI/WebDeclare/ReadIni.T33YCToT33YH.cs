@@ -186,8 +186,8 @@ namespace AppUI.WebDeclare
                             // gives "ABC". A value without '#' is kept whole. Split always returns
                             // at least one element, so zls[0] exists.
                             string[] zls = value.Split('#');
-                            string code = zls[0].Trim();
-                            dr[key] = code;
+                            string reportName = zls[0].Trim();
+                            dr[key] = reportName;
                         }
                         else
                         {
@@ -347,8 +347,8 @@ namespace AppUI.WebDeclare
                         else if (key == "ZLZJZL_MC")
                         {
                             string[] zls = value.Split('#');
-                            string code = zls[0].Trim();
-                            dr[key] = code;
+                            string reportName = zls[0].Trim();
+                            dr[key] = reportName;
                         }
                         else
                         {
@@ -496,8 +496,8 @@ namespace AppUI.WebDeclare
                         else if (key == "ZLZJZL_MC")
                         {
                             string[] zls = value.Split('#');
-                            string code = zls[0].Trim();
-                            dr[key] = code;
+                            string reportName = zls[0].Trim();
+                            dr[key] = reportName;
                         }
                         else
                         {
@@ -658,8 +658,8 @@ namespace AppUI.WebDeclare
                         else if (key == "ZLZJZL_MC")
                         {
                             string[] zls = value.Split('#');
-                            string code = zls[0].Trim();
-                            dr[key] = code;
+                            string reportName = zls[0].Trim();
+                            dr[key] = reportName;
                         }
                         else
                         {
