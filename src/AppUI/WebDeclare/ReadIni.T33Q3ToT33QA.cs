@@ -89,14 +89,14 @@ namespace AppUI.WebDeclare
                     // rows for this type. The whole string, including the order clause, is handed
                     // to GetListBywhere as one fragment.
                     string where = "Freedom2='" + typevalue + "'  or Freedom2='0'  order by OrderCode";
-                    DataTable listTaxItemalue = tagItem.GetListBywhere(where).Tables[0];
+                    DataTable taxItemTable = tagItem.GetListBywhere(where).Tables[0];
                     for (int i = 0; i < listKey.Count; i++)
                     {
                         string key = listKey[i];
                         value = listValue[i];
                         // The template value is placed inside a DataTable filter expression. It
                         // must not contain a single quote, or the expression cannot be parsed.
-                        DataRow[] m = listTaxItemalue.Select("XMCode='" + value + "'");
+                        DataRow[] m = taxItemTable.Select("XMCode='" + value + "'");
                         // A key whose code matches no stored item is left unassigned, so its
                         // column keeps the default the table gives it.
                         if (m.Length > 0)
@@ -235,14 +235,14 @@ namespace AppUI.WebDeclare
                     BLL.TaxItem tagItem = new BLL.TaxItem();
                     // Items with Freedom2 = '0' are included for every company type.
                     string where = "Freedom2='" + typevalue + "'  or Freedom2='0'  order by OrderCode";
-                    DataTable listTaxItemalue = tagItem.GetListBywhere(where).Tables[0];
+                    DataTable taxItemTable = tagItem.GetListBywhere(where).Tables[0];
                     for (int i = 0; i < listKey.Count; i++)
                     {
                         string key = listKey[i];
                         value = listValue[i];
                         // The template value must not contain a single quote, because it is
                         // embedded in the filter expression.
-                        DataRow[] m = listTaxItemalue.Select("XMCode='" + value + "'");
+                        DataRow[] m = taxItemTable.Select("XMCode='" + value + "'");
                         if (m.Length > 0)
                         {
                             DataRow n1 = m[0];
@@ -369,12 +369,12 @@ namespace AppUI.WebDeclare
                     // Shared items with Freedom2 = '0' are loaded together with the type-specific
                     // ones.
                     string where = "Freedom2='" + typevalue + "'  or Freedom2='0'  order by OrderCode";
-                    DataTable listTaxItemalue = tagItem.GetListBywhere(where).Tables[0];
+                    DataTable taxItemTable = tagItem.GetListBywhere(where).Tables[0];
                     for (int i = 0; i < listKey.Count; i++)
                     {
                         string key = listKey[i];
                         value = listValue[i];
-                        DataRow[] m = listTaxItemalue.Select("XMCode='" + value + "'");
+                        DataRow[] m = taxItemTable.Select("XMCode='" + value + "'");
                         if (m.Length > 0)
                         {
                             DataRow n1 = m[0];
@@ -500,13 +500,13 @@ namespace AppUI.WebDeclare
                     // Items with Freedom2 = '0' apply to all company types and are loaded here
                     // too.
                     string where = "Freedom2='" + typevalue + "'  or Freedom2='0'  order by OrderCode";
-                    DataTable listTaxItemalue = tagItem.GetListBywhere(where).Tables[0];
+                    DataTable taxItemTable = tagItem.GetListBywhere(where).Tables[0];
                     for (int i = 0; i < listKey.Count; i++)
                     {
                         string key = listKey[i];
                         value = listValue[i];
                         // A single quote in the template value breaks this filter expression.
-                        DataRow[] m = listTaxItemalue.Select("XMCode='" + value + "'");
+                        DataRow[] m = taxItemTable.Select("XMCode='" + value + "'");
                         if (m.Length > 0)
                         {
                             DataRow n1 = m[0];
@@ -630,14 +630,14 @@ namespace AppUI.WebDeclare
                     BLL.TaxItem tagItem = new BLL.TaxItem();
                     // Shared Freedom2 = '0' items are loaded for every company type.
                     string where = "Freedom2='" + typevalue + "'  or Freedom2='0'  order by OrderCode";
-                    DataTable listTaxItemalue = tagItem.GetListBywhere(where).Tables[0];
+                    DataTable taxItemTable = tagItem.GetListBywhere(where).Tables[0];
                     for (int i = 0; i < listKey.Count; i++)
                     {
                         string key = listKey[i];
                         value = listValue[i];
                         // The template value must be free of single quotes to keep the filter
                         // valid.
-                        DataRow[] m = listTaxItemalue.Select("XMCode='" + value + "'");
+                        DataRow[] m = taxItemTable.Select("XMCode='" + value + "'");
                         if (m.Length > 0)
                         {
                             DataRow n1 = m[0];
@@ -762,12 +762,12 @@ namespace AppUI.WebDeclare
                     // Freedom2 = '0' items are shared by all company types and are always
                     // included.
                     string where = "Freedom2='" + typevalue + "'  or Freedom2='0'  order by OrderCode";
-                    DataTable listTaxItemalue = tagItem.GetListBywhere(where).Tables[0];
+                    DataTable taxItemTable = tagItem.GetListBywhere(where).Tables[0];
                     for (int i = 0; i < listKey.Count; i++)
                     {
                         string key = listKey[i];
                         value = listValue[i];
-                        DataRow[] m = listTaxItemalue.Select("XMCode='" + value + "'");
+                        DataRow[] m = taxItemTable.Select("XMCode='" + value + "'");
                         if (m.Length > 0)
                         {
                             DataRow n1 = m[0];
@@ -892,12 +892,12 @@ namespace AppUI.WebDeclare
                     BLL.TaxItem tagItem = new BLL.TaxItem();
                     // Items marked Freedom2 = '0' are loaded for every company type.
                     string where = "Freedom2='" + typevalue + "'  or Freedom2='0'  order by OrderCode";
-                    DataTable listTaxItemalue = tagItem.GetListBywhere(where).Tables[0];
+                    DataTable taxItemTable = tagItem.GetListBywhere(where).Tables[0];
                     for (int i = 0; i < listKey.Count; i++)
                     {
                         string key = listKey[i];
                         value = listValue[i];
-                        DataRow[] m = listTaxItemalue.Select("XMCode='" + value + "'");
+                        DataRow[] m = taxItemTable.Select("XMCode='" + value + "'");
                         if (m.Length > 0)
                         {
                             DataRow n1 = m[0];
@@ -1020,13 +1020,13 @@ namespace AppUI.WebDeclare
                     BLL.TaxItem tagItem = new BLL.TaxItem();
                     // Shared Freedom2 = '0' items come back together with this type's items.
                     string where = "Freedom2='" + typevalue + "'  or Freedom2='0'  order by OrderCode";
-                    DataTable listTaxItemalue = tagItem.GetListBywhere(where).Tables[0];
+                    DataTable taxItemTable = tagItem.GetListBywhere(where).Tables[0];
                     for (int i = 0; i < listKey.Count; i++)
                     {
                         string key = listKey[i];
                         value = listValue[i];
                         // A single quote in the template value makes this filter unparsable.
-                        DataRow[] m = listTaxItemalue.Select("XMCode='" + value + "'");
+                        DataRow[] m = taxItemTable.Select("XMCode='" + value + "'");
                         if (m.Length > 0)
                         {
                             DataRow n1 = m[0];

@@ -135,162 +135,162 @@ namespace AppUI.WebDeclare
                         #region
                         if (key == "L01C02")
                         {
-                            Getvaue(row, value, dtTaxItem, key);
+                            SetTaxItemValue(row, value, dtTaxItem, key);
                             l01c02 = Convert.ToDouble(row[key]);
                         }
                         else if (key == "L02C02")
                         {
-                            Getvaue(row, value, dtTaxItem, key);
+                            SetTaxItemValue(row, value, dtTaxItem, key);
                             l02c02 = Convert.ToDouble(row[key]);
                         }
                         else if (key == "L03C02")
                         {
-                            Getvaue(row, value, dtTaxItem, key);
+                            SetTaxItemValue(row, value, dtTaxItem, key);
                             l03c02 = Convert.ToDouble(row[key]);
                         }
                         else if (key == "L04C02")
                         {
-                            Getvaue(row, value, dtTaxItem, key);
+                            SetTaxItemValue(row, value, dtTaxItem, key);
                             l04c02 = Convert.ToDouble(row[key]);
                         }
                         else if (key == "L05C02")
                         {
-                            Getvaue(row, value, dtTaxItem, key);
+                            SetTaxItemValue(row, value, dtTaxItem, key);
                             l05c02 = Convert.ToDouble(row[key]);
                         }
                         else if (key == "L06C02")
                         {
-                            Getvaue(row, value, dtTaxItem, key);
+                            SetTaxItemValue(row, value, dtTaxItem, key);
                             l06c02 = Convert.ToDouble(row[key]);
                         }
                         else if (key == "L01C03")
                         {
-                            Getvaue(row, value, dtTaxItem, key);
+                            SetTaxItemValue(row, value, dtTaxItem, key);
                             l01c03 = Convert.ToDouble(row[key]);
                         }
                         else if (key == "L02C03")
                         {
-                            Getvaue(row, value, dtTaxItem, key);
+                            SetTaxItemValue(row, value, dtTaxItem, key);
                             l02c03 = Convert.ToDouble(row[key]);
                         }
                         else if (key == "L03C03")
                         {
-                            Getvaue(row, value, dtTaxItem, key);
+                            SetTaxItemValue(row, value, dtTaxItem, key);
                             l03c03 = Convert.ToDouble(row[key]);
                         }
                         else if (key == "L04C03")
                         {
-                            Getvaue(row, value, dtTaxItem, key);
+                            SetTaxItemValue(row, value, dtTaxItem, key);
                             l04c03 = Convert.ToDouble(row[key]);
                         }
                         else if (key == "L05C03")
                         {
-                            Getvaue(row, value, dtTaxItem, key);
+                            SetTaxItemValue(row, value, dtTaxItem, key);
                             l05c03 = Convert.ToDouble(row[key]);
                         }
                         else if (key == "L06C03")
                         {
-                            Getvaue(row, value, dtTaxItem, key);
+                            SetTaxItemValue(row, value, dtTaxItem, key);
                             l06c03 = Convert.ToDouble(row[key]);
                         }
                         else if (key == "L02C11")
                         {
-                            Getvaue(row, value, dtTaxItem, key);
+                            SetTaxItemValue(row, value, dtTaxItem, key);
                             l02c11 = Convert.ToDouble(row[key]);
                         }
                         else if (key == "L03C11")
                         {
-                            Getvaue(row, value, dtTaxItem, key);
+                            SetTaxItemValue(row, value, dtTaxItem, key);
                             l03c11 = Convert.ToDouble(row[key]);
                         }
                         else if (key == "L04C11")
                         {
-                            Getvaue(row, value, dtTaxItem, key);
+                            SetTaxItemValue(row, value, dtTaxItem, key);
                             l04c11 = Convert.ToDouble(row[key]);
                         }
                         else if (key == "L05C11")
                         {
-                            Getvaue(row, value, dtTaxItem, key);
+                            SetTaxItemValue(row, value, dtTaxItem, key);
                             l05c11 = Convert.ToDouble(row[key]);
                         }
                         else if (key == "L06C11")
                         {
-                            Getvaue(row, value, dtTaxItem, key);
+                            SetTaxItemValue(row, value, dtTaxItem, key);
                             l06c11 = Convert.ToDouble(row[key]);
                         }
                         else if (key == "L01C05")
                         {
-                            Getvaue(row, value, dtTaxItem, key);
+                            SetTaxItemValue(row, value, dtTaxItem, key);
                             l01c05 = Convert.ToDouble(row[key]);
                         }
                         else if (key == "L01C06")
                         {
-                            Getvaue(row, value, dtTaxItem, key);
+                            SetTaxItemValue(row, value, dtTaxItem, key);
                             l01c06 = Convert.ToDouble(row[key]);
                         }
                         else if (key == "L02C06")
                         {
-                            Getvaue(row, value, dtTaxItem, key);
+                            SetTaxItemValue(row, value, dtTaxItem, key);
                             l02c06 = Convert.ToDouble(row[key]);
                         }
                         else if (key == "L01C07")
                         {
-                            Getvaue(row, value, dtTaxItem, key);
+                            SetTaxItemValue(row, value, dtTaxItem, key);
                             l01c07 = Convert.ToDouble(row[key]);
                         }
                         else if (key == "L02C07")
                         {
-                            Getvaue(row, value, dtTaxItem, key);
+                            SetTaxItemValue(row, value, dtTaxItem, key);
                             l02c07 = Convert.ToDouble(row[key]);
                         }
                         else if (key == "L03C07")
                         {
-                            Getvaue(row, value, dtTaxItem, key);
+                            SetTaxItemValue(row, value, dtTaxItem, key);
                             l03c07 = Convert.ToDouble(row[key]);
                         }
                         else if (key == "L01C08")
                         {
-                            Getvaue(row, value, dtTaxItem, key);
+                            SetTaxItemValue(row, value, dtTaxItem, key);
                             l01c08 = Convert.ToDouble(row[key]);
                         }
                         else if (key == "L02C08")
                         {
-                            Getvaue(row, value, dtTaxItem, key);
+                            SetTaxItemValue(row, value, dtTaxItem, key);
                             l02c08 = Convert.ToDouble(row[key]);
                         }
                         else if (key == "L03C08")
                         {
-                            Getvaue(row, value, dtTaxItem, key);
+                            SetTaxItemValue(row, value, dtTaxItem, key);
                             l03c08 = Convert.ToDouble(row[key]);
                         }
                         else if (key == "L04C08")
                         {
-                            Getvaue(row, value, dtTaxItem, key);
+                            SetTaxItemValue(row, value, dtTaxItem, key);
                             l04c08 = Convert.ToDouble(row[key]);
                         }
                         else if (key == "L01C10")
                         {
-                            Getvaue(row, value, dtTaxItem, key);
+                            SetTaxItemValue(row, value, dtTaxItem, key);
                             l01c10 = Convert.ToDouble(row[key]);
                         }
                         else if (key == "L02C10")
                         {
-                            Getvaue(row, value, dtTaxItem, key);
+                            SetTaxItemValue(row, value, dtTaxItem, key);
                             l02c10 = Convert.ToDouble(row[key]);
                         }
                         else if (key == "L03C10")
                         {
-                            Getvaue(row, value, dtTaxItem, key);
+                            SetTaxItemValue(row, value, dtTaxItem, key);
                             l03c10 = Convert.ToDouble(row[key]);
                         }
                         else if (key == "L04C10")
                         {
-                            Getvaue(row, value, dtTaxItem, key);
+                            SetTaxItemValue(row, value, dtTaxItem, key);
                             l04c10 = Convert.ToDouble(row[key]);
                         }
                         else if (key == "L05C10")
                         {
-                            Getvaue(row, value, dtTaxItem, key);
+                            SetTaxItemValue(row, value, dtTaxItem, key);
                             l05c10 = Convert.ToDouble(row[key]);
                         }
                         #endregion
@@ -474,7 +474,7 @@ namespace AppUI.WebDeclare
                         {
                             // Every other key is treated as a tax item code and fetched, including
                             // the first-pass keys, which are fetched again with the same result.
-                            Getvaue(row, value, dtTaxItem, key);
+                            SetTaxItemValue(row, value, dtTaxItem, key);
                         }
                         #endregion
 
@@ -546,7 +546,7 @@ namespace AppUI.WebDeclare
             return ds;
         }
         // 取数方法
-        private static void Getvaue(DataRow dr, string value, DataTable dtTaxItem, string key)
+        private static void SetTaxItemValue(DataRow dr, string value, DataTable dtTaxItem, string key)
         {
             // The template value is the item code to look up. If no item matches, rows[0] throws,
             // and a null ValueItem makes Convert.ToDecimal throw. When several items share the

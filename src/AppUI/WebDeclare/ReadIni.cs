@@ -52,9 +52,9 @@ namespace AppUI.WebDeclare
             StringCollection keys = new StringCollection();
             NameValueCollection keyvalues = new NameValueCollection();
             //用来获取段的集合
-            StringCollection sectioins = new StringCollection();
+            StringCollection sections = new StringCollection();
             //获取节
-            inifiles.ReadSections(sectioins);
+            inifiles.ReadSections(sections);
             decimal indicator = 0.00m;
 
             DataSet dsreturns = new DataSet();
@@ -64,21 +64,21 @@ namespace AppUI.WebDeclare
             // keys[j] and keyvalues[j] are paired by position, so both collections must list a
             // section's entries in the same order. Each section adds exactly one table to ds. A
             // section name not handled below adds the empty table created at the top of the loop.
-            for (int i = 0; i < sectioins.Count; i++)
+            for (int i = 0; i < sections.Count; i++)
             {
                 #region
                 //重新生成一个表
                 dt = new DataTable();
                 //读取段
-                inifiles.ReadSection(sectioins[i], keys);
+                inifiles.ReadSection(sections[i], keys);
                 //读取段里的健值对
-                inifiles.ReadSectionValues(sectioins[i], keyvalues);
+                inifiles.ReadSectionValues(sections[i], keyvalues);
                 //获取健值对
 
                 DataRow dr = dt.NewRow();
                 string Value = string.Empty;
                 //判断节点
-                if (sectioins[i] == "SBZL")
+                if (sections[i] == "SBZL")
                 {
                     dt = fbdata.SB_SBZL();
                     dr = dt.NewRow();
@@ -110,7 +110,7 @@ namespace AppUI.WebDeclare
                     dt.Rows.Add(dr);
 
                 }
-                if (sectioins[i] == "SB_SBZL_SDSZSFS")
+                if (sections[i] == "SB_SBZL_SDSZSFS")
                 {
                     // hdfs is compared as text, so only "2" and "3" are recognised below.
                     string hdfs = new BLL.CompanyInformation().GetModel().hdfs.ToString();
@@ -184,7 +184,7 @@ namespace AppUI.WebDeclare
                     dt.Rows.Add(dr);
                 }
 
-                if (sectioins[i] == "biao")
+                if (sections[i] == "biao")
                 {
                     string hdfs = new BLL.CompanyInformation().GetModel().hdfs.ToString();
                     dt = fbdata.SB_SB_QYSDSYJDSBB_B();
@@ -331,7 +331,7 @@ namespace AppUI.WebDeclare
                     }
                     dt.Rows.Add(dr);
                 }
-                if (sectioins[i] == "COMMON")
+                if (sections[i] == "COMMON")
                 {
                     dt = fbdata.Common();
                     dr = dt.NewRow();
@@ -428,29 +428,29 @@ namespace AppUI.WebDeclare
             StringCollection keys = new StringCollection();
             NameValueCollection keyvalues = new NameValueCollection();
             //用来获取段的集合
-            StringCollection sectioins = new StringCollection();
+            StringCollection sections = new StringCollection();
             //获取节
-            inifiles.ReadSections(sectioins);
+            inifiles.ReadSections(sections);
             decimal indicator = 1;
 
             DataSet dsreturns = new DataSet();
             FbData fbdata = new FbData();
             //获取段下面的健值对
             DataTable dt = new DataTable();
-            for (int i = 0; i < sectioins.Count; i++)
+            for (int i = 0; i < sections.Count; i++)
             {
                 #region
                 dt = new DataTable();
                 //读取段
-                inifiles.ReadSection(sectioins[i], keys);
+                inifiles.ReadSection(sections[i], keys);
                 //读取段里的健值对
-                inifiles.ReadSectionValues(sectioins[i], keyvalues);
+                inifiles.ReadSectionValues(sections[i], keyvalues);
                 //获取健值对
 
                 DataRow dr = dt.NewRow();
                 string Value = string.Empty;
                 //判断节点
-                if (sectioins[i] == "SBZL")
+                if (sections[i] == "SBZL")
                 {
                     dt = fbdata.SB_SBZL();
                     dr = dt.NewRow();
@@ -479,7 +479,7 @@ namespace AppUI.WebDeclare
                     }
                     dt.Rows.Add(dr);
                 }
-                if (sectioins[i] == "biao")
+                if (sections[i] == "biao")
                 {
                     dt = fbdata.SB_SB_QYSDSNDBB();
                     dr = dt.NewRow();
@@ -553,7 +553,7 @@ namespace AppUI.WebDeclare
                     }
                     dt.Rows.Add(dr);
                 }
-                if (sectioins[i] == "COMMON")
+                if (sections[i] == "COMMON")
                 {
                     dt = fbdata.Common();
                     dr = dt.NewRow();
@@ -641,9 +641,9 @@ namespace AppUI.WebDeclare
             StringCollection keys = new StringCollection();
             NameValueCollection keyvalues = new NameValueCollection();
             //用来获取段的集合
-            StringCollection sectioins = new StringCollection();
+            StringCollection sections = new StringCollection();
             //获取节
-            inifiles.ReadSections(sectioins);
+            inifiles.ReadSections(sections);
 
             FbData fbdata = new FbData();
             //获取段下面的健值对
@@ -651,19 +651,19 @@ namespace AppUI.WebDeclare
             // Every section in 23Q0.INI must be SBZL, biao or COMMON. dt is not recreated on each
             // pass, so any other name leaves the previous section's table in dt, and adding that
             // table to ds a second time throws ArgumentException.
-            for (int i = 0; i < sectioins.Count; i++)
+            for (int i = 0; i < sections.Count; i++)
             {
                 #region
                 //读取段
-                inifiles.ReadSection(sectioins[i], keys);
+                inifiles.ReadSection(sections[i], keys);
                 //读取段里的健值对
-                inifiles.ReadSectionValues(sectioins[i], keyvalues);
+                inifiles.ReadSectionValues(sections[i], keyvalues);
                 //获取健值对
 
                 DataRow dr;
                 string Value = string.Empty;
                 //判断节点
-                if (sectioins[i] == "SBZL")
+                if (sections[i] == "SBZL")
                 {
                     dt = fbdata.SB_SBZL();
                     dr = dt.NewRow();
@@ -691,7 +691,7 @@ namespace AppUI.WebDeclare
                     dt.Rows.Add(dr);
 
                 }
-                else if (sectioins[i] == "biao")
+                else if (sections[i] == "biao")
                 {
                     dt = fbdata.SB_SB_QYSDS_FDCTDYWMXB_2014();
                     dr = dt.NewRow();
@@ -721,7 +721,7 @@ namespace AppUI.WebDeclare
                     }
                     dt.Rows.Add(dr);
                 }
-                else if (sectioins[i] == "COMMON")
+                else if (sections[i] == "COMMON")
                 {
                     dt = fbdata.Common();
                     dr = dt.NewRow();
@@ -784,28 +784,28 @@ namespace AppUI.WebDeclare
             StringCollection keys = new StringCollection();
             NameValueCollection keyvalues = new NameValueCollection();
             //用来获取段的集合
-            StringCollection sectioins = new StringCollection();
+            StringCollection sections = new StringCollection();
             //获取节
-            inifiles.ReadSections(sectioins);
+            inifiles.ReadSections(sections);
 
             FbData fbdata = new FbData();
             //获取段下面的健值对
             DataTable dt = new DataTable();
             // The same rule as in 23Q0 applies: only SBZL, biao and COMMON sections may appear, or
             // the previous table is added to ds again and throws.
-            for (int i = 0; i < sectioins.Count; i++)
+            for (int i = 0; i < sections.Count; i++)
             {
                 #region
                 //读取段
-                inifiles.ReadSection(sectioins[i], keys);
+                inifiles.ReadSection(sections[i], keys);
                 //读取段里的健值对
-                inifiles.ReadSectionValues(sectioins[i], keyvalues);
+                inifiles.ReadSectionValues(sections[i], keyvalues);
                 //获取健值对
 
                 DataRow dr;
                 string Value = string.Empty;
                 //判断节点
-                if (sectioins[i] == "SBZL")
+                if (sections[i] == "SBZL")
                 {
                     dt = fbdata.SB_SBZL();
                     dr = dt.NewRow();
@@ -833,7 +833,7 @@ namespace AppUI.WebDeclare
                     dt.Rows.Add(dr);
 
                 }
-                else if (sectioins[i] == "biao")
+                else if (sections[i] == "biao")
                 {
                     dt = fbdata.SB_SB_QYSDSNDSBB2014();
                     dr = dt.NewRow();
@@ -876,7 +876,7 @@ namespace AppUI.WebDeclare
                     }
                     dt.Rows.Add(dr);
                 }
-                else if (sectioins[i] == "COMMON")
+                else if (sections[i] == "COMMON")
                 {
                     dt = fbdata.Common();
                     dr = dt.NewRow();
