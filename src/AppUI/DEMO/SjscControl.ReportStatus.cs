@@ -208,7 +208,6 @@ namespace AppUI.DEMO
         /// </summary>
         public string GetReportStatusCode()
         {
-            string s = string.Empty;
             System.Data.DataSet ds = new System.Data.DataSet();
             string sbtx = "";
             // Keep this list in the same order as the one in tbsm, since callers read both results
@@ -217,7 +216,6 @@ namespace AppUI.DEMO
             for (int i = 0; i < reportCodes.Length; i++)
             {
                 loadpath = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "HISDATA\\" + reportCodes[i] + ".fr");
-                s = reportCodes[i];
                 // Without the basic-information file or the main return file the scan stops at
                 // once: a missing G000000 returns an empty string, and a missing G100000 returns
                 // only the one character already built for G000000.
@@ -239,8 +237,7 @@ namespace AppUI.DEMO
                     }
                     else
                     {
-                        string sbtx1 = HasNonZeroData(ds);
-                        sbtx += sbtx1;
+                        sbtx += HasNonZeroData(ds);
                     }
                 }
                 else

@@ -382,7 +382,7 @@ namespace AppUI.WebDeclare
                                 /*
                         * 用于检查导出的主表类型是否符合要求
                         */
-                                FilingReportTypeConfiguration.GetInstance().Check((DataTable)ds.Tables["COMMON"]);
+                                FilingReportTypeConfiguration.GetInstance().Check(ds.Tables["COMMON"]);
 
                                 // Remove throws if no loaded file supplied SB_SBZL. The type check
                                 // above runs before this removal.

@@ -107,8 +107,6 @@ namespace AppUI.WebDeclare
                 ReadIni ri = new ReadIni();
 
                 DeleteFolder(path);
-                decimal houqi32;
-                houqi32 = 0;
 
                 bool isHd = false;
                 string hdfs = new BLL.CompanyInformation().GetModel().hdfs;
@@ -191,8 +189,6 @@ namespace AppUI.WebDeclare
                     }
                 }
 
-                decimal houqi32;
-                houqi32 = 0;
                 bool isHd = false;
                 string hdfs = new BLL.CompanyInformation().GetModel().hdfs;
 
@@ -464,8 +460,6 @@ namespace AppUI.WebDeclare
                     }
                 }
 
-                decimal houqi32;
-                houqi32 = 0;
                 bool isHd = false;
                 string hdfs = new BLL.CompanyInformation().GetModel().hdfs;
 

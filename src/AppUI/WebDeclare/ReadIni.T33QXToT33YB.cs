@@ -224,8 +224,7 @@ namespace AppUI.WebDeclare
                         else if(key=="ZLZJZL_MC")
                         {
 
-                            string str = value;
-                            string[] strs = str.Split('#');
+                            string[] strs = value.Split('#');
                             // Keeps only the text before the first '#', trimmed, so "AB # text"
                             // gives "AB". With no '#' the whole value is kept, trimmed, and an
                             // empty value stays empty.
@@ -371,8 +370,7 @@ namespace AppUI.WebDeclare
                         else if (key == "ZLZJZL_MC")
                         {
 
-                            string str = value;
-                            string[] strs = str.Split('#');
+                            string[] strs = value.Split('#');
                             // Only the trimmed text before the first '#' is kept.
                             string reportName = strs[0].Trim();
                             row[key] = reportName;
@@ -514,8 +512,7 @@ namespace AppUI.WebDeclare
                         else if (key == "ZLZJZL_MC")
                         {
 
-                            string str = value;
-                            string[] strs = str.Split('#');
+                            string[] strs = value.Split('#');
                             string reportName = strs[0].Trim();
                             row[key] = reportName;
                         }
@@ -686,8 +683,7 @@ namespace AppUI.WebDeclare
 
                             // Keeps the trimmed text before the first '#'; a value without '#' is
                             // kept whole.
-                            string str = value;
-                            string[] strs = str.Split('#');
+                            string[] strs = value.Split('#');
                             string reportName = strs[0].Trim();
                             row[key] = reportName;
                         }
@@ -856,8 +852,7 @@ namespace AppUI.WebDeclare
 
                             // Keeps the trimmed text before the first '#'; a value without '#' is
                             // kept whole.
-                            string str = value;
-                            string[] strs = str.Split('#');
+                            string[] strs = value.Split('#');
                             string reportName = strs[0].Trim();
                             row[key] = reportName;
                         }

@@ -403,16 +403,13 @@ namespace AppUI.WebDeclare
             // Rounds half away from zero to 2 places, so "12.345" gives "12.35" and "-0.005" gives
             // "-0.01". Parsing uses the current culture, and an empty string throws
             // FormatException.
-            string str = Math.Round(Convert.ToDecimal(value), 2, MidpointRounding.AwayFromZero).ToString();
-
-            return str;
+            return Math.Round(Convert.ToDecimal(value), 2, MidpointRounding.AwayFromZero).ToString();
         }
 
         public string getvalueL05(string value)
         {
             // Works like getvalue but keeps 3 places, so "0.1235" gives "0.124".
-            string str = Math.Round(Convert.ToDecimal(value), 3, MidpointRounding.AwayFromZero).ToString();
-            return str;
+            return Math.Round(Convert.ToDecimal(value), 3, MidpointRounding.AwayFromZero).ToString();
         }
 
         /// <summary>
@@ -625,8 +622,7 @@ namespace AppUI.WebDeclare
                 Freedom2 = "3";
             }
             string s = "(Freedom2='0'or Freedom2='" + Freedom2 + "')";
-            List<Entity.TaxItem> taxItem = new BLL.TaxItem().GetListArrayAll(s);
-            return taxItem;
+            return new BLL.TaxItem().GetListArrayAll(s);
         }
         /// <summary>
         /// 获取以收定支明细表 主表
