@@ -942,10 +942,10 @@ namespace AppUI.WebDeclare
                                     // EquClName equals the key prefix. With no matching rows
                                     // Compute returns DBNull, whose text is empty, so the cell is
                                     // left unset.
-                                    object budgetPrice = dtcode.Compute("max(Nstzyy)", "EquClName='" + midvalue + "'");
-                                    if (budgetPrice!=null && !string.IsNullOrEmpty(budgetPrice.ToString()))
+                                    object maxNstzyy = dtcode.Compute("max(Nstzyy)", "EquClName='" + midvalue + "'");
+                                    if (maxNstzyy!=null && !string.IsNullOrEmpty(maxNstzyy.ToString()))
                                     {
-                                        dr[key] = budgetPrice.ToString();
+                                        dr[key] = maxNstzyy.ToString();
                                     }                                    
                                 }
                             }

@@ -672,7 +672,7 @@ namespace AppUI.WebDeclare
                     // processing order does not change the result.
                     foreach (DictionaryEntry de in spareFieldValueInfo)
                     {
-                        string feild = de.Key.ToString();
+                        string field = de.Key.ToString();
                         string xmcode = de.Value.ToString();
                         // The tax item must exist, or [0] throws. Its XMName must equal an
                         // SSJMXZMC in the relief list exactly, because matching is by name, not by
@@ -693,7 +693,7 @@ namespace AppUI.WebDeclare
                                 {
                                     // If several relief rows share the same name, each overwrites
                                     // the cell and the last match stays.
-                                    newRow[feild] = dr["SSJMXZ_DM"].ToString();
+                                    newRow[field] = dr["SSJMXZ_DM"].ToString();
                                 }
                             }
                         }
