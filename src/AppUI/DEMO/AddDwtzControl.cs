@@ -273,22 +273,22 @@ namespace AppUI.DEMO
             // The share and amount fields are not required here.
             if (string.IsNullOrEmpty(btzzmctxt.Text.Trim()))
             {
-                ValitLrTs(btzzmctxt, "股东名称不能为空");
+                ShowInputError(btzzmctxt, "股东名称不能为空");
     
             }
             else if (string.IsNullOrEmpty(nsrsbhtxt.Text.Trim()))
             {
-                ValitLrTs(nsrsbhtxt, "纳税人识别号不能为空");
+                ShowInputError(nsrsbhtxt, "纳税人识别号不能为空");
            
             }
             else if (string.IsNullOrEmpty(jjxztxt.Text.Trim()))
             {
-                ValitLrTs(jjxztxt, "经济性质不能为空");
+                ShowInputError(jjxztxt, "经济性质不能为空");
       
             }
             else if (string.IsNullOrEmpty(zcdztxt.Text.Trim()))
             {
-                ValitLrTs(zcdztxt, "注册地址不能为空");
+                ShowInputError(zcdztxt, "注册地址不能为空");
      
             }
             else
@@ -398,11 +398,11 @@ namespace AppUI.DEMO
         /// The error stays on the control until errorProvider1 is cleared, which only happens after
         /// a successful amount check.
         /// </summary>
-        private void ValitLrTs( Control text, string errmess)
+        private void ShowInputError( Control input, string errmess)
 
         {
-            errorProvider1.SetError(text, errmess);
-            text.Focus();
+            errorProvider1.SetError(input, errmess);
+            input.Focus();
         }
         #endregion
 

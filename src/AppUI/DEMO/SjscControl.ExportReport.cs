@@ -998,8 +998,8 @@ namespace AppUI.DEMO
                 List<ProjectGridItemVO> list = new List<ProjectGridItemVO>();
                 // Each of the seven project grids selects two equclcode values. The first digit
                 // picks the group, and 800 is the totals row.
-                var dr6 = ds1.Tables[0].Select(" equclcode = '100100' or equclcode='1002' ");
-                foreach (DataRow r in dr6)
+                var projectRows = ds1.Tables[0].Select(" equclcode = '100100' or equclcode='1002' ");
+                foreach (DataRow r in projectRows)
                 {
                     ProjectGridItemVO sydvo = new ProjectGridItemVO();
                     sydvo.ewbhmc = "一、农、林、牧、渔业项目";
@@ -1064,8 +1064,8 @@ namespace AppUI.DEMO
                 A107020Ywbdvo.nlmfyxmGrid = A107020;
                 A107020YwbdGjzdfzggjcssxmGrid A1070202 = new A107020YwbdGjzdfzggjcssxmGrid();
                 List<ProjectGridItemVO> list2 = new List<ProjectGridItemVO>();
-                dr6 = ds1.Tables[0].Select(" equclcode = '200100' or equclcode='2002' ");
-                foreach (DataRow r in dr6)
+                projectRows = ds1.Tables[0].Select(" equclcode = '200100' or equclcode='2002' ");
+                foreach (DataRow r in projectRows)
                 {
                     ProjectGridItemVO sydvo = new ProjectGridItemVO();
                     sydvo.ewbhmc = "二、国家重点扶持的公共基础设施项目";
@@ -1127,8 +1127,8 @@ namespace AppUI.DEMO
                 A107020Ywbdvo.gjzdfzggjcssxmGrid = A1070202;
                 A107020YwbdHjbhjnjsxmGrid A1070203 = new A107020YwbdHjbhjnjsxmGrid();
                 List<ProjectGridItemVO> list3 = new List<ProjectGridItemVO>();
-                dr6 = ds1.Tables[0].Select(" equclcode = '300100' or equclcode='3002' ");
-                foreach (DataRow r in dr6)
+                projectRows = ds1.Tables[0].Select(" equclcode = '300100' or equclcode='3002' ");
+                foreach (DataRow r in projectRows)
                 {
                     ProjectGridItemVO sydvo = new ProjectGridItemVO();
                     sydvo.ewbhmc = "三、符合条件的环境保护、节能节水项目";
@@ -1190,8 +1190,8 @@ namespace AppUI.DEMO
                 A107020Ywbdvo.hjbhjnjsxmGrid = A1070203;
                 A107020YwbdJszrxmGrid A1070204 = new A107020YwbdJszrxmGrid();
                 List<ProjectGridItemVO> list4 = new List<ProjectGridItemVO>();
-                dr6 = ds1.Tables[0].Select(" equclcode = '400100' or equclcode='4002' ");
-                foreach (DataRow r in dr6)
+                projectRows = ds1.Tables[0].Select(" equclcode = '400100' or equclcode='4002' ");
+                foreach (DataRow r in projectRows)
                 {
                     ProjectGridItemVO sydvo = new ProjectGridItemVO();
                     sydvo.ewbhmc = "四、符合条件的技术转让项目";
@@ -1257,8 +1257,8 @@ namespace AppUI.DEMO
                 A107020Ywbdvo.jszrxmGrid = A1070204;
                 A107020YwbdSsqjjzfzxmGrid A1070205 = new A107020YwbdSsqjjzfzxmGrid();
                 List<ProjectGridItemVO> list5 = new List<ProjectGridItemVO>();
-                dr6 = ds1.Tables[0].Select(" equclcode = '500100' or equclcode='5002' ");
-                foreach (DataRow r in dr6)
+                projectRows = ds1.Tables[0].Select(" equclcode = '500100' or equclcode='5002' ");
+                foreach (DataRow r in projectRows)
                 {
                     ProjectGridItemVO sydvo = new ProjectGridItemVO();
                     sydvo.ewbhmc = "五、实施清洁机制发展项目";
@@ -1320,8 +1320,8 @@ namespace AppUI.DEMO
                 A107020Ywbdvo.ssqjjzfzxmGrid = A1070205;
                 A107020YwbdNyglxmGrid A1070206 = new A107020YwbdNyglxmGrid();
                 List<ProjectGridItemVO> list6 = new List<ProjectGridItemVO>();
-                dr6 = ds1.Tables[0].Select(" equclcode = '600100' or equclcode='6002' ");
-                foreach (DataRow r in dr6)
+                projectRows = ds1.Tables[0].Select(" equclcode = '600100' or equclcode='6002' ");
+                foreach (DataRow r in projectRows)
                 {
                     ProjectGridItemVO sydvo = new ProjectGridItemVO();
                     sydvo.ewbhmc = "六、符合条件的节能服务公司实施合同能源管理项目";
@@ -1383,8 +1383,8 @@ namespace AppUI.DEMO
                 A107020Ywbdvo.nyglxmGrid = A1070206;
                 A107020YwbdQtGrid A1070207 = new A107020YwbdQtGrid();
                 List<ProjectGridItemVO> list7 = new List<ProjectGridItemVO>();
-                dr6 = ds1.Tables[0].Select(" equclcode = '700100' or equclcode='7002' ");
-                foreach (DataRow r in dr6)
+                projectRows = ds1.Tables[0].Select(" equclcode = '700100' or equclcode='7002' ");
+                foreach (DataRow r in projectRows)
                 {
                     ProjectGridItemVO sydvo = new ProjectGridItemVO();
                     sydvo.ewbhmc = "七、其他";

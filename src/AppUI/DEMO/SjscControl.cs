@@ -325,8 +325,8 @@ namespace AppUI.DEMO
       requestXml = requestXml.Replace(">\uFEFF<taxML", "><taxML").Replace("21300wsbs00", "21300xtbs00");
       // A copy of the final request is kept on disk each time this runs, overwriting the previous
       // copy.
-      string path4 = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data\\Datajcxx.xml");
-      using (StreamWriter streamWriter = new StreamWriter(path4, false, uTF8Encoding))
+      string requestCopyPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data\\Datajcxx.xml");
+      using (StreamWriter streamWriter = new StreamWriter(requestCopyPath, false, uTF8Encoding))
       {
         streamWriter.WriteLine(requestXml);
       }
