@@ -1936,45 +1936,45 @@ namespace AppUI.DEMO
                 List<ForeignIncomeTaxCreditGridRow> jwsdssdmmxbGridVOlist = new List<ForeignIncomeTaxCreditGridRow>();
                 foreach (Entity.JWSD item in jd)
                 {
-                    ForeignIncomeTaxCreditGridRow out1 = new ForeignIncomeTaxCreditGridRow();
+                    ForeignIncomeTaxCreditGridRow gridRow = new ForeignIncomeTaxCreditGridRow();
                     // The country text goes through the foreign-income mapper, which is a
                     // different mapper from the one used for shareholder countries.
-                    out1.gjdq = countryCodes.Dm_gjhdqDmJW(item.gj1).Trim();
-                    out1.jwsqsd = Convert.ToDouble(item.jwsddmmx2);
-                    out1.jwstzhsd = Convert.ToDouble(item.jwsddmmx3);
-                    out1.mbjwyqnks = Convert.ToDouble(item.jwsddmmx4);
-                    out1.jwynssde = Convert.ToDouble(item.jwsddmmx5);
-                    out1.djjnks = Convert.ToDouble(item.jwsddmmx6);
-                    out1.djjnkshjwyne = Convert.ToDouble(item.jwsddmmx7);
-                    out1.sl2 = Convert.ToDouble(item.jwsddmmx8);
-                    out1.jwsdynse1 = Convert.ToDouble(item.jwsddmmx9);
-                    out1.jwsdkdmse1 = Convert.ToDouble(item.jwsddmmx10);
-                    out1.jwsddmxe = Convert.ToDouble(item.jwsddmmx11);
-                    out1.bnkdmjwsdse = Convert.ToDouble(item.jwsddmmx12);
-                    out1.wcgjwdmxeye = Convert.ToDouble(item.jwsddmmx13);
-                    out1.kdmyqnwdmjwsde = Convert.ToDouble(item.jwsddmmx14);
-                    out1.jyjsdyldyewdme = Convert.ToDouble(item.ady15);
-                    out1.jyjsldyewdme = Convert.ToDouble(item.a125j16);
-                    out1.jyjsldewdme = Convert.ToDouble(item.a25j17);
-                    out1.jyjsxj = Convert.ToDouble(item.axj18);
-                    out1.jwsddmsehj = Convert.ToDouble(item.jwsddmmx19);
+                    gridRow.gjdq = countryCodes.Dm_gjhdqDmJW(item.gj1).Trim();
+                    gridRow.jwsqsd = Convert.ToDouble(item.jwsddmmx2);
+                    gridRow.jwstzhsd = Convert.ToDouble(item.jwsddmmx3);
+                    gridRow.mbjwyqnks = Convert.ToDouble(item.jwsddmmx4);
+                    gridRow.jwynssde = Convert.ToDouble(item.jwsddmmx5);
+                    gridRow.djjnks = Convert.ToDouble(item.jwsddmmx6);
+                    gridRow.djjnkshjwyne = Convert.ToDouble(item.jwsddmmx7);
+                    gridRow.sl2 = Convert.ToDouble(item.jwsddmmx8);
+                    gridRow.jwsdynse1 = Convert.ToDouble(item.jwsddmmx9);
+                    gridRow.jwsdkdmse1 = Convert.ToDouble(item.jwsddmmx10);
+                    gridRow.jwsddmxe = Convert.ToDouble(item.jwsddmmx11);
+                    gridRow.bnkdmjwsdse = Convert.ToDouble(item.jwsddmmx12);
+                    gridRow.wcgjwdmxeye = Convert.ToDouble(item.jwsddmmx13);
+                    gridRow.kdmyqnwdmjwsde = Convert.ToDouble(item.jwsddmmx14);
+                    gridRow.jyjsdyldyewdme = Convert.ToDouble(item.ady15);
+                    gridRow.jyjsldyewdme = Convert.ToDouble(item.a125j16);
+                    gridRow.jyjsldewdme = Convert.ToDouble(item.a25j17);
+                    gridRow.jyjsxj = Convert.ToDouble(item.axj18);
+                    gridRow.jwsddmsehj = Convert.ToDouble(item.jwsddmmx19);
 
                     // Income types 1 and 2 give method "2", type 3 gives "1", and any other type
                     // gives an empty string. The same value is applied to every country row.
                     if (companyinfomationvo.OffshoreIncomeType == 1 || companyinfomationvo.OffshoreIncomeType == 2)
                     {
-                        out1.jwsdssdmfs = "2";
+                        gridRow.jwsdssdmfs = "2";
                     }
                     else if (companyinfomationvo.OffshoreIncomeType == 3)
                     {
-                        out1.jwsdssdmfs = "1";
+                        gridRow.jwsdssdmfs = "1";
                     }
                     else
                     {
-                        out1.jwsdssdmfs = "";
+                        gridRow.jwsdssdmfs = "";
                     }
 
-                    jwsdssdmmxbGridVOlist.Add(out1);
+                    jwsdssdmmxbGridVOlist.Add(gridRow);
                 }
                 A108000.jwsdssdmmxbgridVO = jwsdssdmmxbGridVOlist.ToArray();
                 A108000Ywbdvo.DetailGrid = A108000;
@@ -1989,26 +1989,26 @@ namespace AppUI.DEMO
                 List<Entity.JWSD> jd = new BLL.JWSD().GetListArray();
                 foreach (Entity.JWSD item in jd)
                 {
-                    jwsdnstzhsdmxbGridVO out1 = new jwsdnstzhsdmxbGridVO();
-                    out1.gjdq = countryCodes.Dm_gjhdqDmJW(item.gj1).Trim();
-                    out1.jwshfzjgyylr = Convert.ToDouble(item.fzjg2);
-                    out1.jwshgxhltzsd = Convert.ToDouble(item.gxhl3);
-                    out1.jwshlxsd = Convert.ToDouble(item.lxsd4);
-                    out1.jwshzjsd = Convert.ToDouble(item.zjsd5);
-                    out1.jwshtxqfysd = Convert.ToDouble(item.txqs6);
-                    out1.jwshcczrsd = Convert.ToDouble(item.cczr7);
-                    out1.jwshqtsd = Convert.ToDouble(item.ttsd8);
-                    out1.jwshxj = Convert.ToDouble(item.xj9);
-                    out1.jwsdkdmzjjn = Convert.ToDouble(item.zjjndsdse10);
-                    out1.jwsdkdmjjfd = Convert.ToDouble(item.jjfd11);
-                    out1.jwsdkdmxssrrdm = Convert.ToDouble(item.xsss12);
-                    out1.jwsdkdmxj = Convert.ToDouble(item.xj13);
-                    out1.jwsqsd = Convert.ToDouble(item.jwsqsd14);
-                    out1.jwfzsrzctze = Convert.ToDouble(item.jwfz15);
-                    out1.jwfztzftkccbfy = Convert.ToDouble(item.jwfz16);
-                    out1.jwsdtzcbfyzc = Convert.ToDouble(item.jwsd17);
-                    out1.jwsdtzhsd = Convert.ToDouble(item.jwsd18);
-                    jwsdnstzhsdmxbGridVOlist.Add(out1);
+                    jwsdnstzhsdmxbGridVO gridRow = new jwsdnstzhsdmxbGridVO();
+                    gridRow.gjdq = countryCodes.Dm_gjhdqDmJW(item.gj1).Trim();
+                    gridRow.jwshfzjgyylr = Convert.ToDouble(item.fzjg2);
+                    gridRow.jwshgxhltzsd = Convert.ToDouble(item.gxhl3);
+                    gridRow.jwshlxsd = Convert.ToDouble(item.lxsd4);
+                    gridRow.jwshzjsd = Convert.ToDouble(item.zjsd5);
+                    gridRow.jwshtxqfysd = Convert.ToDouble(item.txqs6);
+                    gridRow.jwshcczrsd = Convert.ToDouble(item.cczr7);
+                    gridRow.jwshqtsd = Convert.ToDouble(item.ttsd8);
+                    gridRow.jwshxj = Convert.ToDouble(item.xj9);
+                    gridRow.jwsdkdmzjjn = Convert.ToDouble(item.zjjndsdse10);
+                    gridRow.jwsdkdmjjfd = Convert.ToDouble(item.jjfd11);
+                    gridRow.jwsdkdmxssrrdm = Convert.ToDouble(item.xsss12);
+                    gridRow.jwsdkdmxj = Convert.ToDouble(item.xj13);
+                    gridRow.jwsqsd = Convert.ToDouble(item.jwsqsd14);
+                    gridRow.jwfzsrzctze = Convert.ToDouble(item.jwfz15);
+                    gridRow.jwfztzftkccbfy = Convert.ToDouble(item.jwfz16);
+                    gridRow.jwsdtzcbfyzc = Convert.ToDouble(item.jwsd17);
+                    gridRow.jwsdtzhsd = Convert.ToDouble(item.jwsd18);
+                    jwsdnstzhsdmxbGridVOlist.Add(gridRow);
                 }
                 A108010.jwsdnstzhsdmxbgridVO = jwsdnstzhsdmxbGridVOlist.ToArray();
                 A108010Ywbdvo.DetailGrid = A108010;
@@ -2023,27 +2023,27 @@ namespace AppUI.DEMO
                 List<Entity.JWSD> jd = new BLL.JWSD().GetListArray();
                 foreach (Entity.JWSD item in jd)
                 {
-                    jwfzjgmbksmxbGridVO out1 = new jwfzjgmbksmxbGridVO();
-                    out1.gjdq = countryCodes.Dm_gjhdqDmJW(item.gj1).Trim();
-                    out1.yqndjzwmbfsjkse = Convert.ToDouble(item.jwsz2);
-                    out1.bnfsfsjkse = Convert.ToDouble(item.jwsz3);
-                    out1.bnmbyqfsjkse = Convert.ToDouble(item.jwsz4);
-                    out1.jzhndmbfsjkse = Convert.ToDouble(item.jwsz5);
-                    out1.yqjzwmbsjkseqwn = Convert.ToDouble(item.jwsz6);
-                    out1.yqjzwmbsjkseqsin = Convert.ToDouble(item.jwsz7);
-                    out1.yqjzwmbsjkseqsann = Convert.ToDouble(item.jwsz8);
-                    out1.yqjzwmbsjkseqen = Convert.ToDouble(item.jwsz9);
-                    out1.yqjzwmbsjkseqyn = Convert.ToDouble(item.jwsz10);
-                    out1.yqjzwmbsjksexj = Convert.ToDouble(item.jwsz11);
-                    out1.bnfssjkse = Convert.ToDouble(item.jwsz12);
-                    out1.bnmbyqsjkse = Convert.ToDouble(item.jwsz13);
-                    out1.jzhndmbsjkseqsin = Convert.ToDouble(item.jwsz14);
-                    out1.jzhndmbsjkseqsann = Convert.ToDouble(item.jwsz15);
-                    out1.jzhndmbsjkseqen = Convert.ToDouble(item.jwsz16);
-                    out1.jzhndmbsjkseqyn = Convert.ToDouble(item.jwsz17);
-                    out1.jzhndmbsjksebn = Convert.ToDouble(item.jwsz18);
-                    out1.jzhndmbsjksexj = Convert.ToDouble(item.jwsz19);
-                    jwfzjgmbksmxbGridVOlist.Add(out1);
+                    jwfzjgmbksmxbGridVO gridRow = new jwfzjgmbksmxbGridVO();
+                    gridRow.gjdq = countryCodes.Dm_gjhdqDmJW(item.gj1).Trim();
+                    gridRow.yqndjzwmbfsjkse = Convert.ToDouble(item.jwsz2);
+                    gridRow.bnfsfsjkse = Convert.ToDouble(item.jwsz3);
+                    gridRow.bnmbyqfsjkse = Convert.ToDouble(item.jwsz4);
+                    gridRow.jzhndmbfsjkse = Convert.ToDouble(item.jwsz5);
+                    gridRow.yqjzwmbsjkseqwn = Convert.ToDouble(item.jwsz6);
+                    gridRow.yqjzwmbsjkseqsin = Convert.ToDouble(item.jwsz7);
+                    gridRow.yqjzwmbsjkseqsann = Convert.ToDouble(item.jwsz8);
+                    gridRow.yqjzwmbsjkseqen = Convert.ToDouble(item.jwsz9);
+                    gridRow.yqjzwmbsjkseqyn = Convert.ToDouble(item.jwsz10);
+                    gridRow.yqjzwmbsjksexj = Convert.ToDouble(item.jwsz11);
+                    gridRow.bnfssjkse = Convert.ToDouble(item.jwsz12);
+                    gridRow.bnmbyqsjkse = Convert.ToDouble(item.jwsz13);
+                    gridRow.jzhndmbsjkseqsin = Convert.ToDouble(item.jwsz14);
+                    gridRow.jzhndmbsjkseqsann = Convert.ToDouble(item.jwsz15);
+                    gridRow.jzhndmbsjkseqen = Convert.ToDouble(item.jwsz16);
+                    gridRow.jzhndmbsjkseqyn = Convert.ToDouble(item.jwsz17);
+                    gridRow.jzhndmbsjksebn = Convert.ToDouble(item.jwsz18);
+                    gridRow.jzhndmbsjksexj = Convert.ToDouble(item.jwsz19);
+                    jwfzjgmbksmxbGridVOlist.Add(gridRow);
                 }
                 A108020.jwfzjgmbksmxbgridVO = jwfzjgmbksmxbGridVOlist.ToArray();
                 A108020Ywbdvo.DetailGrid = A108020;
@@ -2057,27 +2057,27 @@ namespace AppUI.DEMO
                 List<Entity.JWSD> jd = new BLL.JWSD().GetListArray();
                 foreach (Entity.JWSD item in jd)
                 {
-                    kndjzdmjwsdsmxbGridVO out1 = new kndjzdmjwsdsmxbGridVO();
-                    out1.gjdq = countryCodes.Dm_gjhdqDmJW(item.gj1).Trim();
-                    out1.qwnqwn = Convert.ToDouble(item.kndj2);
-                    out1.qwnqsin = Convert.ToDouble(item.kndj3);
-                    out1.qwnqsann = Convert.ToDouble(item.kndj4);
-                    out1.qwnqln = Convert.ToDouble(item.kndj5);
-                    out1.qwnqyn = Convert.ToDouble(item.kndj6);
-                    out1.qwnxj = Convert.ToDouble(item.kndj7);
-                    out1.bnqwn = Convert.ToDouble(item.kndj8);
-                    out1.bnqsin = Convert.ToDouble(item.kndj9);
-                    out1.bnqsann = Convert.ToDouble(item.kndj10);
-                    out1.bnqln = Convert.ToDouble(item.kndj11);
-                    out1.bnqyn = Convert.ToDouble(item.kndj12);
-                    out1.bnxj = Convert.ToDouble(item.kndj13);
-                    out1.jzqsin = Convert.ToDouble(item.kndj14);
-                    out1.jzqsann = Convert.ToDouble(item.kndj15);
-                    out1.jzqln = Convert.ToDouble(item.kndj16);
-                    out1.jzqyn = Convert.ToDouble(item.kndj17);
-                    out1.jbzn = Convert.ToDouble(item.kndj18);
-                    out1.jzxj = Convert.ToDouble(item.kndj19);
-                    kndjzdmjwsdsmxbGridVOlist.Add(out1);
+                    kndjzdmjwsdsmxbGridVO gridRow = new kndjzdmjwsdsmxbGridVO();
+                    gridRow.gjdq = countryCodes.Dm_gjhdqDmJW(item.gj1).Trim();
+                    gridRow.qwnqwn = Convert.ToDouble(item.kndj2);
+                    gridRow.qwnqsin = Convert.ToDouble(item.kndj3);
+                    gridRow.qwnqsann = Convert.ToDouble(item.kndj4);
+                    gridRow.qwnqln = Convert.ToDouble(item.kndj5);
+                    gridRow.qwnqyn = Convert.ToDouble(item.kndj6);
+                    gridRow.qwnxj = Convert.ToDouble(item.kndj7);
+                    gridRow.bnqwn = Convert.ToDouble(item.kndj8);
+                    gridRow.bnqsin = Convert.ToDouble(item.kndj9);
+                    gridRow.bnqsann = Convert.ToDouble(item.kndj10);
+                    gridRow.bnqln = Convert.ToDouble(item.kndj11);
+                    gridRow.bnqyn = Convert.ToDouble(item.kndj12);
+                    gridRow.bnxj = Convert.ToDouble(item.kndj13);
+                    gridRow.jzqsin = Convert.ToDouble(item.kndj14);
+                    gridRow.jzqsann = Convert.ToDouble(item.kndj15);
+                    gridRow.jzqln = Convert.ToDouble(item.kndj16);
+                    gridRow.jzqyn = Convert.ToDouble(item.kndj17);
+                    gridRow.jbzn = Convert.ToDouble(item.kndj18);
+                    gridRow.jzxj = Convert.ToDouble(item.kndj19);
+                    kndjzdmjwsdsmxbGridVOlist.Add(gridRow);
                 }
                 A108030.kndjzdmjwsdsmxbgridVO = kndjzdmjwsdsmxbGridVOlist.ToArray();
                 A108030Ywbdvo.DetailGrid = A108030;
@@ -2109,30 +2109,30 @@ namespace AppUI.DEMO
                 List<Entity.Hzfzjgsdsfpb> jd = new BLL.Hzfzjgsdsfpb().GetListArray("");
                 foreach (Entity.Hzfzjgsdsfpb item in jd)
                 {
-                    SplitEntityItemVO out1 = new SplitEntityItemVO();
+                    SplitEntityItemVO gridRow = new SplitEntityItemVO();
                     // The branch type depends only on the company's v101 value, so every row
                     // receives the same type.
                     if (companyinfomationvo.v101 != null && (companyinfomationvo.v101 == "0" || companyinfomationvo.v101 == "1"))
                     {
-                        out1.fzjglxlb = "zjg";
+                        gridRow.fzjglxlb = "zjg";
                     }
                     else if (companyinfomationvo.v101 != null && (companyinfomationvo.v101 == "0" || companyinfomationvo.v101 == "1"))
                     {
-                        out1.fzjglxlb = "fzjg";
+                        gridRow.fzjglxlb = "fzjg";
                     }
                     else
                     {
-                        out1.fzjglxlb = "dlbm";
+                        gridRow.fzjglxlb = "dlbm";
                     }
-                    out1.fzjgmc = item.Fzjgmc;
-                    out1.fzjgnsrsbh = item.Fzjgnsrsbh;
+                    gridRow.fzjgmc = item.Fzjgmc;
+                    gridRow.fzjgnsrsbh = item.Fzjgnsrsbh;
                     // These explicit casts throw if the stored decimal values are null.
-                    out1.fzjgsrze = (Double)item.Yysr;
-                    out1.fzjggzze = (Double)item.Zgxc;
-                    out1.fzjgzcze = (Double)item.Zcze;
-                    out1.fpbl = (Double)item.Fpbl;
-                    out1.fpse = (Double)item.Fpsdse;
-                    qysdshznsfzjgfzjgGridlbVOlist.Add(out1);
+                    gridRow.fzjgsrze = (Double)item.Yysr;
+                    gridRow.fzjggzze = (Double)item.Zgxc;
+                    gridRow.fzjgzcze = (Double)item.Zcze;
+                    gridRow.fpbl = (Double)item.Fpbl;
+                    gridRow.fpse = (Double)item.Fpsdse;
+                    qysdshznsfzjgfzjgGridlbVOlist.Add(gridRow);
                 }
                 A109010.qysdshznsfzjgfzjgGridlb = qysdshznsfzjgfzjgGridlbVOlist.ToArray();
                 A109010Ywbdvo.DetailGrid = A109010;
@@ -2164,32 +2164,32 @@ namespace AppUI.DEMO
             #endregion
 
 
-            string xml01;
+            string requestXml;
             // The whole request is serialized once, and the main block and the supplement block
             // are also serialized on their own for the two properties.
-            xml01 = PublicMethod.ObjectToXmlSerializer(taxMLvo);
+            requestXml = PublicMethod.ObjectToXmlSerializer(taxMLvo);
             MainReportXml = PublicMethod.ObjectToXmlSerializer(qysdsczzsHzywbwVO);
             OtherSupplementXml = PublicMethod.ObjectToXmlSerializer(sb287NbbbcqtxxVO);
 
             string top2 = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data\\Top2.xml");
             string footer = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data\\Footer.xml");
 
-            string zgswksfj1 = "";
-            string zgswksfj2 = "";
+            string headerText = "";
+            string footerText = "";
             using (System.IO.FileStream fs = new System.IO.FileStream(top2, System.IO.FileMode.Open, System.IO.FileAccess.Read))
             {
                 using (System.IO.StreamReader sr = new System.IO.StreamReader(fs))
                 {
                     // Only the placeholder "zgswksfj" in the header is replaced, with the
                     // receiving tax office code. The footer gets no substitution.
-                    zgswksfj1 = sr.ReadToEnd().Replace("zgswksfj", Model.Instance.djvo.zgswskfjDm);
+                    headerText = sr.ReadToEnd().Replace("zgswksfj", Model.Instance.djvo.zgswskfjDm);
                 }
             }
             using (System.IO.FileStream fs = new System.IO.FileStream(footer, System.IO.FileMode.Open, System.IO.FileAccess.Read))
             {
                 using (System.IO.StreamReader sr = new System.IO.StreamReader(fs))
                 {
-                    zgswksfj2 = sr.ReadToEnd();
+                    footerText = sr.ReadToEnd();
                 }
             }
 
@@ -2197,38 +2197,38 @@ namespace AppUI.DEMO
             // The root-element rename is split in two. The closing tag is replaced first, and its
             // pattern has no ">". The opening-tag replacement below then adds the taxML namespace
             // and schema attributes to the single opening tag.
-            xml01 = xml01.Replace("</HXZGSB10071Request", "</taxML");
+            requestXml = requestXml.Replace("</HXZGSB10071Request", "</taxML");
             // The xsd namespace declaration that XmlSerializer emits is dropped so that the root
             // carries only the attributes added on the next line.
-            xml01 = xml01.Replace("xmlns:xsd=\"http://www.w3.org/2001/XMLSchema\"", "");
+            requestXml = requestXml.Replace("xmlns:xsd=\"http://www.w3.org/2001/XMLSchema\"", "");
             // This only matches while the serializer names the root element HXZGSB10071Request. If
             // the root type is renamed, the output keeps the old root and loses the schema
             // attributes.
-            xml01 = xml01.Replace("<HXZGSB10071Request", "<taxML xsi:type=\"HXZGSB10071Request\" xsi:schemaLocation=\"http://www.chinatax.gov.cn/dataspec/ TaxMLBw_HXZG_SB_10071_Request_V1.0.xsd\" xmlns=\"http://www.chinatax.gov.cn/dataspec/\" xmlns:xsi=\"http://www.w3.org/2001/XMLSchema-instance\"");
+            requestXml = requestXml.Replace("<HXZGSB10071Request", "<taxML xsi:type=\"HXZGSB10071Request\" xsi:schemaLocation=\"http://www.chinatax.gov.cn/dataspec/ TaxMLBw_HXZG_SB_10071_Request_V1.0.xsd\" xmlns=\"http://www.chinatax.gov.cn/dataspec/\" xmlns:xsi=\"http://www.w3.org/2001/XMLSchema-instance\"");
             // The serializer writes these element names with a trailing "1". These replacements
             // restore the names the schema expects. The longer grid name is handled after
             // "A000000Ywbd1" has already been rewritten.
-            xml01 = xml01.Replace("qyzygdjfhqkGridlbVo1", "qyzygdjfhqkGridlbVo");
-            xml01 = xml01.Replace("qyjcxxbForm1", "qyjcxxbForm");
-            xml01 = xml01.Replace("A000000Ywbd1", "A000000Ywbd");
-            xml01 = xml01.Replace("A000000YwbdQyzygdjfhqkGrid1", "A000000YwbdQyzygdjfhqkGrid");
+            requestXml = requestXml.Replace("qyzygdjfhqkGridlbVo1", "qyzygdjfhqkGridlbVo");
+            requestXml = requestXml.Replace("qyjcxxbForm1", "qyjcxxbForm");
+            requestXml = requestXml.Replace("A000000Ywbd1", "A000000Ywbd");
+            requestXml = requestXml.Replace("A000000YwbdQyzygdjfhqkGrid1", "A000000YwbdQyzygdjfhqkGrid");
             // Carriage returns and line feeds are stripped so that the whole document is one line.
             // The body is later appended to a list that is delimited by "#".
-            xml01 = xml01.Replace("\r", "");
-            xml01 = xml01.Replace("\n", "");
+            requestXml = requestXml.Replace("\r", "");
+            requestXml = requestXml.Replace("\n", "");
             // The header is read from Top2.xml with the tax office code already substituted. It
             // must be prepended before the byte-order-mark cleanup, because that pattern spans the
             // header/body join.
-            xml01 = zgswksfj1 + xml01;
+            requestXml = headerText + requestXml;
             // A U+FEFF that lands between the header's last ">" and the taxML root would make the
             // joined text invalid. It is removed only at that exact position.
-            xml01 = xml01.Replace(">\uFEFF<taxML", "><taxML");
+            requestXml = requestXml.Replace(">\uFEFF<taxML", "><taxML");
             // This runs after the header is prepended, so the header text is rewritten as well as
             // the body.
-            xml01 = xml01.Replace("21300wsbs00", "21300xtbs00");
+            requestXml = requestXml.Replace("21300wsbs00", "21300xtbs00");
 
             // The footer is appended unchanged, with no placeholder substitution.
-            xml01 = xml01 + zgswksfj2;
+            requestXml = requestXml + footerText;
 
             string datacz = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data\\DataCz.xml");
             // This is written without a byte-order mark so that the saved file starts directly
@@ -2238,16 +2238,16 @@ namespace AppUI.DEMO
             {
                 // WriteLine adds a trailing newline to the file only. The string queued below has
                 // no trailing newline.
-                sw.WriteLine(xml01);
+                sw.WriteLine(requestXml);
             }
             // This is the service id that this return is queued under. It is paired with the body
             // added to reportBodyList on the next lines.
-            string JYFS = "GT3/JMQYSDSCZZSNBSAVE/1.0";
+            string serviceId = "GT3/JMQYSDSCZZSNBSAVE/1.0";
             // Each call appends one id and one body, each followed by "#". Index N in
             // serviceIdList therefore matches index N in reportBodyList. Calling the method twice
             // queues the return twice.
-            serviceIdList = serviceIdList + JYFS + "#";
-            reportBodyList = reportBodyList + xml01 + "#";
+            serviceIdList = serviceIdList + serviceId + "#";
+            reportBodyList = reportBodyList + requestXml + "#";
         }
     }
 }
