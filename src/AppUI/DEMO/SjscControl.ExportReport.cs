@@ -238,16 +238,16 @@ namespace AppUI.DEMO
                 // v206 must not be null. The Contains calls above would already throw on null.
                 if (!string.IsNullOrEmpty(companyinfomationvo.v206))
                 {
-                    qyjcxxbVo101.czkssj = Convert.ToString(companyinfomationvo.czkssj.ToString("yyyy-MM-dd"));
-                    qyjcxxbVo101.czwcsj = Convert.ToString(companyinfomationvo.czwcsj.ToString("yyyy-MM-dd"));
+                    qyjcxxbVo101.czkssj = companyinfomationvo.czkssj.ToString("yyyy-MM-dd");
+                    qyjcxxbVo101.czwcsj = companyinfomationvo.czwcsj.ToString("yyyy-MM-dd");
                 }
             }
 
             qyjcxxbVo101.fsqyczsx = cz;
             // The restructuring dates are set here on every path, so the dates above do not depend
             // on the branch taken.
-            qyjcxxbVo101.czkssj = Convert.ToString(companyinfomationvo.czkssj.ToString("yyyy-MM-dd"));//重组开始时间
-            qyjcxxbVo101.czwcsj = Convert.ToString(companyinfomationvo.czwcsj.ToString("yyyy-MM-dd"));//重组完成时间
+            qyjcxxbVo101.czkssj = companyinfomationvo.czkssj.ToString("yyyy-MM-dd");//重组开始时间
+            qyjcxxbVo101.czwcsj = companyinfomationvo.czwcsj.ToString("yyyy-MM-dd");//重组完成时间
 
             //情况说明
             if (companyinfomationvo.v30112 != null && !string.IsNullOrEmpty(companyinfomationvo.v30112))
@@ -2147,10 +2147,10 @@ namespace AppUI.DEMO
                 // The head office share is a fixed 25% of the amount read for item 33490. The
                 // calculation is done in decimal and rounded half away from zero to 2 places.
                 // Example: c = 1000.01 gives 250.0025, which rounds to 250.00.
-                qysdshznsfzjgzjgFromVO.zjgftsdse = Math.Round((Double)(Convert.ToDecimal(c) * Convert.ToDecimal(0.25)), 2, MidpointRounding.AwayFromZero); //总机构分摊的所得税额  //按0.25 计算
+                qysdshznsfzjgzjgFromVO.zjgftsdse = Math.Round((Double)(c * Convert.ToDecimal(0.25)), 2, MidpointRounding.AwayFromZero); //总机构分摊的所得税额  //按0.25 计算
                 // The centrally allocated amount uses the same 25% rule, so it always equals the
                 // head office share.
-                qysdshznsfzjgzjgFromVO.zjgczjzfpsdse = Math.Round((Double)(Convert.ToDecimal(c) * Convert.ToDecimal(0.25)), 2, MidpointRounding.AwayFromZero);       //总机构财政集中已分配的所得税  //按0.25 计算
+                qysdshznsfzjgzjgFromVO.zjgczjzfpsdse = Math.Round((Double)(c * Convert.ToDecimal(0.25)), 2, MidpointRounding.AwayFromZero);       //总机构财政集中已分配的所得税  //按0.25 计算
                 // Branches receive the remainder. Example: c = 1000, with 250 and 250 above, gives
                 // 500. Because both shares are rounded first, the three parts add back to c to
                 // within a cent.

@@ -126,8 +126,8 @@ namespace AppUI.DEMO
       }
       else if (!string.IsNullOrEmpty(company.v206))
       {
-        basicInfoForm.ChangeStartTime = Convert.ToString(company.czkssj.ToString("yyyy-MM-dd"));
-        basicInfoForm.ChangeEndTime = Convert.ToString(company.czwcsj.ToString("yyyy-MM-dd"));
+        basicInfoForm.ChangeStartTime = company.czkssj.ToString("yyyy-MM-dd");
+        basicInfoForm.ChangeEndTime = company.czwcsj.ToString("yyyy-MM-dd");
       }
       basicInfoForm.EnterpriseLiquidationItem = liquidationItem;
       // Each code found in v30112 sets its own restructuring flag. Role codes in v30111 are
