@@ -155,8 +155,8 @@ namespace AppUI.WebDeclare
                             // extra" gives "name". Without a '#', the whole value is trimmed, and
                             // an empty value stays empty.
                             string[] hvalues = Hvalue.Split('#');
-                            string temp = hvalues[0].Trim();
-                            drDataRow[Hkey] = temp;
+                            string reportName = hvalues[0].Trim();
+                            drDataRow[Hkey] = reportName;
                         }
                         else
                         {
@@ -304,8 +304,8 @@ namespace AppUI.WebDeclare
                             // Text before the first '#', trimmed: "a#b" gives "a", and a value
                             // without '#' is kept whole.
                             string[] hvalues = Hvalue.Split('#');
-                            string temp = hvalues[0].Trim();
-                            drDataRow[Hkey] = temp;
+                            string reportName = hvalues[0].Trim();
+                            drDataRow[Hkey] = reportName;
                         }
                         else
                         {
@@ -464,8 +464,8 @@ namespace AppUI.WebDeclare
                         {
                             // Keeps only the part before the first '#', trimmed.
                             string[] hvalues = Hvalue.Split('#');
-                            string temp = hvalues[0].Trim();
-                            drDataRow[Hkey] = temp;
+                            string reportName = hvalues[0].Trim();
+                            drDataRow[Hkey] = reportName;
                         }
                         else
                         {
@@ -622,8 +622,8 @@ namespace AppUI.WebDeclare
                         {
                             // Text before the first '#', trimmed.
                             string[] hvalues = Hvalue.Split('#');
-                            string temp = hvalues[0].Trim();
-                            drDataRow[Hkey] = temp;
+                            string reportName = hvalues[0].Trim();
+                            drDataRow[Hkey] = reportName;
                         }
                         else
                         {
@@ -779,8 +779,8 @@ namespace AppUI.WebDeclare
                         {
                             // Part before the first '#', trimmed: "x # y" gives "x".
                             string[] hvalues = Hvalue.Split('#');
-                            string temp = hvalues[0].Trim();
-                            drDataRow[Hkey] = temp;
+                            string reportName = hvalues[0].Trim();
+                            drDataRow[Hkey] = reportName;
                         }
                         else
                         {
@@ -937,8 +937,8 @@ namespace AppUI.WebDeclare
                         {
                             // Keeps the trimmed text before the first '#'.
                             string[] hvalues = Hvalue.Split('#');
-                            string temp = hvalues[0].Trim();
-                            drDataRow[Hkey] = temp;
+                            string reportName = hvalues[0].Trim();
+                            drDataRow[Hkey] = reportName;
                         }
                         else
                         {

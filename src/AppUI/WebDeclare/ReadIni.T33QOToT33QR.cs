@@ -525,9 +525,9 @@ namespace AppUI.WebDeclare
 
                             // Keeps only the text before the first '#', trimmed, so "abc # def"
                             // gives "abc". A value without '#' is kept whole after trimming.
-                            string[] bb = value.Split('#');
-                            string Result = bb[0].Trim();
-                            row[key] = Result;
+                            string[] parts = value.Split('#');
+                            string reportName = parts[0].Trim();
+                            row[key] = reportName;
                         }
                         else
                         {
@@ -718,9 +718,9 @@ namespace AppUI.WebDeclare
                         else if (key == "ZLZJZL_MC")
                         {
 
-                            string[] bb = value.Split('#');
-                            string Result = bb[0].Trim();
-                            row[key] = Result;
+                            string[] parts = value.Split('#');
+                            string reportName = parts[0].Trim();
+                            row[key] = reportName;
                         }
                         else
                         {
@@ -907,9 +907,9 @@ namespace AppUI.WebDeclare
                         else if (key == "ZLZJZL_MC")
                         {
 
-                            string[] bb = value.Split('#');
-                            string Result = bb[0].Trim();
-                            row[key] = Result;
+                            string[] parts = value.Split('#');
+                            string reportName = parts[0].Trim();
+                            row[key] = reportName;
                         }
                         else
                         {
@@ -1063,9 +1063,9 @@ namespace AppUI.WebDeclare
                         else if (key == "ZLZJZL_MC")
                         {
 
-                            string[] bb = value.Split('#');
-                            string Result = bb[0].Trim();
-                            row[key] = Result;
+                            string[] parts = value.Split('#');
+                            string reportName = parts[0].Trim();
+                            row[key] = reportName;
                         }
                         else
                         {
