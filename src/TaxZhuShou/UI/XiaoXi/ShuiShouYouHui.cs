@@ -57,19 +57,13 @@ namespace TaxZhuShou.UI.XiaoXi
             if (xiaoXiList.Count > 0)
             {
                 panel1.Visible = true;
-                List<Font> oldFonts = new List<Font>();
                 for (int i = panel1.Controls.Count - 1; i >= 0; i--)
                 {
                     Control old = panel1.Controls[i];
                     if (old != panel9 && old != panel2)
                     {
-                        CollectLabelFonts(old, oldFonts);
-                        old.Dispose();
+                        FaGuiTuiSong.DisposeCard(old);
                     }
-                }
-                foreach (Font oldFont in oldFonts)
-                {
-                    oldFont.Dispose();
                 }
                 // Clear also drops the header and the spacer, so both are re-added after the
                 // cards.
@@ -87,18 +81,6 @@ namespace TaxZhuShou.UI.XiaoXi
             else
             {
                 panel1.Visible = false;
-            }
-        }
-
-        private static void CollectLabelFonts(Control control, List<Font> fonts)
-        {
-            foreach (Control child in control.Controls)
-            {
-                if (child is Label)
-                {
-                    fonts.Add(child.Font);
-                }
-                CollectLabelFonts(child, fonts);
             }
         }
 
