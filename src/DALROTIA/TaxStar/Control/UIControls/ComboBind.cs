@@ -491,9 +491,9 @@ namespace DALROTIA.TaxStar.Control.UIControls {
 		private void TextBox_KeyDown(object sender, KeyEventArgs e)
 		{
 
-			// Enter (13) on an empty code box opens the list instead of passing the key on. Every
+			// Enter on an empty code box opens the list instead of passing the key on. Every
 			// other key goes to KeyDown subscribers with this control as sender.
-			if(e.KeyValue==13)
+			if(e.KeyCode==Keys.Enter)
 			{
 				//回车按下，跳到对应那行
 				if(this.txtValue.Text.Trim()=="")

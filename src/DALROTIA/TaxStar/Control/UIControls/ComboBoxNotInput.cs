@@ -36,8 +36,7 @@ namespace DALROTIA.TaxStar.Control.UIControls {
 
 		private void Event_KeyDown(object sender,KeyEventArgs e)
 		{
-			// 40 is the Down arrow key.
-			if(e.KeyValue==40)//"下"的KeyValue值为40，在KeyEventArgs中说明
+			if(e.KeyCode==Keys.Down)
 				this.DroppedDown = true;
 		}
 
