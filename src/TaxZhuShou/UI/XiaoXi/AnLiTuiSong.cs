@@ -51,14 +51,7 @@ namespace TaxZhuShou.UI.XiaoXi
             if (cs.Count > 0)
             {
                 panel1.Visible = true;
-                for (int j = panel1.Controls.Count - 1; j >= 0; j--)
-                {
-                    Control old = panel1.Controls[j];
-                    if (old != panel2 && old != panel9)
-                    {
-                        FaGuiTuiSong.DisposeCard(old);
-                    }
-                }
+                FaGuiTuiSong.DisposeCards(panel1, panel2, panel9);
                 panel1.Controls.Clear();
                 // Top-docked controls stack with the last-added one highest, so walking backwards
                 // shows cs[0] first under the header.

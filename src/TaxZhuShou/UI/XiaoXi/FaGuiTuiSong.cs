@@ -51,14 +51,7 @@ namespace TaxZhuShou.UI.XiaoXi
             if (cs.Count > 0)
             {
                 panel1.Visible = true;
-                for (int j = panel1.Controls.Count - 1; j >= 0; j--)
-                {
-                    Control old = panel1.Controls[j];
-                    if (old != panel2 && old != panel9)
-                    {
-                        DisposeCard(old);
-                    }
-                }
+                DisposeCards(panel1, panel2, panel9);
                 // Clear also drops the header panel2 and spacer panel9, which is why both are
                 // added back after the items.
                 panel1.Controls.Clear();
@@ -82,7 +75,22 @@ namespace TaxZhuShou.UI.XiaoXi
             }
         }
 
-        internal static void DisposeCard(Control c)
+        /// <summary>
+        /// Disposes every card in list, keeping the header and the spacer.
+        /// </summary>
+        internal static void DisposeCards(Control list, Control header, Control spacer)
+        {
+            for (int j = list.Controls.Count - 1; j >= 0; j--)
+            {
+                Control old = list.Controls[j];
+                if (old != header && old != spacer)
+                {
+                    DisposeCard(old);
+                }
+            }
+        }
+
+        private static void DisposeCard(Control c)
         {
             for (int i = c.Controls.Count - 1; i >= 0; i--)
             {

@@ -57,14 +57,7 @@ namespace TaxZhuShou.UI.XiaoXi
             if (xiaoXiList.Count > 0)
             {
                 panel1.Visible = true;
-                for (int i = panel1.Controls.Count - 1; i >= 0; i--)
-                {
-                    Control old = panel1.Controls[i];
-                    if (old != panel9 && old != panel2)
-                    {
-                        FaGuiTuiSong.DisposeCard(old);
-                    }
-                }
+                FaGuiTuiSong.DisposeCards(panel1, panel2, panel9);
                 // Clear also drops the header and the spacer, so both are re-added after the
                 // cards.
                 panel1.Controls.Clear();

@@ -57,14 +57,7 @@ namespace TaxZhuShou.UI.XiaoXi
             if (xiaoXiList.Count > 0)
             {
                 panel1.Visible = true;
-                for (int j = panel1.Controls.Count - 1; j >= 0; j--)
-                {
-                    Control old = panel1.Controls[j];
-                    if (old != panel2 && old != panel9)
-                    {
-                        FaGuiTuiSong.DisposeCard(old);
-                    }
-                }
+                FaGuiTuiSong.DisposeCards(panel1, panel2, panel9);
                 // Clearing removes the header and the spacer too; they are added back after the
                 // cards.
                 panel1.Controls.Clear();
