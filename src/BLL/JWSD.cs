@@ -303,13 +303,6 @@ namespace BLL
                     row.kndj16 = row.kndj5 - row.kndj11;
                     row.kndj17 = row.kndj6 - row.kndj12;
 
-                    if (row.jwsddmmx13 <= 0)
-                        row.kndj18 = Math.Round(Convert.ToDecimal(row.jwsddmmx10 - row.jwsddmmx12), 2, MidpointRounding.AwayFromZero);
-                    else
-                        row.kndj18 = 0;
-
-                    row.kndj19 = row.kndj14 + row.kndj15 + row.kndj16 + row.kndj17 + row.kndj18;
-
                     //延期境外机构未分配收益更正表
                     row.jwsddmmx5 = row.jwsddmmx3 - row.jwsddmmx4;
                     // jwsddmmx5 is computed from the jwsddmmx4 value read from the database before
@@ -369,9 +362,8 @@ namespace BLL
                     else
                         row.jwsddmmx12 = row.jwsddmmx9;
 
-                    // This repeats the kndj18 calculation from above using jwsddmmx10 and
-                    // jwsddmmx12 as just recomputed for this row; kndj19 is summed again below
-                    // with the new value.
+                    // kndj18 and kndj19 use jwsddmmx10 and jwsddmmx12 as just recomputed for this
+                    // row.
                     if (row.jwsddmmx13 <= 0)
                         row.kndj18 = Math.Round(Convert.ToDecimal(row.jwsddmmx10 - row.jwsddmmx12), 2, MidpointRounding.AwayFromZero);
                     else
@@ -379,7 +371,7 @@ namespace BLL
                     row.kndj19 = row.kndj14 + row.kndj15 + row.kndj16 + row.kndj17 + row.kndj18;
 
                     // jwsddmmx13 is overwritten only after it has driven the kndj8 to kndj12 split
-                    // and both kndj18 checks, so those steps use the value from the database.
+                    // and the kndj18 check, so those steps use the value from the database.
                     row.jwsddmmx13 = row.jwsddmmx11 - row.jwsddmmx12;
                     row.jwsddmmx14 = row.kndj13;
                     row.jwsddmmx19 = row.jwsddmmx12 + row.jwsddmmx14 + row.axj18;
