@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Mono.Data.Sqlite;
 using Utility;
@@ -79,6 +81,68 @@ public class BllTests
             Assert.Equal(Convert.ToInt64(SqlHelper.ExecuteScalar("select count(*) from TaxItem")), Convert.ToInt64(new SqliteCommand("select count(*) from TaxItem", con).ExecuteScalar()));
         }
         Directory.Delete(Path.GetDirectoryName(Path.GetDirectoryName(dst)), true);
+    }
+
+    [Fact]
+    public void ForeignCreditGridSavesAddedAndEditedRowsWithTheirCents()
+    {
+        TestDb.OnCopy(() =>
+        {
+            // A row added above the stored one, then the stored one edited, as the grid hands them on.
+            BLL.ForeignTaxCredit credit = new BLL.ForeignTaxCredit();
+            DataTable dt = credit.GetList("1").Tables[0];
+            DataRow added = dt.NewRow();
+            added["Dmfs"] = "1"; added["Contury"] = "US"; added["Jwsdkdmse"] = 3.75m;
+            dt.Rows.InsertAt(added, 0);
+            dt.Rows[1]["Jwsdynse"] = 12.5m;
+            credit.Update(dt);
+            List<Entity.ForeignTaxCreditRecord> rows = credit.GetListArray("1");
+            Assert.Equal(2, rows.Count);
+            Assert.Equal(12.5m, rows.Single(r => r.Contury == "JP").Jwsdynse);
+            Assert.Equal(3.75m, rows.Single(r => r.Contury == "US").Jwsdkdmse);
+        }, "insert into JWSDFDLDK (ID, Dmfs, Contury, Jwsdynse) values (1, '1', 'JP', 10)");
+    }
+
+    [Fact]
+    public void ForeignTaxIsTakenAtEachRowsOwnRate()
+    {
+        TestDb.OnCopy(() =>
+        {
+            Assert.Empty(TestDb.MessageBoxes(() =>
+            {
+                new BLL.OverseasCreditService().jisuan(0);
+                new BLL.ForeignTaxCredit().jisuan(0);
+            }));
+            // 400 at 15%.
+            Assert.Equal(60m, new BLL.OverseasCreditService().GetListArray()[0].Jwsdynse);
+            Assert.Equal(60m, new BLL.ForeignTaxCredit().GetListArray()[0].Jwsdynse);
+        }, "insert into JWSDDLDK (ID, Dmfs, Contury, Mbkqjwsd, Zgfdsl, Jwsdhswhssd, Dldkl) values (1, '1', 'HK', 400, 0.15, 0, 0)",
+           "insert into JWSDFDLDK (ID, Dmfs, Contury, Mbkqjwsd, Zgfdsl) values (1, '1', 'HK', 400, 0.15)");
+    }
+
+    [Fact]
+    public void KeylessDeletesEmptyTheirTablesAndRecordsReadByGetModelAreUpdated()
+    {
+        TestDb.OnCopy(() =>
+        {
+            Assert.True(new DAL.YffyjjkcYhmxb().Delete());
+            Assert.True(new DAL.IncomeTaxReturnA201010Dal().Delete());
+            Assert.True(new DAL.SecondReliefDetailDal().Delete());
+            Assert.True(new DAL.KuiSunjg().Delete());
+            Assert.Equal("90020", new DAL.TaxItemYj().GetModel().XMCode);
+            Assert.True(new DAL.TaxItemYj().Delete());
+            Assert.Equal(0L, Convert.ToInt64(SqlHelper.ExecuteScalar("select count(*) from YffyjjkcYhmxb")) + Convert.ToInt64(SqlHelper.ExecuteScalar("select count(*) from KuiSunjg")));
+            // The prepaid return's main form: GetModel, change, Update, then Delete.
+            BLL.IncomeTaxReturnA200000Service a200000 = new BLL.IncomeTaxReturnA200000Service();
+            Entity.qysdsyjdyjsbbA200000 model = a200000.GetModel("");
+            model.yysr = 800m;
+            Assert.True(a200000.Update(model));
+            Assert.Equal(800m, a200000.GetModel("").yysr);
+            Assert.True(a200000.Delete());
+            Assert.Null(a200000.GetModel(""));
+        }, "insert into qysdsyjdyjsbbA201010 (id, ssqq) values (1, '2018-01-01')",
+           "insert into TaxItemYj (id, XMCode) values (1, '90020')",
+           "insert into qysdsyjdyjsbbA200000 (id, ssqq, ssqz, yysr) values (7, '2018-01-01', '2018-03-31', 500)");
     }
 
     private static void Item(string code, string gjgx, decimal? value)

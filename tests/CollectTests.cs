@@ -1,6 +1,8 @@
 using System;
 using System.IO;
+using System.Reflection;
 using System.Windows.Forms;
+using Mono.Data.Sqlite;
 using Utility;
 using Xunit;
 
@@ -58,6 +60,41 @@ public class CollectTests
             Type(dgv, 26, "100000");
             Assert.Equal(new[] { 100000m, 16666.67m, 166666.67m, 166666.67m }, Fse(dgv, 25, 31, 32, 33));
         }
+    }
+
+    [Fact]
+    public void RdExpenseSummarySaveWritesTheDeductionItems()
+    {
+        // Saving the worksheet writes A107012 (YffyjjkcYhmxb) into its items by the rules of ysgxb.
+        string file = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "HISDATA", "Gjb.fr");
+        byte[] shipped = File.ReadAllBytes(file);
+        OnCopy(() =>
+        {
+            SqlHelper.ExecuteNonQuery("insert into ysgxb (ssb, zdmc, zbxmh, flag) values ('YffyjjkcYhmxb', 'ID1', '28130', '1')");
+            SqlHelper.ExecuteNonQuery("update YffyjjkcYhmxb set ID1=250 where ID=1");
+            using (AppUI.TaxItem.RdExpenseSummaryForm form = new AppUI.TaxItem.RdExpenseSummaryForm())
+            {
+                form.Show();
+                Assert.Equal(new[] { "保存成功！" }, TestDb.MessageBoxes(() => typeof(AppUI.TaxItem.TaxItemBaseForm)
+                    .GetMethod("btn_Save_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { form, EventArgs.Empty })));
+            }
+            Assert.Equal(250m, Convert.ToDecimal(new BLL.TaxItem().GetValueItem("28130")));
+        });
+        File.WriteAllBytes(file, shipped);
+    }
+
+    [Fact]
+    public void AccountSearchWithNoMatchGivesAnEmptyList()
+    {
+        string db = Path.Combine(Path.GetTempPath(), "kmk-" + Guid.NewGuid().ToString("N") + ".mdb");
+        using (SqliteConnection con = new SqliteConnection("Data Source=" + db))
+        {
+            con.Open();
+            new SqliteCommand("create table kmk (kmbh text, kmmc text); insert into kmk values ('1001', '库存现金')", con).ExecuteNonQuery();
+        }
+        Assert.Equal(1, sjcj.DataConvert.GetAllkmkLike(db, "现金").Rows.Count);
+        Assert.Equal(0, sjcj.DataConvert.GetAllkmkLike(db, "银行").Rows.Count);
+        File.Delete(db);
     }
 
     private static void Type(DataGridView dgv, int row, string text)

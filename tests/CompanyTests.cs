@@ -85,6 +85,43 @@ public class CompanyTests
         });
     }
 
+    [Fact]
+    public void ShareholderRatiosAbove100PercentAreRefusedAndNotSaved()
+    {
+        OnCopy(() =>
+        {
+            using (CompanyInformationG1 form = Filled())
+            {
+                FarPoint.Win.Spread.SheetView sheet = ((FarPoint.Win.Spread.FpSpread)Find(form, "fpSpread1")).Sheets[0];
+                sheet.Cells[2, 4].Text = "60%";
+                sheet.Cells[3, 4].Text = "50%";
+                Assert.Equal("企业主要股东投资比例大于1，请检查", Save(form));
+            }
+            Assert.Null(new BLL.CompanyInformation().GetModel());
+        });
+    }
+
+    [Fact]
+    public void AssessedCollectionNeedsItsRateBeforeAnythingIsStored()
+    {
+        OnCopy(() =>
+        {
+            SqlHelper.ExecuteNonQuery("update TaxItemhd set ValueItem=5");
+            using (CompanyInformationG1 form = Filled())
+            {
+                ((ComboBox)Find(form, "comhdfs")).SelectedIndex = 2;   // 核定应税所得率（能核算收入总额的）
+                Assert.Equal("税务机关核定的应税所得率不能小于0.0001！", Save(form));
+                Assert.Null(new BLL.CompanyInformation().GetModel());
+                Assert.Equal(5m, Convert.ToDecimal(SqlHelper.ExecuteScalar("select min(ValueItem) from TaxItemhd")));
+                // With the rate the save goes through, also while no assessed item exists to show as filled.
+                SqlHelper.ExecuteNonQuery("delete from TaxItemhd");
+                Find(form, "textBox_Cess").Text = "0.1";
+                Assert.Equal("保存成功！", Save(form));
+            }
+            Assert.Equal("2", new BLL.CompanyInformation().GetModel().hdfs);
+        });
+    }
+
     /// <summary>
     /// A new form, shown, with every field the save checks filled as a user would.
     /// </summary>

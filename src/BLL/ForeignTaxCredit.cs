@@ -92,14 +92,12 @@ namespace BLL
                     obj = dr["Jwsdynse"];
                     if (obj != null && obj != DBNull.Value)
                     {
-                        // Convert.ToInt32 rounds a fractional amount to the nearest whole number,
-                        // with halves going to the even number.
-                        model.Jwsdynse = Convert.ToInt32(dr["Jwsdynse"]);
+                        model.Jwsdynse = Convert.ToDecimal(dr["Jwsdynse"]);
                     }
                     obj = dr["Jwsdkdmse"];
                     if (obj != null && obj != DBNull.Value)
                     {
-                        model.Jwsdkdmse = Convert.ToInt32(dr["Jwsdkdmse"]);
+                        model.Jwsdkdmse = Convert.ToDecimal(dr["Jwsdkdmse"]);
                     }
                     obj = dr["Jwsdskcxe"];
                     if (obj != null && obj != DBNull.Value)
@@ -218,12 +216,12 @@ namespace BLL
                         obj = drv["Jwsdynse"];
                         if (obj != null && obj != DBNull.Value)
                         {
-                            model.Jwsdynse = Convert.ToInt32(drv["Jwsdynse"]);
+                            model.Jwsdynse = Convert.ToDecimal(drv["Jwsdynse"]);
                         }
                         obj = drv["Jwsdkdmse"];
                         if (obj != null && obj != DBNull.Value)
                         {
-                            model.Jwsdkdmse = Convert.ToInt32(drv["Jwsdkdmse"]);
+                            model.Jwsdkdmse = Convert.ToDecimal(drv["Jwsdkdmse"]);
                         }
                         obj = drv["Jwsdskcxe"];
                         if (obj != null && obj != DBNull.Value)
@@ -268,11 +266,10 @@ namespace BLL
                         if (model != null)
                         {
                             dal.Add(model);
-                            // AcceptChanges commits the whole table, so every pending row is set
-                            // to Unchanged and deleted rows are removed.
-                            dt.AcceptChanges();
+                            // Only this row is committed, so a later Added row does not insert it
+                            // again and the edited or deleted rows after it are still written.
+                            drv.Row.AcceptChanges();
                         }
-                        dt.AcceptChanges();
                     }
 
                 }
@@ -401,9 +398,8 @@ namespace BLL
                 {
                     // The taxable amount is floored at 0, so a loss row produces no tax or credit.
                     list[m].Jwynssde = Math.Max(0, list[m].Mbkqjwsd - list[m].Kmbjnks);
-                    // In this path the tax is Jwynssde times a fixed 0.25, not the row's Zgfdsl.
-                    // Example: 400 × 0.25 = 100.
-                    list[m].Jwsdynse = list[m].Jwynssde * Convert.ToDecimal(0.25);
+                    // The tax is Jwynssde times the row's own rate Zgfdsl.
+                    list[m].Jwsdynse = list[m].Jwynssde * list[m].Zgfdsl;
                     // The credit taken this year is the lower of Jwsdkdmse and Jwsdskcxe.
                     if (Convert.ToDecimal(list[m].Jwsdkdmse) > Convert.ToDecimal(list[m].Jwsdskcxe))
                     {

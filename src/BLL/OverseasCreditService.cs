@@ -125,9 +125,8 @@ namespace BLL
                     // Jwynssde is floored at 0, as in createJwsd, so a loss row produces no tax or
                     // credit.
                     arraylist[i].Jwynssde = Math.Max(0, Convert.ToDecimal(arraylist[i].Mbkqjwsd) - Convert.ToDecimal(arraylist[i].Kmbjnks));
-                    // The rate is fixed at 0.25 here, whereas createJwsd takes the rate from each
-                    // row's Zgfdsl.
-                    arraylist[i].Jwsdynse = Convert.ToDecimal(arraylist[i].Jwynssde) * Convert.ToDecimal("0.25");
+                    // The rate is each row's Zgfdsl, as in createJwsd.
+                    arraylist[i].Jwsdynse = Convert.ToDecimal(arraylist[i].Jwynssde) * Convert.ToDecimal(arraylist[i].Zgfdsl);
                     // Dldke here is based on Jwsdhswhssd, whereas createJwsd bases it on Jwynssde.
                     arraylist[i].Dldke = Convert.ToDecimal(arraylist[i].Jwsdhswhssd) * Convert.ToDecimal(arraylist[i].Dldkl);
 

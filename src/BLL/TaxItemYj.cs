@@ -97,9 +97,7 @@ namespace BLL
             StringBuilder strSql = new StringBuilder();
             strSql.Append("update TaxItemYj set ");
             strSql.Append("ValueItem=" + result + "");
-            // The literal has a space after the code, so it matches only if the stored XMCode
-            // carries that trailing space or the database ignores trailing spaces when comparing.
-            strSql.Append(" where XMCode='" + (XMCode ?? "").Replace("'", "''") + " ' ");
+            strSql.Append(" where XMCode='" + (XMCode ?? "").Replace("'", "''") + "' ");
             return strSql.ToString();
         }
         /// <summary>

@@ -64,9 +64,9 @@ namespace BLL
                 if (dr.Read())
                 {
                     // Loss data is tied to status item 1004, which must exist or the indexer
-                    // throws. With no loss rows max returns DBNull and Convert.ToDecimal throws.
+                    // throws. With no loss rows max returns DBNull, which counts as not filled.
                     // The loss table overrides what the loss form's items gave above.
-                    result[dic["1004"].itemname] = Convert.ToDecimal(dr[0]) > 0;
+                    result[dic["1004"].itemname] = dr[0] != DBNull.Value && Convert.ToDecimal(dr[0]) > 0;
 
                 }
             }
@@ -84,7 +84,7 @@ namespace BLL
             {
                 if (dr.Read())
                 {
-                    result.Add("利润总额", Convert.ToDecimal(dr[0]) > 0);
+                    result.Add("利润总额", dr[0] != DBNull.Value && Convert.ToDecimal(dr[0]) > 0);
                 }
             }
             return result;

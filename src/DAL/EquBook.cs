@@ -280,7 +280,7 @@ namespace DAL
 
             strSql.Append("ValueItem='" + srtval + "'");
             
-            strSql.Append(" where XMCode='" + (ysgxbmodel.zbxmh + "").Replace("'", "''") + " ' ");
+            strSql.Append(" where XMCode='" + (ysgxbmodel.zbxmh + "").Replace("'", "''") + "' ");
             return strSql.ToString();
         }
         /// <summary>

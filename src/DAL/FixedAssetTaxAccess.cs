@@ -660,7 +660,7 @@ namespace DAL
             string resobjstr = Convert.ToString(resobj);
             strSql.Append("update TaxItem set ");
                 strSql.Append("ValueItem='" + resobjstr.Replace("'", "''") + "'");
-            strSql.Append(" where XMCode='" + Convert.ToString(ysgxbmodel.zbxmh).Replace("'", "''") + " ' ");
+            strSql.Append(" where XMCode='" + Convert.ToString(ysgxbmodel.zbxmh).Replace("'", "''") + "' ");
 
             return strSql.ToString();
         }

@@ -163,8 +163,6 @@ namespace DAL
             strSql.Append("update TaxItem set ");
             strSql.Append("ValueItem='" + EscapeSql(valueItem) + "'");
 
-            // No space precedes the closing quote here, so the XMCode is matched exactly. The
-            // summary form's version compares against the code plus a trailing space.
             strSql.Append(" where XMCode='" + EscapeSql(ysgxbmodel.zbxmh) + "' ");
             return (strSql.ToString());
         }

@@ -108,9 +108,7 @@ namespace DAL
             // than NULL.
             string strresobj = Convert.ToString(resobj);
             strSql.Append("update TaxItem set "); strSql.Append("ValueItem='" + strresobj.Replace("'", "''") + "'");
-            // The literal ends with a space before the closing quote, so the match is on the code
-            // followed by one space.
-            strSql.Append(" where XMCode='" + ("" + ysgxbmodel.zbxmh).Replace("'", "''") + " ' ");
+            strSql.Append(" where XMCode='" + ("" + ysgxbmodel.zbxmh).Replace("'", "''") + "' ");
             return strSql.ToString();
         }
 		/// <summary>

@@ -98,7 +98,7 @@ namespace DAL
 			string resvalue = Convert.ToString(resobj);//公式计算结果为decimal型，需要转换成字符串
 			sb.Append("update " + "TaxItem" + " set ");
 			sb.Append("ValueItem='" + EscapeSql(resvalue) + "'");
-			sb.Append(" where XMCode='" + EscapeSql(ysgxbmodel.zbxmh) + " ' ");
+			sb.Append(" where XMCode='" + EscapeSql(ysgxbmodel.zbxmh) + "' ");
 			return sb.ToString();
 		}
 

@@ -380,7 +380,7 @@ namespace DAL
 		{
 			System.Text.StringBuilder strSql=new System.Text.StringBuilder();
 			strSql.Append("delete from qysdsyjdyjsbbA200000 ");
-			strSql.Append(" where ");
+			strSql.Append(" where 1=1 ");
 			int rows=Utility.SqlHelper.ExecuteNonQuery(strSql.ToString());
 			if (rows > 0)
 			{
@@ -399,7 +399,7 @@ namespace DAL
 		{
 			System.Text.StringBuilder strSql=new System.Text.StringBuilder();
 			strSql.Append("select  ");
-			strSql.Append(" ssqq,ssqz,yysr,yycb,lrze,tdywjsdynssde,bzssr,mssr,gdzcjszj,mbyqndks,sjlre,sl,ynsdse,jmsdse,sjyjnsdse,tdywyjsdse,zjgbqftybsdse,bqybtsdse,fzjgbqftybtsdse,fzjgbqftbl,zjgjyztscjyznbmsdse,czjzfpybtsdse,zjgftybtsdse ");
+			strSql.Append(" id,ssqq,ssqz,yysr,yycb,lrze,tdywjsdynssde,bzssr,mssr,gdzcjszj,mbyqndks,sjlre,sl,ynsdse,jmsdse,sjyjnsdse,tdywyjsdse,zjgbqftybsdse,bqybtsdse,fzjgbqftybtsdse,fzjgbqftbl,zjgjyztscjyznbmsdse,czjzfpybtsdse,zjgftybtsdse ");
 			strSql.Append(" from qysdsyjdyjsbbA200000 ");
 			if (!string.IsNullOrEmpty(wherestr))
 			{
@@ -425,6 +425,10 @@ namespace DAL
             Entity.qysdsyjdyjsbbA200000 model=new Entity.qysdsyjdyjsbbA200000();
 			if (row != null)
 			{
+				if (row.Table.Columns.Contains("id") && row["id"].ToString() != "")
+				{
+					model.id = System.Convert.ToInt32(row["id"]);
+				}
 				if(row["ssqq"]!=null && row["ssqq"].ToString()!="")
 				{
 					model.ssqq=row["ssqq"].ToString();

@@ -220,7 +220,7 @@ namespace DAL
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("delete from qysdsyjdyjsbbA201010 ");
-            strSql.Append(" where ");
+            strSql.Append(" where 1=1 ");
             int rows = Utility.SqlHelper.ExecuteNonQuery(strSql.ToString());
             if (rows > 0)
             {

@@ -200,7 +200,7 @@ namespace DAL
             string strvalue = Convert.ToString(resobj);
             strSql.Append("update TaxItem set ");
             strSql.Append("ValueItem='" + EscapeSql(strvalue) + "'");
-            strSql.Append(" where XMCode='" + EscapeSql(Convert.ToString(ysgxbmodel.zbxmh)) + " ' ");
+            strSql.Append(" where XMCode='" + EscapeSql(Convert.ToString(ysgxbmodel.zbxmh)) + "' ");
             return strSql.ToString();
         }
 

@@ -26,7 +26,7 @@ namespace DAL
             strSql.Append("update TaxItem set ");
             strSql.Append("ValueItem=");
             strSql.Append("'" + tmpstr.Replace("'", "''") + "'");
-            strSql.Append(" where XMCode=" + "'" + (ysgxbmodel.zbxmh ?? "").Replace("'", "''") + " ' ");
+            strSql.Append(" where XMCode=" + "'" + (ysgxbmodel.zbxmh ?? "").Replace("'", "''") + "' ");
             return strSql.ToString();
         }
 		/// <summary>

@@ -219,10 +219,7 @@ namespace DAL
             strSql.Append("update TaxItem set ");
             strSql.Append("ValueItem='" + EscapeSql(valueItem) + "'");
 
-            // The literal closes with a space before the quote, so the value compared is the
-            // XMCode plus one trailing space. It matches only where the database ignores trailing
-            // blanks in the comparison. The detailed form builds the same text without that space.
-            strSql.Append(" where XMCode='" + EscapeSql(ysgxbmodel.zbxmh) + " ' ");
+            strSql.Append(" where XMCode='" + EscapeSql(ysgxbmodel.zbxmh) + "' ");
             return (strSql.ToString());
         }
 		/// <summary>

@@ -403,7 +403,7 @@ namespace DAL
             string newValue = Convert.ToString(resobj);
             strSql.Append("update TaxItem set ");
             strSql.Append("ValueItem='" + (newValue ?? "").Replace("'", "''") + "'");
-            strSql.Append(" where XMCode='" + (ysgxbmodel.zbxmh ?? "").Replace("'", "''") + " ' ");
+            strSql.Append(" where XMCode='" + (ysgxbmodel.zbxmh ?? "").Replace("'", "''") + "' ");
             return strSql.ToString();
         }
         #endregion  ExtensionMethod

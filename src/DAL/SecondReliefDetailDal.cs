@@ -207,7 +207,7 @@ namespace DAL
 		{
 			StringBuilder strSql=new StringBuilder();
 			strSql.Append("delete from Sedmyhmxb ");
-			strSql.Append(" where ");
+			strSql.Append(" where 1=1 ");
 			int rows=SqlHelper.ExecuteNonQuery(strSql.ToString());
 			if (rows > 0)
 			{

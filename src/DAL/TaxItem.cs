@@ -92,7 +92,7 @@ namespace DAL
                 result = d;
             }
             strSql.Append("ValueItem=" + result + "");
-            strSql.Append(" where XMCode='" + EscapeSql(XMCode) + " ' ");
+            strSql.Append(" where XMCode='" + EscapeSql(XMCode) + "' ");
 
             return strSql.ToString();
         }
@@ -303,7 +303,7 @@ namespace DAL
             StringBuilder strSql = new StringBuilder();
             strSql.Append("update TaxItem set ");
             strSql.Append("ValueItem=" + valueItem + "");
-            strSql.Append(" where XMCode='" + EscapeSql(xMCode) + " ' ");
+            strSql.Append(" where XMCode='" + EscapeSql(xMCode) + "' ");
 
             SqlHelper.ExecuteNonQueryOpenOnce(strSql.ToString());
         }
@@ -322,7 +322,7 @@ namespace DAL
             strSql.Append("update TaxItem set ");
             strSql.Append("xsflag='" + EscapeSql(xsflag) + "',");
             strSql.Append("XMName='" + EscapeSql(XMName) + "'");
-            strSql.Append(" where XMCode='" + EscapeSql(xMCode) + " ' ");
+            strSql.Append(" where XMCode='" + EscapeSql(xMCode) + "' ");
 
             SqlHelper.ExecuteNonQueryOpenOnce(strSql.ToString());
         }

@@ -426,7 +426,7 @@ namespace DAL
 
             StringBuilder strSql = new StringBuilder();
             strSql.Append("delete from TaxItemYj ");
-            strSql.Append(" where ");
+            strSql.Append(" where 1=1 ");
             int rows = SqlHelper.ExecuteNonQuery(strSql.ToString());
             if (rows > 0)
             {
@@ -448,7 +448,7 @@ namespace DAL
             strSql.Append("select  ");
             strSql.Append(" XMCode,XMName,SorTable,ColumNname,Xsflag,OrderCode,lrze,SmClassCode,ClassCode,FormCode,Gjgx,ValueItem,Freedom5,Freedom4,Freedom3,Freedom2,Freedom1,id,flag ");
             strSql.Append(" from TaxItemYj ");
-            strSql.Append(" where ");
+            strSql.Append(" where 1=1 ");
            
             Entity.TaxItemYj model = new Entity.TaxItemYj();
             DataSet ds = SqlHelper.Query(strSql.ToString());

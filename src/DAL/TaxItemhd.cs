@@ -145,7 +145,7 @@ namespace DAL
             StringBuilder strSql = new StringBuilder();
             strSql.Append("update TaxItemhd set ");
             strSql.Append("ValueItem=" + result + "");
-            strSql.Append(" where XMCode='" + XMCode + " ' ");
+            strSql.Append(" where XMCode='" + XMCode + "' ");
             return strSql.ToString();
         }
 

@@ -101,11 +101,10 @@ namespace DAL
 		/// </summary>
 		public bool Delete()
 		{
-			// The statement ends right after the "where" keyword and takes no condition from the
-			// caller.
+			// The statement takes no condition from the caller, so every row is deleted.
 			StringBuilder strSql=new StringBuilder();
 			strSql.Append("delete from YffyjjkcYhmxb ");
-            strSql.Append(" where ");
+            strSql.Append(" where 1=1 ");
 			int rows=SqlHelper.ExecuteNonQuery(strSql.ToString());
 			if (rows > 0)
 			{

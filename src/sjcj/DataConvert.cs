@@ -840,7 +840,7 @@ namespace sjcj
             DataTable newtb = AccessHelper.ExecuteDataSet(connstr, sql1, new OleDbParameter[] { new OleDbParameter("@kmstr", "%" + kmstr + "%") }).Tables[0];
             if (newtb.Rows.Count <= 0)                                             //如果　科目库　科目信息为０　则应做点什么　免得以后　找不着原因
             {
-                throw new Exception("科目库没有科目，采集数据转换错误............");
+                GetAllkmk(dbpath);
             }
             return newtb;
         }

@@ -277,11 +277,10 @@ namespace AppUI.CompanyInformation
 
 
                 // Collection method codes "2" and "3" are the ones that use an assessed rate.
-                // UpdateTaxitemhd runs before the rate is checked, so a rate below 0.0001 returns
-                // after the tax items are updated but before the company record is stored.
+                // The rate is checked first, so a rate below 0.0001 returns before the tax items
+                // are updated or the company record is stored.
                 if (com.hdfs == "2" || com.hdfs == "3")
                 {
-                    new BLL.TaxItemhd().UpdateTaxitemhd(com.hdfs.ToString(), com, comold);
                     // A null TaxRate is treated as "0", so it fails the 0.0001 minimum instead of
                     // throwing. A non-numeric string still throws into the catch block.
                     decimal hdTaxrate = Convert.ToDecimal(com.TaxRate == null ? "0" : com.TaxRate);
@@ -291,6 +290,7 @@ namespace AppUI.CompanyInformation
                         MessageBox.Show("税务机关核定的应税所得率不能小于0.0001！", "协同软件", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                         return;
                     }
+                    new BLL.TaxItemhd().UpdateTaxitemhd(com.hdfs.ToString(), com, comold);
                 }
                 if (com.Rjjcdl == "2")//享受软件产业优惠政策的企业保存
                 {
@@ -301,6 +301,13 @@ namespace AppUI.CompanyInformation
                     new BLL.TaxItemhd().Updaterhbks();
                 }
                 setSpreadToEnity(com);
+                // The shareholder ratios are checked before the company record is stored, so an
+                // over-100% total is reported and not saved.
+                if (com.v30114 + com.v30124 + com.v30134 + com.v30144 + com.v30154 > 1)
+                {
+                    MessageBox.Show("企业主要股东投资比例大于1，请检查", "协同软件", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
+                    return;
+                }
 
 
 
@@ -331,15 +338,6 @@ namespace AppUI.CompanyInformation
                 if (main != null)
                 {
                     main.UpdateData(false);
-                }
-                // The shareholder ratio check runs only after bllcom.Update(com) has already
-                // stored the record, so an over-100% total is reported but still saved. A shown
-                // "保存成功" therefore means the total passed this check, not that the save was
-                // skipped.
-                if (com.v30114 + com.v30124 + com.v30134 + com.v30144 + com.v30154 > 1)
-                {
-                    MessageBox.Show("企业主要股东投资比例大于1，请检查", "协同软件", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
-                    return;
                 }
                 MessageBox.Show("保存成功！", "协同软件", MessageBoxButtons.OK);
 

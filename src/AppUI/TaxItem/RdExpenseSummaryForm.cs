@@ -229,7 +229,7 @@ namespace AppUI.TaxItem
 
         protected override void Write_TaxItem()
         {
-            new BLL.StxsFdcNstzmxb().TaxItemUpdate();
+            new BLL.YffyjjkcYhmxb().TaxItemUpdate();
         }
     }
 }

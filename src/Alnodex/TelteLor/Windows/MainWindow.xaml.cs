@@ -669,6 +669,9 @@ namespace Alnodex.TelteLor.Windows
                         instance.WebBrowser.Navigate(startUrl);
                         HelperRegistery.SetHelperInstance(execlItem, instance);
                         instance.NewWindow += new System.ComponentModel.CancelEventHandler(this.WebBrowserOnNewWindow);
+                        // The reused browser already holds these handlers from its earlier load.
+                        currentBrowser.LoadCompleted -= new System.Windows.Navigation.LoadCompletedEventHandler(this.browser_LoadCompleted);
+                        currentBrowser.Navigating -= new System.Windows.Navigation.NavigatingCancelEventHandler(this.browser_Navigating);
                         instance.WebBrowser.LoadCompleted += new System.Windows.Navigation.LoadCompletedEventHandler(this.browser_LoadCompleted);
                         instance.WebBrowser.Navigating += new System.Windows.Navigation.NavigatingCancelEventHandler(this.browser_Navigating);
                         execlItem.Content = instance.WebBrowser;

@@ -79,15 +79,15 @@ namespace DALROTIA.TaxStar.Control.UIControls {
 					dv.ListChanged -= new ListChangedEventHandler(this.ListChanged);	
 	
 					// Inserted once per control at index 0 of the underlying table, so every view
-					// of that table sees it. Decimal columns stay DBNull because "" cannot be
-					// stored in them.
+					// of that table sees it. Columns that are not text stay DBNull because "" cannot
+					// be stored in them.
 					if (this._addNullRow == false) 
 					{
 						DataTable dtSource = dv.Table;
 						DataRow row = dtSource.NewRow();
 						for (int i = 0; i < dtSource.Columns.Count; i++) 
 						{
-							if (!dtSource.Columns[i].DataType.Equals(typeof(decimal))) 
+							if (dtSource.Columns[i].DataType.Equals(typeof(string))) 
 							{
 								row[i] = "";
 							}

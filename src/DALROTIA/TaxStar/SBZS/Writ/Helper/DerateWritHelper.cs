@@ -28,6 +28,7 @@ namespace DALROTIA.TaxStar.SBZS.Writ.Helper
         public DerateWritTaxItem GetDerateWritTaxItem(DataTable dt, int position) {
             DerateWritTaxItem _dwti = new DerateWritTaxItem();
             _dwti.WSPZXH = dt.Rows[position]["WSPZXH"].ToString();
+            _dwti.taxItem = new Common.TaxItem();
             _dwti.taxItem.ZSXM_DM = dt.Rows[position]["ZSXM_DM"].ToString();
             _dwti.taxItem.ZSPM_DM = dt.Rows[position]["ZSPM_DM"].ToString();
             _dwti.taxItem.YSKM_DM = dt.Rows[position]["YSKM_DM"].ToString();
