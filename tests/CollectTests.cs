@@ -68,19 +68,26 @@ public class CollectTests
         // Saving the worksheet writes A107012 (YffyjjkcYhmxb) into its items by the rules of ysgxb.
         string file = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "HISDATA", "Gjb.fr");
         byte[] shipped = File.ReadAllBytes(file);
-        OnCopy(() =>
+        try
         {
-            SqlHelper.ExecuteNonQuery("insert into ysgxb (ssb, zdmc, zbxmh, flag) values ('YffyjjkcYhmxb', 'ID1', '28130', '1')");
-            SqlHelper.ExecuteNonQuery("update YffyjjkcYhmxb set ID1=250 where ID=1");
-            using (AppUI.TaxItem.RdExpenseSummaryForm form = new AppUI.TaxItem.RdExpenseSummaryForm())
+            OnCopy(() =>
             {
-                form.Show();
-                Assert.Equal(new[] { "保存成功！" }, TestDb.MessageBoxes(() => typeof(AppUI.TaxItem.TaxItemBaseForm)
-                    .GetMethod("btn_Save_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { form, EventArgs.Empty })));
-            }
-            Assert.Equal(250m, Convert.ToDecimal(new BLL.TaxItem().GetValueItem("28130")));
-        });
-        File.WriteAllBytes(file, shipped);
+                SqlHelper.ExecuteNonQuery("insert into ysgxb (ssb, zdmc, zbxmh, flag) values ('YffyjjkcYhmxb', 'ID1', '28130', '1')");
+                SqlHelper.ExecuteNonQuery("update YffyjjkcYhmxb set ID1=250 where ID=1");
+                using (AppUI.TaxItem.RdExpenseSummaryForm form = new AppUI.TaxItem.RdExpenseSummaryForm())
+                {
+                    form.Show();
+                    Assert.Equal(new[] { "保存成功！" }, TestDb.MessageBoxes(() => typeof(AppUI.TaxItem.TaxItemBaseForm)
+                        .GetMethod("btn_Save_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { form, EventArgs.Empty })));
+                }
+                Assert.Equal(250m, Convert.ToDecimal(new BLL.TaxItem().GetValueItem("28130")));
+            });
+        }
+        finally
+        {
+            // The worksheet test above starts from the shipped file.
+            File.WriteAllBytes(file, shipped);
+        }
     }
 
     [Fact]
