@@ -26,6 +26,8 @@ public class BllTests
             Assert.Equal(140m, Convert.ToDecimal(js.result("90004")));
             Assert.Equal(0m, Convert.ToDecimal(js.result("90005")));
             Assert.Equal(-70m, Convert.ToDecimal(js.result("90002-90001+90005")));
+            // The risk checks' formulas (DangerTs) count the empty line as 0 too.
+            Assert.Equal(100m, new BLL.TaxItem().GetGsvalue(new List<Entity.TaxItem>(), "90001+90005"));
             // Begin stores the computed values.
             new BLL.jsClass().Begin(new ProgressBar());
             Assert.Equal(140m, Convert.ToDecimal(new BLL.TaxItem().GetValueItem("90004")));

@@ -31,6 +31,12 @@ public class CompanyTests
                 Assert.Equal(1, ((ComboBox)Find(form, "secomsydkjzzhkjzd")).SelectedIndex);
                 Assert.Equal("5000", Find(form, "numTxtzcze").Text);
             }
+            // A period from 2019 on is shown too, so the next save keeps it.
+            SqlHelper.ExecuteNonQuery("update CompanyInformation set CompanyBeginTime=?", new System.Collections.Generic.List<object> { new DateTime(2019, 1, 1) });
+            using (CompanyInformationG1 form = new CompanyInformationG1())
+            {
+                Assert.Equal(new DateTime(2019, 1, 1), ((DateTimePicker)Find(form, "dateTimePicker1")).Value.Date);
+            }
         });
     }
 

@@ -30,5 +30,13 @@ public class FarPointTests
         Assert.Equal("0.00", sheet.Cells[5, 6].Text);
         Assert.Equal("20.00", sheet.Cells[6, 6].Text);
         Assert.Equal(1250.5, Convert.ToDouble(sheet.Cells[7, 2].Value));
+
+        // A template with its 19 donation rows: 20 rows push its total row down by one.
+        var full = new SheetView { RowCount = 30, ColumnCount = 8 };
+        spread.Sheets.AddRange(new[] { full });
+        full.Cells[24, 1].Text = "合计";
+        for (int n = dt.Rows.Count; n < 20; n++) dt.Rows.Add("单位" + n, 1m, 0m);
+        new AppUI.Report.Report().DonationAdjustmentDetail(1, spread, dt);
+        Assert.Equal("合计", full.Cells[25, 1].Text);
     }
 }

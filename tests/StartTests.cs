@@ -108,6 +108,34 @@ public class StartTests
         }
     }
     [Fact]
+    public void ABrokenPackageStopsTheUpdate()
+    {
+        string zip = Path.Combine(Path.GetTempPath(), "update-" + Guid.NewGuid().ToString("N") + ".zip");
+        byte[] data = new byte[100000];
+        new Random(1).NextBytes(data);
+        using (var zs = new ICSharpCode.SharpZipLib.Zip.ZipOutputStream(File.Create(zip)))
+        {
+            zs.PutNextEntry(new ICSharpCode.SharpZipLib.Zip.ZipEntry("a.txt") { CompressionMethod = ICSharpCode.SharpZipLib.Zip.CompressionMethod.Stored });
+            zs.Write(data, 0, data.Length);
+        }
+        // One byte of the stored data is changed, so the entry fails its check when it is read.
+        byte[] whole = File.ReadAllBytes(zip);
+        whole[whole.Length / 2] ^= 0xFF;
+        File.WriteAllBytes(zip, whole);
+        try
+        {
+            // The unpacking that AutoUpdater.Update runs before it starts UpdateStarter.
+            MethodInfo unZip = typeof(ETaxStarClient.Updater.AutoUpdater).GetMethod("UnZip", BindingFlags.NonPublic | BindingFlags.Instance);
+            Assert.Throws<TargetInvocationException>(() => unZip.Invoke(new ETaxStarClient.Updater.AutoUpdater(""), new object[] { zip, zip + ".d" + Path.DirectorySeparatorChar }));
+        }
+        finally
+        {
+            File.Delete(zip);
+            Directory.Delete(zip + ".d", true);
+        }
+    }
+
+    [Fact]
     public void UpdateStarterCopiesThePackageOverTheProgramAndStartsIt()
     {
         string app = Path.Combine(Path.GetTempPath(), "app-" + Guid.NewGuid().ToString("N"));

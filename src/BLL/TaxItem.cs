@@ -483,8 +483,8 @@ namespace BLL
         }
 
         /// <summary>
-        /// Evaluates one formula string against res without saving anything. Unlike GetValue,
-        /// unresolved tokens are not replaced by 0, so an empty lookup can make Eval fail.
+        /// Evaluates one formula string against res without saving anything. As in GetValue,
+        /// an empty lookup counts as 0.
         /// </summary>
         public decimal GetGsvalue(List<Entity.TaxItem> res, string str)
         {
@@ -506,6 +506,11 @@ namespace BLL
                 {
 
                     strCollection[i] = new BLL.TaxItem().GetValueItemOneOnce(strCollection[i].Trim());
+                }
+                // An unknown or empty lookup counts as 0, as in GetValue.
+                if (string.IsNullOrEmpty(strCollection[i]))
+                {
+                    strCollection[i] = "0";
                 }
                 expression += strCollection[i];
             }

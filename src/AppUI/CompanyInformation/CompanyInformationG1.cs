@@ -519,10 +519,10 @@ namespace AppUI.CompanyInformation
                                         {
                                             if (!string.IsNullOrEmpty(pi.GetValue(entity, null).ToString()))
                                             {
-                                                // Only dates after 1900-01-01 and before 2019-01-01
-                                                // are shown. Any other stored date leaves the picker
-                                                // at its current value.
-                                                if (Convert.ToDateTime(pi.GetValue(entity, null).ToString()) > new DateTime(1900, 1, 1) && Convert.ToDateTime(pi.GetValue(entity, null).ToString()) < new DateTime(2019, 1, 1))
+                                                // Only dates after 1900-01-01 and before the picker's
+                                                // MaxDate are shown. Any other stored date leaves the
+                                                // picker at its current value.
+                                                if (Convert.ToDateTime(pi.GetValue(entity, null).ToString()) > new DateTime(1900, 1, 1) && Convert.ToDateTime(pi.GetValue(entity, null).ToString()) < ((DateTimePicker)(ct)).MaxDate)
                                                 {
                                                     ((DateTimePicker)(ct)).Value = Convert.ToDateTime(pi.GetValue(entity, null).ToString());
                                                 }

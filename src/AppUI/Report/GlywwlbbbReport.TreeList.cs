@@ -640,13 +640,15 @@ namespace AppUI.Report
                         fpSpread1.Sheets[i].Cells[10, 14].CellType = combo7;
 
                         //数值型的判断
-                        fpSpread1.Sheets[i].Cells[6, 9].CellType = AmountCellType;
-                        fpSpread1.Sheets[i].Cells[6, 15, 6, 16].CellType = AmountCellType;
-                        fpSpread1.Sheets[i].Cells[6, 21, 6, 22].CellType = AmountCellType;
-                        AmountCellType.MaximumValue = 9.999999999999E10;
-                        // Setting the shared AmountCellType minimum to 0 also affects every other
-                        // sheet's amount cells that share this instance.
-                        AmountCellType.MinimumValue = 0;
+                        // These amounts get their own cell type, so their minimum of 0 does not
+                        // reach the other sheets' cells that share AmountCellType.
+                        CNumberCellType nonNegativeAmountCellType = new CNumberCellType();
+                        nonNegativeAmountCellType.EnableSubEditor = false;
+                        fpSpread1.Sheets[i].Cells[6, 9].CellType = nonNegativeAmountCellType;
+                        fpSpread1.Sheets[i].Cells[6, 15, 6, 16].CellType = nonNegativeAmountCellType;
+                        fpSpread1.Sheets[i].Cells[6, 21, 6, 22].CellType = nonNegativeAmountCellType;
+                        nonNegativeAmountCellType.MaximumValue = 9.999999999999E10;
+                        nonNegativeAmountCellType.MinimumValue = 0;
 
                         DateTimeCellType dateCellType = new DateTimeCellType();
                         dateCellType.DateTimeFormat = DateTimeFormat.UserDefined;

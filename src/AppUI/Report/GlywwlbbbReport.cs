@@ -102,7 +102,7 @@ namespace AppUI.Report
             ApplyScreenResolution();//显示器分辨率屏幕
             AmountCellType.EnableSubEditor = false;
             // This is the same path ApplyScreenResolution just wrote to, so the sheet opened here
-            // is always the layout picked for the current screen width.
+            // is the layout picked for the current screen width, unless that copy failed.
             string templatePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Report\\" + "Glywwlbbb2016.xls");
             fpSpread1.OpenExcel(templatePath);
             this.fpSpread1.ActiveSheetIndex = 0;
@@ -228,16 +228,26 @@ namespace AppUI.Report
             string templatePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Report\\" + "Glywwlbbb2016.xls");
             // Any primary screen narrower than 1920 pixels gets the 1366 layout; 1920 and wider
             // get the 1920 layout. Only the width is compared, never the height.
-            if (intWidth < 1920)
+            try
             {
-                // The copy overwrites the shared template in place. It throws if the source file
-                // is missing or the target is locked, and the form then fails to construct.
-                File.Copy(templatePath1366, templatePath, true);
+                if (intWidth < 1920)
+                {
+                    // The copy overwrites the shared template in place. When it can't (the
+                    // folder is read-only or another instance holds the template), the template
+                    // already there is opened as it is.
+                    File.Copy(templatePath1366, templatePath, true);
+                }
+                else
+                {
+                    string templatePath1920 = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Report\\" + "Glywwlbbb2016_1920.xls");
+                    File.Copy(templatePath1920, templatePath, true);
+                }
             }
-            else
+            catch (IOException)
             {
-                string templatePath1920 = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Report\\" + "Glywwlbbb2016_1920.xls");
-                File.Copy(templatePath1920, templatePath, true);
+            }
+            catch (UnauthorizedAccessException)
+            {
             }
         }
 

@@ -307,12 +307,12 @@ namespace AppUI.Report
             int rowJs = 5;
             if (dt != null)
             {
-                // Extra rows are inserted only when there are more than 19 data rows, and then
-                // Count - 3 rows are inserted. For example, 25 rows inserts 22. Each insert at row
-                // 5 pushes the existing template rows down.
+                // The template holds 19 data rows. Extra rows are inserted only when there are
+                // more than 19 data rows, and then Count - 19 rows are inserted. For example, 25
+                // rows inserts 6. Each insert at row 5 pushes the existing template rows down.
                 if (dt.Rows.Count > 19)
                 {
-                    for (int row = 0; row < dt.Rows.Count - 3; row++)
+                    for (int row = 0; row < dt.Rows.Count - 19; row++)
                     {
                         fpSpread1.Sheets[i].Rows.Add(rowJs, 1);
                         fpSpread1.Sheets[i].Rows[rowJs].Font = new System.Drawing.Font("宋体", 10F);
@@ -400,15 +400,15 @@ namespace AppUI.Report
             fpSpread1.Sheets[i].Cells[rowJs, 2, rowJs + dt.Rows.Count, 16].Font = new System.Drawing.Font("宋体", 10F);
         }
         /// <summary>
-        /// Writes resource-utilization rows starting at sheet row 9. With more than 9 rows, Count -
-        /// 3 rows are inserted, so 12 rows inserts 9.
+        /// Writes resource-utilization rows starting at sheet row 9. The template holds 9 data
+        /// rows; with more than 9 rows, Count - 9 rows are inserted, so 12 rows inserts 3.
         /// </summary>
         public void ResourceUtilizationIncome(int i, FpSpread fpSpread1, DataTable dt)
         {
             int rowJs = 9;
             if (dt.Rows.Count > 9)
             {
-                for (int row = 0; row < dt.Rows.Count - 3; row++)
+                for (int row = 0; row < dt.Rows.Count - 9; row++)
                 {
                     fpSpread1.Sheets[i].Rows.Add(rowJs, 1);
                     fpSpread1.Sheets[i].Rows[rowJs].Font = new System.Drawing.Font("宋体", 10F);

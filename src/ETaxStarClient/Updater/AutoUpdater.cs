@@ -89,7 +89,12 @@ namespace ETaxStarClient.Updater
                         }
                     }
                     catch
-                    { 
+                    {
+                        // A read or write error ends the update here: the caller shows it, and
+                        // the partial files are not installed.
+                        streamWriter.Close();
+                        s.Close();
+                        throw;
                     }
                     
                     streamWriter.Close();

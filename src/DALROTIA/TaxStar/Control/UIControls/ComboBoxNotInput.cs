@@ -121,11 +121,12 @@ namespace DALROTIA.TaxStar.Control.UIControls {
 				return "";
 			}
 			set {
-				// Matches with Equals on the cell object. No match leaves the selection unchanged.
+				// Matches the cell's text with the value's, as ComboBoxLinker compares them, so a
+				// number column matches its text. No match leaves the selection unchanged.
 				DataView dv = GetDataSource();
 				if (dv != null) {
 					for (int i = 0; i < dv.Count; i++) {
-						if (dv[i][this.ValueMember].Equals(value)) {
+						if (dv[i][this.ValueMember].ToString() == Convert.ToString(value)) {
 							this.SelectedIndex = i;
 							return;
 						}

@@ -28,16 +28,16 @@ namespace DALROTIA.TaxStar.SBZS.Facade
 		}
 
 		/// <summary>
-		/// True when any laid-off relief document in the default collection matches the category;
-		/// the ID-keyed overload also uses this default collection for that check.
+		/// True when any laid-off relief document in the given collection matches the category;
+		/// each overload of GetTaxDerate checks the collection it then searches.
 		/// </summary>
-		private bool ValidateIsLaidOff(string taxCategoryCode)
+		private bool ValidateIsLaidOff(TaxDerateCollection taxDerateCollection, string taxCategoryCode)
 		{
-            for (int j = 0; j < _taxDerateCollection.Count; j++)
+            for (int j = 0; j < taxDerateCollection.Count; j++)
             {
-                if (_taxDerateCollection[j].derateType == DerateType.LaidOff)
+                if (taxDerateCollection[j].derateType == DerateType.LaidOff)
                 {
-                    if (_taxDerateCollection[j].taxCategoryCode == taxCategoryCode)
+                    if (taxDerateCollection[j].taxCategoryCode == taxCategoryCode)
                     {
                         return true;
                     }
@@ -55,7 +55,7 @@ namespace DALROTIA.TaxStar.SBZS.Facade
 		private TaxDerate GetTaxDerate(TempTaxFilingInfoItem tempTaxFilingInfoItem)
 		{
 			TaxDerate taxDerate = null;
-			if (_taxDerateCollection.Count > 0 && ValidateIsLaidOff(tempTaxFilingInfoItem.taxCategoryCode))
+			if (_taxDerateCollection.Count > 0 && ValidateIsLaidOff(_taxDerateCollection, tempTaxFilingInfoItem.taxCategoryCode))
 			{
 				for (int i = 0; i < _taxDerateCollection.Count; i++)
 				{
@@ -101,7 +101,7 @@ namespace DALROTIA.TaxStar.SBZS.Facade
 				taxDerateCollection = new TaxDerateCollection(_derateInfo.GetTaxDerateInfo(nsrbh));
 				_taxDerateHash[nsrbh] = taxDerateCollection;
 			}
-			if (taxDerateCollection.Count > 0 && ValidateIsLaidOff(tempTaxFilingInfoItem.taxCategoryCode))
+			if (taxDerateCollection.Count > 0 && ValidateIsLaidOff(taxDerateCollection, tempTaxFilingInfoItem.taxCategoryCode))
 			{
 				for (int i = 0; i < taxDerateCollection.Count; i++)
 				{
